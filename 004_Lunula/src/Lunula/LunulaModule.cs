@@ -1,0 +1,7 @@
+namespace Lunula
+{
+    public abstract class LunulaModule
+    {
+        public abstract void Init();
+    }
+}

@@ -1,0 +1,339 @@
+using System;
+using System.Numerics;
+namespace Lunula {
+public partial class g2143____test_run_tests_lun: LunulaModule {
+   private object g732_anonymous(LexicalEnvironment penv, object[] args) {
+      var env = new LexicalEnvironment(penv, 1);
+      if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
+      if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
+      env.Bindings[0].Value = args[0];
+      return (Equal(((Procedure)ToplevelLookupBinding(this.g240_null_).Value).Call(env.Bindings[0].Value).Bounce(), false)) ? (object)new Trampoline(((Procedure)ToplevelLookupBinding(this.g269_string_append).Value), ((Procedure)ToplevelLookupBinding(this.g709_join_strings).Value).Call(env.Bindings[0].Value, '/').Bounce(), "/") : "";
+   }
+   private object g728_pathname_extension(LexicalEnvironment penv, object[] args) {
+      var env = new LexicalEnvironment(penv, 1);
+      if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'pathname-extension'.  Expected 1 but got " + args.Length);
+      if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'pathname-extension'.  Expected 1 but got " + args.Length);
+      env.Bindings[0].Value = args[0];
+      return new Trampoline(((Procedure)ToplevelLookupBinding(this.g394_cadadr).Value), ((Procedure)ToplevelLookupBinding(this.g718_parse_path_string).Value).Call(env.Bindings[0].Value).Bounce());
+   }
+   private object g725_pathname_filename(LexicalEnvironment penv, object[] args) {
+      var env = new LexicalEnvironment(penv, 1);
+      if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'pathname-filename'.  Expected 1 but got " + args.Length);
+      if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'pathname-filename'.  Expected 1 but got " + args.Length);
+      env.Bindings[0].Value = args[0];
+      return new Trampoline(((Procedure)ToplevelLookupBinding(this.g358_caadr).Value), ((Procedure)ToplevelLookupBinding(this.g718_parse_path_string).Value).Call(env.Bindings[0].Value).Bounce());
+   }
+   private object g719_parse_path_string(LexicalEnvironment penv, object[] args) {
+      var env = new LexicalEnvironment(penv, 1);
+      if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'parse-path-string'.  Expected 1 but got " + args.Length);
+      if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'parse-path-string'.  Expected 1 but got " + args.Length);
+      env.Bindings[0].Value = args[0];
+      return new Trampoline(new Procedure("anonymous", env, this.g720_anonymous), ((Procedure)ToplevelLookupBinding(this.g701_split_string).Value).Call(env.Bindings[0].Value, MakeCons((object)'/', MakeCons((object)'\\', null))).Bounce());
+   }
+   private object g720_anonymous(LexicalEnvironment penv, object[] args) {
+      var env = new LexicalEnvironment(penv, 1);
+      if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
+      if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
+      env.Bindings[0].Value = args[0];
+      return new Trampoline(new Procedure("anonymous", env, this.g721_anonymous), ((Procedure)ToplevelLookupBinding(this.g432_butlast).Value).Call(env.Bindings[0].Value).Bounce());
+   }
+   private object g721_anonymous(LexicalEnvironment penv, object[] args) {
+      var env = new LexicalEnvironment(penv, 1);
+      if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
+      if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
+      env.Bindings[0].Value = args[0];
+      return new Trampoline(new Procedure("anonymous", env, this.g722_anonymous), ((Procedure)ToplevelLookupBinding(this.g78_car).Value).Call(((Procedure)ToplevelLookupBinding(this.g429_last).Value).Call(env.Parent.Bindings[0].Value).Bounce()).Bounce());
+   }
+   private object g722_anonymous(LexicalEnvironment penv, object[] args) {
+      var env = new LexicalEnvironment(penv, 1);
+      if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
+      if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
+      env.Bindings[0].Value = args[0];
+      return ((Func<object>)(() => {
+         var segments = env.Bindings[0].Value;
+         var pathname = env.Parent.Parent.Bindings[0].Value;
+         return (! Equal(((Procedure)ToplevelLookupBinding(this.g167_member).Value).Call(segments, env.Parent.Parent.Bindings[1].Value).Bounce(), false)) ? ((Func<object>)(() => {
+            return env.Bindings[0].Value;
+         }))() : "";
+      }))();
+   }
+   private object g710_join_strings(LexicalEnvironment penv, object[] args) {
+      var env = new LexicalEnvironment(penv, 2);
+      if (args.Length > 2) throw new LunulaException("Too many arguments given to function 'join-strings'.  Expected 2 but got " + args.Length);
+      if (args.Length < 2) throw new LunulaException("Too few arguments given to function 'join-strings'.  Expected 2 but got " + args.Length);
+      env.Bindings[0].Value = args[0];
+      env.Bindings[1].Value = args[1];
+      return (Equal(((Procedure)ToplevelLookupBinding(this.g240_null_).Value).Call(env.Bindings[0].Value).Bounce(), false)) ? ((Func<object>)(() => {
+         var rest = new Procedure("anonymous", env, this.g713_anonymous).Call(((Procedure)ToplevelLookupBinding(this.g237_cons_).Value).Call(env.Bindings[0].Value).Bounce()).Bounce();
+         var sep = env.Bindings[1].Value;
+         return (! Equal(rest, false)) ? ((Func<object>)(() => {
+            return rest;
+         }))() : ((Func<object>)(() => {
+            return new Procedure("anonymous", env, this.g716_anonymous).Call(((Procedure)ToplevelLookupBinding(this.g240_null_).Value).Call(((Procedure)ToplevelLookupBinding(this.g241_cdr).Value).Call(env.Bindings[0].Value).Bounce()).Bounce()).Bounce();
+         }))();
+      }))() : ((Func<object>)(() => {
+         return "";
+      }))();
+   }
+   private object g713_anonymous(LexicalEnvironment penv, object[] args) {
+      var env = new LexicalEnvironment(penv, 1);
+      if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
+      if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
+      env.Bindings[0].Value = args[0];
+      return (! Equal(env.Bindings[0].Value, false)) ? new Trampoline(new Procedure("anonymous", env, this.g716_anonymous), ((Procedure)ToplevelLookupBinding(this.g240_null_).Value).Call(((Procedure)ToplevelLookupBinding(this.g241_cdr).Value).Call(env.Parent.Bindings[0].Value).Bounce()).Bounce()) : env.Bindings[0].Value;
+   }
+   private object g716_anonymous(LexicalEnvironment penv, object[] args) {
+      var env = new LexicalEnvironment(penv, 1);
+      if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
+      if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
+      env.Bindings[0].Value = args[0];
+      return (! Equal(env.Bindings[0].Value, false)) ? true : env.Bindings[0].Value;
+   }
+   private object g702_split_string(LexicalEnvironment penv, object[] args) {
+      var env = new LexicalEnvironment(penv, 2);
+      if (args.Length > 2) throw new LunulaException("Too many arguments given to function 'split-string'.  Expected 2 but got " + args.Length);
+      if (args.Length < 2) throw new LunulaException("Too few arguments given to function 'split-string'.  Expected 2 but got " + args.Length);
+      env.Bindings[0].Value = args[0];
+      env.Bindings[1].Value = args[1];
+      return new Trampoline(new Procedure("anonymous", env, this.g703_anonymous), ((Procedure)ToplevelLookupBinding(this.g220_string__list).Value).Call(env.Bindings[0].Value).Bounce(), null, null);
+   }
+   private object g703_anonymous(LexicalEnvironment penv, object[] args) {
+      var env = new LexicalEnvironment(penv, 3);
+      if (args.Length > 3) throw new LunulaException("Too many arguments given to function 'anonymous'.  Expected 3 but got " + args.Length);
+      if (args.Length < 3) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 3 but got " + args.Length);
+      env.Bindings[0].Value = args[0];
+      env.Bindings[1].Value = args[1];
+      env.Bindings[2].Value = args[2];
+      ((Procedure)ToplevelLookupBinding(this.g212_for_each).Value).Call(new Procedure("anonymous", env, this.g705_anonymous), env.Bindings[0].Value).Bounce();
+      env.Bindings[1].Value = ((Procedure)ToplevelLookupBinding(this.g59_cons).Value).Call(((Procedure)ToplevelLookupBinding(this.g67_list__string).Value).Call(((Procedure)ToplevelLookupBinding(this.g457_reverse).Value).Call(env.Bindings[2].Value).Bounce()).Bounce(), env.Bindings[1].Value).Bounce();
+      return new Trampoline(((Procedure)ToplevelLookupBinding(this.g457_reverse).Value), env.Bindings[1].Value);
+   }
+   private object g705_anonymous(LexicalEnvironment penv, object[] args) {
+      var env = new LexicalEnvironment(penv, 1);
+      if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
+      if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
+      env.Bindings[0].Value = args[0];
+      return ((Func<object>)(() => {
+         var c = env.Bindings[0].Value;
+         return (! Equal(((Procedure)ToplevelLookupBinding(this.g167_member).Value).Call(c, env.Parent.Parent.Bindings[1].Value).Bounce(), false)) ? ((Func<object>)(() => {
+            return ((Func<object>)(() => {
+               env.Parent.Parent.Bindings[2].Value = ((Func<object>)(() => {
+                  var acc = env.Parent.Parent.Bindings[2].Value;
+                  var c1 = env.Bindings[0].Value;
+                  return ((Procedure)ToplevelLookupBinding(this.g59_cons).Value).Call(c1, acc).Bounce();
+               }))();
+               return c;
+            }))();
+         }))() : ((Func<object>)(() => {
+            return ((Func<object>)(() => {
+               env.Parent.Parent.Bindings[2].Value = ((Func<object>)(() => {
+                  var acc = env.Parent.Parent.Bindings[2].Value;
+                  return ((Procedure)ToplevelLookupBinding(this.g59_cons).Value).Call(c, acc).Bounce();
+               }))();
+               return " ";
+            }))();
+         }))();
+      }))();
+   }
+   #pragma warning disable 169
+   private object g699_current_input_port(LexicalEnvironment penv, object[] args) {
+      var env = new LexicalEnvironment(penv, 0);
+      if (args.Length > 0) throw new LunulaException("Too many arguments given to function 'current-input-port'.  Expected 0 but got " + args.Length);
+      if (args.Length < 0) throw new LunulaException("Too few arguments given to function 'current-input-port'.  Expected 0 but got " + args.Length);
+      return GetStdIn();
+   }
+   #pragma warning restore 169
+   #pragma warning disable 169
+   private object g697_current_error_port(LexicalEnvironment penv, object[] args) {
+      var env = new LexicalEnvironment(penv, 0);
+      if (args.Length > 0) throw new LunulaException("Too many arguments given to function 'current-error-port'.  Expected 0 but got " + args.Length);
+      if (args.Length < 0) throw new LunulaException("Too few arguments given to function 'current-error-port'.  Expected 0 but got " + args.Length);
+      return GetStdError();
+   }
+   #pragma warning restore 169
+   #pragma warning disable 169
+   private object g694_current_output_port(LexicalEnvironment penv, object[] args) {
+      var env = new LexicalEnvironment(penv, 0);
+      if (args.Length > 0) throw new LunulaException("Too many arguments given to function 'current-output-port'.  Expected 0 but got " + args.Length);
+      if (args.Length < 0) throw new LunulaException("Too few arguments given to function 'current-output-port'.  Expected 0 but got " + args.Length);
+      return GetStdOut();
+   }
+   #pragma warning restore 169
+   private object g691_apply(LexicalEnvironment penv, object[] args) {
+      var env = new LexicalEnvironment(penv, 2);
+      if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'apply'.  Expected at least 1 but got " + args.Length);
+      env.Bindings[0].Value = args[0];
+      env.Bindings[1].Value = ConsFromArray(args, 1);
+      return new Trampoline(((Procedure)ToplevelLookupBinding(this.g692__apply).Value), env.Bindings[0].Value, ((Procedure)ToplevelLookupBinding(this.g435_append).Value).Call(((Procedure)ToplevelLookupBinding(this.g432_butlast).Value).Call(env.Bindings[1].Value).Bounce(), ((Procedure)ToplevelLookupBinding(this.g78_car).Value).Call(((Procedure)ToplevelLookupBinding(this.g429_last).Value).Call(env.Bindings[1].Value).Bounce()).Bounce()).Bounce());
+   }
+   private object g689_arg_rest(LexicalEnvironment penv, object[] args) {
+      var env = new LexicalEnvironment(penv, 2);
+      if (args.Length > 2) throw new LunulaException("Too many arguments given to function 'arg-rest'.  Expected 2 but got " + args.Length);
+      if (args.Length < 2) throw new LunulaException("Too few arguments given to function 'arg-rest'.  Expected 2 but got " + args.Length);
+      env.Bindings[0].Value = args[0];
+      env.Bindings[1].Value = args[1];
+      return ((Equal(((Procedure)ToplevelLookupBinding(this.g240_null_).Value).Call(env.Bindings[0].Value).Bounce(), false)) ? ((Func<object>)(() => {
+         return (! Equal(((Procedure)ToplevelLookupBinding(this.g76__).Value).Call(0.0, env.Bindings[1].Value).Bounce(), false)) ? ((Func<object>)(() => {
+            return env.Bindings[0].Value;
+         }))() : ((Func<object>)(() => {
+            return new Procedure("anonymous", env, this.g690_anonymous).Call(env.Bindings[1].Value).Bounce();
+         }))();
+      }))() : ((Func<object>)(() => {
+         return null;
+      }))());
+   }
+   private object g690_anonymous(LexicalEnvironment penv, object[] args) {
+      var env = new LexicalEnvironment(penv, 1);
+      if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
+      if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
+      env.Bindings[0].Value = args[0];
+      return new Trampoline(((Procedure)ToplevelLookupBinding(this.g78_car).Value), ((Procedure)ToplevelLookupBinding(this.g59_cons).Value).Call(env.Bindings[0].Value, null).Bounce());
+   }
+   private object g686_arg_ref(LexicalEnvironment penv, object[] args) {
+      var env = new LexicalEnvironment(penv, 3);
+      if (args.Length > 3) throw new LunulaException("Too many arguments given to function 'arg-ref'.  Expected 3 but got " + args.Length);
+      if (args.Length < 3) throw new LunulaException("Too few arguments given to function 'arg-ref'.  Expected 3 but got " + args.Length);
+      env.Bindings[0].Value = args[0];
+      env.Bindings[1].Value = args[1];
+      env.Bindings[2].Value = args[2];
+      return (Equal(((Procedure)ToplevelLookupBinding(this.g240_null_).Value).Call(env.Bindings[0].Value).Bounce(), false)) ? ((Func<object>)(() => {
+         return (! Equal(((Procedure)ToplevelLookupBinding(this.g76__).Value).Call(0.0, env.Bindings[1].Value).Bounce(), false)) ? ((Func<object>)(() => {
+            return env.Bindings[2].Value;
+         }))() : ((Func<object>)(() => {
+            return new Procedure("anonymous", env, this.g687_anonymous).Call(env.Bindings[1].Value).Bounce();
+         }))();
+      }))() : ((Func<object>)(() => {
+         return new Procedure("anonymous", env, this.g685_anonymous).Call(env.Bindings[0].Value).Bounce();
+      }))();
+   }
+   private object g687_anonymous(LexicalEnvironment penv, object[] args) {
+      var env = new LexicalEnvironment(penv, 1);
+      if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
+      if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
+      env.Bindings[0].Value = args[0];
+      return new Trampoline(((Procedure)ToplevelLookupBinding(this.g78_car).Value), ((Procedure)ToplevelLookupBinding(this.g59_cons).Value).Call(env.Bindings[0].Value, null).Bounce());
+   }
+   private object g685_anonymous(LexicalEnvironment penv, object[] args) {
+      var env = new LexicalEnvironment(penv, 1);
+      if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
+      if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
+      env.Bindings[0].Value = args[0];
+      return env.Bindings[0].Value;
+   }
+   #pragma warning disable 169
+   private object g684_procedure_name(LexicalEnvironment penv, object[] args) {
+      var env = new LexicalEnvironment(penv, 1);
+      if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'procedure-name'.  Expected 1 but got " + args.Length);
+      if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'procedure-name'.  Expected 1 but got " + args.Length);
+      env.Bindings[0].Value = args[0];
+      return GetProcedureName(env.Bindings[0].Value);
+   }
+   #pragma warning restore 169
+   #pragma warning disable 169
+   private object g682_procedure_(LexicalEnvironment penv, object[] args) {
+      var env = new LexicalEnvironment(penv, 1);
+      if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'procedure?'.  Expected 1 but got " + args.Length);
+      if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'procedure?'.  Expected 1 but got " + args.Length);
+      env.Bindings[0].Value = args[0];
+      return IsProcedure(env.Bindings[0].Value);
+   }
+   #pragma warning restore 169
+   #pragma warning disable 169
+   private object g680_void(LexicalEnvironment penv, object[] args) {
+      var env = new LexicalEnvironment(penv, 0);
+      if (args.Length > 0) throw new LunulaException("Too many arguments given to function 'void'.  Expected 0 but got " + args.Length);
+      if (args.Length < 0) throw new LunulaException("Too few arguments given to function 'void'.  Expected 0 but got " + args.Length);
+      return MakeVoid();
+   }
+   #pragma warning restore 169
+   #pragma warning disable 169
+   private object g677_void_(LexicalEnvironment penv, object[] args) {
+      var env = new LexicalEnvironment(penv, 1);
+      if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'void?'.  Expected 1 but got " + args.Length);
+      if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'void?'.  Expected 1 but got " + args.Length);
+      env.Bindings[0].Value = args[0];
+      return IsVoid(env.Bindings[0].Value);
+   }
+   #pragma warning restore 169
+   private object g666_symbol__(LexicalEnvironment penv, object[] args) {
+      var env = new LexicalEnvironment(penv, 2);
+      if (args.Length > 2) throw new LunulaException("Too many arguments given to function 'symbol=?'.  Expected 2 but got " + args.Length);
+      if (args.Length < 2) throw new LunulaException("Too few arguments given to function 'symbol=?'.  Expected 2 but got " + args.Length);
+      env.Bindings[0].Value = args[0];
+      env.Bindings[1].Value = args[1];
+      return ((Func<object>)(() => {
+         var x1 = new Procedure("anonymous", env, this.g669_anonymous).Call(new Procedure("anonymous", env, this.g672_anonymous).Call(((Procedure)ToplevelLookupBinding(this.g263_symbol_).Value).Call(env.Bindings[0].Value).Bounce()).Bounce()).Bounce();
+         return SymbolEquals(env.Bindings[0].Value, env.Bindings[1].Value);
+      }))();
+   }
+   private object g672_anonymous(LexicalEnvironment penv, object[] args) {
+      var env = new LexicalEnvironment(penv, 1);
+      if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
+      if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
+      env.Bindings[0].Value = args[0];
+      return (! Equal(env.Bindings[0].Value, false)) ? new Trampoline(new Procedure("anonymous", env, this.g675_anonymous), ((Procedure)ToplevelLookupBinding(this.g263_symbol_).Value).Call(env.Parent.Bindings[1].Value).Bounce()) : env.Bindings[0].Value;
+   }
+   private object g675_anonymous(LexicalEnvironment penv, object[] args) {
+      var env = new LexicalEnvironment(penv, 1);
+      if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
+      if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
+      env.Bindings[0].Value = args[0];
+      return (! Equal(env.Bindings[0].Value, false)) ? true : env.Bindings[0].Value;
+   }
+   private object g669_anonymous(LexicalEnvironment penv, object[] args) {
+      var env = new LexicalEnvironment(penv, 1);
+      if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
+      if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
+      env.Bindings[0].Value = args[0];
+      return (! Equal(((Procedure)ToplevelLookupBinding(this.g90_not).Value).Call(env.Bindings[0].Value).Bounce(), false)) ? ((Func<object>)(() => {
+         return true;
+      }))() : false;
+   }
+   private object g663_symbol_(LexicalEnvironment penv, object[] args) {
+      var env = new LexicalEnvironment(penv, 1);
+      if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'symbol?'.  Expected 1 but got " + args.Length);
+      if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'symbol?'.  Expected 1 but got " + args.Length);
+      env.Bindings[0].Value = args[0];
+      return IsSymbol(env.Bindings[0].Value);
+   }
+   private object g658_char_numeric_(LexicalEnvironment penv, object[] args) {
+      var env = new LexicalEnvironment(penv, 1);
+      if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'char-numeric?'.  Expected 1 but got " + args.Length);
+      if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'char-numeric?'.  Expected 1 but got " + args.Length);
+      env.Bindings[0].Value = args[0];
+      return ((Func<object>)(() => {
+         var x1 = new Procedure("anonymous", env, this.g661_anonymous).Call(((Procedure)ToplevelLookupBinding(this.g262_char_).Value).Call(env.Bindings[0].Value).Bounce()).Bounce();
+         return IsCharNumeric(env.Bindings[0].Value);
+      }))();
+   }
+   private object g661_anonymous(LexicalEnvironment penv, object[] args) {
+      var env = new LexicalEnvironment(penv, 1);
+      if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
+      if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
+      env.Bindings[0].Value = args[0];
+      return (! Equal(((Procedure)ToplevelLookupBinding(this.g90_not).Value).Call(env.Bindings[0].Value).Bounce(), false)) ? ((Func<object>)(() => {
+         return true;
+      }))() : false;
+   }
+   private object g652_char_alphabetic_(LexicalEnvironment penv, object[] args) {
+      var env = new LexicalEnvironment(penv, 1);
+      if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'char-alphabetic?'.  Expected 1 but got " + args.Length);
+      if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'char-alphabetic?'.  Expected 1 but got " + args.Length);
+      env.Bindings[0].Value = args[0];
+      return ((Func<object>)(() => {
+         var x1 = new Procedure("anonymous", env, this.g655_anonymous).Call(((Procedure)ToplevelLookupBinding(this.g262_char_).Value).Call(env.Bindings[0].Value).Bounce()).Bounce();
+         return IsCharAlphabetic(env.Bindings[0].Value);
+      }))();
+   }
+   private object g655_anonymous(LexicalEnvironment penv, object[] args) {
+      var env = new LexicalEnvironment(penv, 1);
+      if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
+      if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
+      env.Bindings[0].Value = args[0];
+      return (! Equal(((Procedure)ToplevelLookupBinding(this.g90_not).Value).Call(env.Bindings[0].Value).Bounce(), false)) ? ((Func<object>)(() => {
+         return true;
+      }))() : false;
+   }
+}
+// End of class g2143____test_run_tests_lun
+} // End of namespace Lunula

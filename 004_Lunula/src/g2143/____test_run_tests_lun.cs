@@ -1,0 +1,683 @@
+using Lunula;
+
+namespace Lunula {
+    public partial class g2143____test_run_tests_lun : LunulaModule {
+        private object vg() {
+            Procedure a = (Procedure)ToplevelLookupBinding(g242_display).Value;
+            object b;
+            object c;
+            object[] d = new object[1];
+            object[] e = d;
+            int f = 0;
+            Procedure g = (Procedure)ToplevelLookupBinding(g267_format).Value;
+            object[] h = new object[2];
+            h[0] = "--> Testing: ~S";
+            h[1] = MakeCons(g309_cadr, MakeCons(g1432_l2, null));
+            object i = Bounce(g.Call(h));
+            e[f] = i;
+            c = Bounce(a.Call(d));
+            object j = Bounce(((Procedure)ToplevelLookupBinding(g254_newline).Value).Call(new object[0]));
+            b = j;
+            Procedure k = new Procedure("anonymous", env, g1441_anonymous);
+            d = new object[2];
+            object[] l = d;
+            int m = 0;
+            Procedure n = (Procedure)ToplevelLookupBinding(g309_cadr).Value;
+            h = new object[1];
+            h[0] = ToplevelLookupBinding(g1432_l2).Value;
+            object o = Bounce(n.Call(h));
+            l[m] = o;
+            d[1] = 2d;
+            object p = Bounce(k.Call(d));
+            return p;
+        }
+        
+        private object vh() {
+            Procedure a = (Procedure)ToplevelLookupBinding(g242_display).Value;
+            object b;
+            object c;
+            object[] d = new object[1];
+            object[] e = d;
+            int f = 0;
+            Procedure g = (Procedure)ToplevelLookupBinding(g267_format).Value;
+            object[] h = new object[2];
+            h[0] = "--> Testing: ~S";
+            h[1] = MakeCons(g364_caddr, MakeCons(g1432_l2, null));
+            object i = Bounce(g.Call(h));
+            e[f] = i;
+            c = Bounce(a.Call(d));
+            object j = Bounce(((Procedure)ToplevelLookupBinding(g254_newline).Value).Call(new object[0]));
+            b = j;
+            Procedure k = new Procedure("anonymous", env, g1446_anonymous);
+            d = new object[2];
+            object[] l = d;
+            int m = 0;
+            Procedure n = (Procedure)ToplevelLookupBinding(g364_caddr).Value;
+            h = new object[1];
+            h[0] = ToplevelLookupBinding(g1432_l2).Value;
+            object o = Bounce(n.Call(h));
+            l[m] = o;
+            d[1] = 3d;
+            object p = Bounce(k.Call(d));
+            return p;
+        }
+        
+        private object vi() {
+            Procedure a = (Procedure)ToplevelLookupBinding(g242_display).Value;
+            object b;
+            object c;
+            object[] d = new object[1];
+            object[] e = d;
+            int f = 0;
+            Procedure g = (Procedure)ToplevelLookupBinding(g267_format).Value;
+            object[] h = new object[2];
+            h[0] = "--> Testing: ~S";
+            h[1] = MakeCons(g361_cadar, MakeCons(MakeCons(g418_cddadr, MakeCons(g1449_l3, null)), null));
+            object i = Bounce(g.Call(h));
+            e[f] = i;
+            c = Bounce(a.Call(d));
+            object j = Bounce(((Procedure)ToplevelLookupBinding(g254_newline).Value).Call(new object[0]));
+            b = j;
+            Procedure k = new Procedure("anonymous", env, g1454_anonymous);
+            d = new object[2];
+            object[] l = d;
+            int m = 0;
+            Procedure n = (Procedure)ToplevelLookupBinding(g361_cadar).Value;
+            h = new object[1];
+            object[] o = h;
+            int p = 0;
+            Procedure q = (Procedure)ToplevelLookupBinding(g418_cddadr).Value;
+            object[] r = new object[1];
+            r[0] = ToplevelLookupBinding(g1449_l3).Value;
+            object s = Bounce(q.Call(r));
+            o[p] = s;
+            object t = Bounce(n.Call(h));
+            l[m] = t;
+            d[1] = g630_b;
+            object u = Bounce(k.Call(d));
+            return u;
+        }
+        
+        private object vj() {
+            Procedure a = (Procedure)ToplevelLookupBinding(g242_display).Value;
+            object b;
+            object c;
+            object[] d = new object[1];
+            object[] e = d;
+            int f = 0;
+            Procedure g = (Procedure)ToplevelLookupBinding(g267_format).Value;
+            object[] h = new object[2];
+            h[0] = "--> Testing: ~S";
+            h[1] = MakeCons(g397_caddar, MakeCons(MakeCons(g418_cddadr, MakeCons(g1449_l3, null)), null));
+            object i = Bounce(g.Call(h));
+            e[f] = i;
+            c = Bounce(a.Call(d));
+            object j = Bounce(((Procedure)ToplevelLookupBinding(g254_newline).Value).Call(new object[0]));
+            b = j;
+            Procedure k = new Procedure("anonymous", env, g1459_anonymous);
+            d = new object[2];
+            object[] l = d;
+            int m = 0;
+            Procedure n = (Procedure)ToplevelLookupBinding(g397_caddar).Value;
+            h = new object[1];
+            object[] o = h;
+            int p = 0;
+            Procedure q = (Procedure)ToplevelLookupBinding(g418_cddadr).Value;
+            object[] r = new object[1];
+            r[0] = ToplevelLookupBinding(g1449_l3).Value;
+            object s = Bounce(q.Call(r));
+            o[p] = s;
+            object t = Bounce(n.Call(h));
+            l[m] = t;
+            d[1] = "c";
+            object u = Bounce(k.Call(d));
+            return u;
+        }
+        
+        private object vk() {
+            Procedure a = (Procedure)ToplevelLookupBinding(g242_display).Value;
+            object b;
+            object c;
+            object[] d = new object[1];
+            object[] e = d;
+            int f = 0;
+            Procedure g = (Procedure)ToplevelLookupBinding(g267_format).Value;
+            object[] h = new object[2];
+            h[0] = "--> Testing: ~S";
+            h[1] = MakeCons(g324_list_, MakeCons(g1415_l1, null));
+            object i = Bounce(g.Call(h));
+            e[f] = i;
+            c = Bounce(a.Call(d));
+            object j = Bounce(((Procedure)ToplevelLookupBinding(g254_newline).Value).Call(new object[0]));
+            b = j;
+            Procedure k = new Procedure("anonymous", env, g1464_anonymous);
+            d = new object[2];
+            object[] l = d;
+            int m = 0;
+            Procedure n = (Procedure)ToplevelLookupBinding(g324_list_).Value;
+            h = new object[1];
+            h[0] = ToplevelLookupBinding(g1415_l1).Value;
+            object o = Bounce(n.Call(h));
+            l[m] = o;
+            d[1] = true;
+            object p = Bounce(k.Call(d));
+            return p;
+        }
+        
+        private object vl() {
+            Procedure a = (Procedure)ToplevelLookupBinding(g242_display).Value;
+            object b;
+            object c;
+            object[] d = new object[1];
+            object[] e = d;
+            int f = 0;
+            Procedure g = (Procedure)ToplevelLookupBinding(g267_format).Value;
+            object[] h = new object[2];
+            h[0] = "--> Testing: ~S";
+            h[1] = MakeCons(g324_list_, MakeCons(g1432_l2, null));
+            object i = Bounce(g.Call(h));
+            e[f] = i;
+            c = Bounce(a.Call(d));
+            object j = Bounce(((Procedure)ToplevelLookupBinding(g254_newline).Value).Call(new object[0]));
+            b = j;
+            Procedure k = new Procedure("anonymous", env, g1469_anonymous);
+            d = new object[2];
+            object[] l = d;
+            int m = 0;
+            Procedure n = (Procedure)ToplevelLookupBinding(g324_list_).Value;
+            h = new object[1];
+            h[0] = ToplevelLookupBinding(g1432_l2).Value;
+            object o = Bounce(n.Call(h));
+            l[m] = o;
+            d[1] = true;
+            object p = Bounce(k.Call(d));
+            return p;
+        }
+        
+        private object vm() {
+            Procedure a = (Procedure)ToplevelLookupBinding(g242_display).Value;
+            object b;
+            object c;
+            object[] d = new object[1];
+            object[] e = d;
+            int f = 0;
+            Procedure g = (Procedure)ToplevelLookupBinding(g267_format).Value;
+            object[] h = new object[2];
+            h[0] = "--> Testing: ~S";
+            h[1] = MakeCons(g324_list_, MakeCons(g1449_l3, null));
+            object i = Bounce(g.Call(h));
+            e[f] = i;
+            c = Bounce(a.Call(d));
+            object j = Bounce(((Procedure)ToplevelLookupBinding(g254_newline).Value).Call(new object[0]));
+            b = j;
+            Procedure k = new Procedure("anonymous", env, g1474_anonymous);
+            d = new object[2];
+            object[] l = d;
+            int m = 0;
+            Procedure n = (Procedure)ToplevelLookupBinding(g324_list_).Value;
+            h = new object[1];
+            h[0] = ToplevelLookupBinding(g1449_l3).Value;
+            object o = Bounce(n.Call(h));
+            l[m] = o;
+            d[1] = true;
+            object p = Bounce(k.Call(d));
+            return p;
+        }
+        
+        private object vn() {
+            Procedure a = (Procedure)ToplevelLookupBinding(g242_display).Value;
+            object b;
+            object c;
+            object[] d = new object[1];
+            object[] e = d;
+            int f = 0;
+            Procedure g = (Procedure)ToplevelLookupBinding(g267_format).Value;
+            object[] h = new object[2];
+            h[0] = "--> Testing: ~S";
+            h[1] = MakeCons(g237_cons_, MakeCons(g1415_l1, null));
+            object i = Bounce(g.Call(h));
+            e[f] = i;
+            c = Bounce(a.Call(d));
+            object j = Bounce(((Procedure)ToplevelLookupBinding(g254_newline).Value).Call(new object[0]));
+            b = j;
+            Procedure k = new Procedure("anonymous", env, g1479_anonymous);
+            d = new object[2];
+            object[] l = d;
+            int m = 0;
+            Procedure n = (Procedure)ToplevelLookupBinding(g237_cons_).Value;
+            h = new object[1];
+            h[0] = ToplevelLookupBinding(g1415_l1).Value;
+            object o = Bounce(n.Call(h));
+            l[m] = o;
+            d[1] = true;
+            object p = Bounce(k.Call(d));
+            return p;
+        }
+        
+        private object vo() {
+            Procedure a = (Procedure)ToplevelLookupBinding(g242_display).Value;
+            object b;
+            object c;
+            object[] d = new object[1];
+            object[] e = d;
+            int f = 0;
+            Procedure g = (Procedure)ToplevelLookupBinding(g267_format).Value;
+            object[] h = new object[2];
+            h[0] = "--> Testing: ~S";
+            h[1] = MakeCons(g237_cons_, MakeCons(g1432_l2, null));
+            object i = Bounce(g.Call(h));
+            e[f] = i;
+            c = Bounce(a.Call(d));
+            object j = Bounce(((Procedure)ToplevelLookupBinding(g254_newline).Value).Call(new object[0]));
+            b = j;
+            Procedure k = new Procedure("anonymous", env, g1484_anonymous);
+            d = new object[2];
+            object[] l = d;
+            int m = 0;
+            Procedure n = (Procedure)ToplevelLookupBinding(g237_cons_).Value;
+            h = new object[1];
+            h[0] = ToplevelLookupBinding(g1432_l2).Value;
+            object o = Bounce(n.Call(h));
+            l[m] = o;
+            d[1] = true;
+            object p = Bounce(k.Call(d));
+            return p;
+        }
+        
+        private object vp() {
+            Procedure a = (Procedure)ToplevelLookupBinding(g242_display).Value;
+            object b;
+            object c;
+            object[] d = new object[1];
+            object[] e = d;
+            int f = 0;
+            Procedure g = (Procedure)ToplevelLookupBinding(g267_format).Value;
+            object[] h = new object[2];
+            h[0] = "--> Testing: ~S";
+            h[1] = MakeCons(g237_cons_, MakeCons(g1449_l3, null));
+            object i = Bounce(g.Call(h));
+            e[f] = i;
+            c = Bounce(a.Call(d));
+            object j = Bounce(((Procedure)ToplevelLookupBinding(g254_newline).Value).Call(new object[0]));
+            b = j;
+            Procedure k = new Procedure("anonymous", env, g1489_anonymous);
+            d = new object[2];
+            object[] l = d;
+            int m = 0;
+            Procedure n = (Procedure)ToplevelLookupBinding(g237_cons_).Value;
+            h = new object[1];
+            h[0] = ToplevelLookupBinding(g1449_l3).Value;
+            object o = Bounce(n.Call(h));
+            l[m] = o;
+            d[1] = true;
+            object p = Bounce(k.Call(d));
+            return p;
+        }
+        
+        private object vq() {
+            Procedure a = (Procedure)ToplevelLookupBinding(g242_display).Value;
+            object b;
+            object c;
+            object[] d = new object[1];
+            object[] e = d;
+            int f = 0;
+            Procedure g = (Procedure)ToplevelLookupBinding(g267_format).Value;
+            object[] h = new object[2];
+            h[0] = "--> Testing: ~S";
+            h[1] = MakeCons(g90_not, MakeCons(MakeCons(g237_cons_, MakeCons(2d, null)), null));
+            object i = Bounce(g.Call(h));
+            e[f] = i;
+            c = Bounce(a.Call(d));
+            object j = Bounce(((Procedure)ToplevelLookupBinding(g254_newline).Value).Call(new object[0]));
+            b = j;
+            Procedure k = new Procedure("anonymous", env, g1494_anonymous);
+            d = new object[2];
+            object[] l = d;
+            int m = 0;
+            Procedure n = (Procedure)ToplevelLookupBinding(g90_not).Value;
+            h = new object[1];
+            object[] o = h;
+            int p = 0;
+            Procedure q = (Procedure)ToplevelLookupBinding(g237_cons_).Value;
+            object[] r = new object[1];
+            r[0] = 2d;
+            object s = Bounce(q.Call(r));
+            o[p] = s;
+            object t = Bounce(n.Call(h));
+            l[m] = t;
+            d[1] = true;
+            object u = Bounce(k.Call(d));
+            return u;
+        }
+        
+        private object vr() {
+            Procedure a = (Procedure)ToplevelLookupBinding(g242_display).Value;
+            object b;
+            object c;
+            object[] d = new object[1];
+            object[] e = d;
+            int f = 0;
+            Procedure g = (Procedure)ToplevelLookupBinding(g267_format).Value;
+            object[] h = new object[2];
+            h[0] = "--> Testing: ~S";
+            h[1] = MakeCons(g90_not, MakeCons(MakeCons(g237_cons_, MakeCons("blah", null)), null));
+            object i = Bounce(g.Call(h));
+            e[f] = i;
+            c = Bounce(a.Call(d));
+            object j = Bounce(((Procedure)ToplevelLookupBinding(g254_newline).Value).Call(new object[0]));
+            b = j;
+            Procedure k = new Procedure("anonymous", env, g1499_anonymous);
+            d = new object[2];
+            object[] l = d;
+            int m = 0;
+            Procedure n = (Procedure)ToplevelLookupBinding(g90_not).Value;
+            h = new object[1];
+            object[] o = h;
+            int p = 0;
+            Procedure q = (Procedure)ToplevelLookupBinding(g237_cons_).Value;
+            object[] r = new object[1];
+            r[0] = "blah";
+            object s = Bounce(q.Call(r));
+            o[p] = s;
+            object t = Bounce(n.Call(h));
+            l[m] = t;
+            d[1] = true;
+            object u = Bounce(k.Call(d));
+            return u;
+        }
+        
+        private object vs() {
+            Procedure a = (Procedure)ToplevelLookupBinding(g242_display).Value;
+            object b;
+            object c;
+            object[] d = new object[1];
+            object[] e = d;
+            int f = 0;
+            Procedure g = (Procedure)ToplevelLookupBinding(g267_format).Value;
+            object[] h = new object[2];
+            h[0] = "--> Testing: ~S";
+            h[1] = MakeCons(g90_not, MakeCons(MakeCons(g237_cons_, MakeCons(MakeCons(g113_quote, MakeCons(null, null)), null)), null));
+            object i = Bounce(g.Call(h));
+            e[f] = i;
+            c = Bounce(a.Call(d));
+            object j = Bounce(((Procedure)ToplevelLookupBinding(g254_newline).Value).Call(new object[0]));
+            b = j;
+            Procedure k = new Procedure("anonymous", env, g1504_anonymous);
+            d = new object[2];
+            object[] l = d;
+            int m = 0;
+            Procedure n = (Procedure)ToplevelLookupBinding(g90_not).Value;
+            h = new object[1];
+            object[] o = h;
+            int p = 0;
+            Procedure q = (Procedure)ToplevelLookupBinding(g237_cons_).Value;
+            object[] r = new object[1];
+            object[] s = r;
+            int t = 0;
+            object u = null;
+            s[t] = u;
+            object v = Bounce(q.Call(r));
+            o[p] = v;
+            object w = Bounce(n.Call(h));
+            l[m] = w;
+            d[1] = true;
+            object x = Bounce(k.Call(d));
+            return x;
+        }
+        
+        private object vt() {
+            Procedure a = (Procedure)ToplevelLookupBinding(g242_display).Value;
+            object b;
+            object c;
+            object[] d = new object[1];
+            object[] e = d;
+            int f = 0;
+            Procedure g = (Procedure)ToplevelLookupBinding(g267_format).Value;
+            object[] h = new object[2];
+            h[0] = "--> Testing: ~S";
+            h[1] = MakeCons(g324_list_, MakeCons(MakeCons(g113_quote, MakeCons(null, null)), null));
+            object i = Bounce(g.Call(h));
+            e[f] = i;
+            c = Bounce(a.Call(d));
+            object j = Bounce(((Procedure)ToplevelLookupBinding(g254_newline).Value).Call(new object[0]));
+            b = j;
+            Procedure k = new Procedure("anonymous", env, g1509_anonymous);
+            d = new object[2];
+            object[] l = d;
+            int m = 0;
+            Procedure n = (Procedure)ToplevelLookupBinding(g324_list_).Value;
+            h = new object[1];
+            object o = Bounce(n.Call(h));
+            l[m] = o;
+            d[1] = true;
+            object p = Bounce(k.Call(d));
+            return p;
+        }
+        
+        private object vu() {
+            Procedure a = (Procedure)ToplevelLookupBinding(g242_display).Value;
+            object b, c;
+            object[] d = new object[1];
+            object[] e = d;
+            int f = 0;
+            Procedure g = (Procedure)ToplevelLookupBinding(g267_format).Value;
+            object[] h = new object[2];
+            h[0] = "--> Testing: ~S";
+            h[1] = MakeCons(g113_quote, MakeCons(MakeCons(1d, MakeCons(2d, MakeCons(3d, 4d))), null));
+            object i = Bounce(g.Call(h));
+            e[f] = i;
+            b = Bounce(a.Call(d));
+            object j = Bounce(((Procedure)ToplevelLookupBinding(g254_newline).Value).Call(new object[0]));
+            c = j;
+            Procedure k = new Procedure("anonymous", env, g1513_anonymous);
+            d = new object[2];
+            object[] l = d;
+            int m = 0;
+            object n = MakeCons(1d, MakeCons(2d, MakeCons(3d, 4d)));
+            l[m] = n;
+            d[1] = MakeCons(1d, MakeCons(2d, MakeCons(3d, 4d)));
+            object o = Bounce(k.Call(d));
+            return o;
+        }
+        
+        private object vv() {
+            Procedure a = (Procedure)ToplevelLookupBinding(g242_display).Value;
+            object b;
+            object c;
+            object[] d = new object[1];
+            object[] e = d;
+            int f = 0;
+            Procedure g = (Procedure)ToplevelLookupBinding(g267_format).Value;
+            object[] h = new object[2];
+            h[0] = "--> Testing: ~S";
+            h[1] = MakeCons(g447_apply, MakeCons(g1371_foo, MakeCons(MakeCons(g168_list, MakeCons(10d, null)), null)));
+            object i = Bounce(g.Call(h));
+            e[f] = i;
+            c = Bounce(a.Call(d));
+            object j = Bounce(((Procedure)ToplevelLookupBinding(g254_newline).Value).Call(new object[0]));
+            b = j;
+            Procedure k = new Procedure("anonymous", env, g1524_anonymous);
+            d = new object[2];
+            object[] l = d;
+            int m = 0;
+            Procedure n = (Procedure)ToplevelLookupBinding(g447_apply).Value;
+            h = new object[2];
+            h[0] = ToplevelLookupBinding(g1371_foo).Value;
+            object[] o = h;
+            int p = 1;
+            Procedure q = (Procedure)ToplevelLookupBinding(g168_list).Value;
+            object[] r = new object[1];
+            r[0] = 10d;
+            object s = Bounce(q.Call(r));
+            o[p] = s;
+            object t = Bounce(n.Call(h));
+            l[m] = t;
+            d[1] = 100d;
+            object u = Bounce(k.Call(d));
+            return u;
+        }
+        
+        private object vw() {
+            Procedure a = (Procedure)ToplevelLookupBinding(g242_display).Value;
+            object b;
+            object c;
+            object[] d = new object[1];
+            object[] e = d;
+            int f = 0;
+            Procedure g = (Procedure)ToplevelLookupBinding(g267_format).Value;
+            object[] h = new object[2];
+            h[0] = "--> Testing: ~S";
+            h[1] = MakeCons(g447_apply, MakeCons(g1519_bar, MakeCons(MakeCons(g168_list, MakeCons(1d, MakeCons(2d, MakeCons(3d, MakeCons(4d, null))))), null)));
+            object i = Bounce(g.Call(h));
+            e[f] = i;
+            c = Bounce(a.Call(d));
+            object j = Bounce(((Procedure)ToplevelLookupBinding(g254_newline).Value).Call(new object[0]));
+            b = j;
+            Procedure k = new Procedure("anonymous", env, g1528_anonymous);
+            d = new object[2];
+            object[] l = d;
+            int m = 0;
+            Procedure n = (Procedure)ToplevelLookupBinding(g447_apply).Value;
+            h = new object[2];
+            h[0] = ToplevelLookupBinding(g1519_bar).Value;
+            object[] o = h;
+            int p = 1;
+            Procedure q = (Procedure)ToplevelLookupBinding(g168_list).Value;
+            object[] r = new object[4];
+            r[0] = 1d;
+            r[1] = 2d;
+            r[2] = 3d;
+            r[3] = 4d;
+            object s = Bounce(q.Call(r));
+            o[p] = s;
+            object t = Bounce(n.Call(h));
+            l[m] = t;
+            d[1] = 24d;
+            object u = Bounce(k.Call(d));
+            return u;
+        }
+        
+        private object vx() {
+            Procedure a = (Procedure)ToplevelLookupBinding(g242_display).Value;
+            object b;
+            object c;
+            object[] d = new object[1];
+            object[] e = d;
+            int f = 0;
+            Procedure g = (Procedure)ToplevelLookupBinding(g267_format).Value;
+            object[] h = new object[2];
+            h[0] = "--> Testing: ~S";
+            h[1] = g1532_str;
+            object i = Bounce(g.Call(h));
+            e[f] = i;
+            c = Bounce(a.Call(d));
+            object j = Bounce(((Procedure)ToplevelLookupBinding(g254_newline).Value).Call(new object[0]));
+            b = j;
+            Procedure k = new Procedure("anonymous", env, g1536_anonymous);
+            d = new object[2];
+            object[] l = d;
+            int m = 0;
+            object n = ToplevelLookupBinding(g1532_str).Value;
+            l[m] = n;
+            d[1] = "test1test 2test 3333";
+            object o = Bounce(k.Call(d));
+            return o;
+        }
+        
+        private object vy() {
+            Procedure a = (Procedure)ToplevelLookupBinding(g242_display).Value;
+            object b, c;
+            object[] d = new object[1];
+            object[] e = d;
+            int f = 0;
+            Procedure g = (Procedure)ToplevelLookupBinding(g267_format).Value;
+            object[] h = new object[2];
+            h[0] = "--> Testing: ~S";
+            object[] i = h;
+            int j = 1;
+            object k = MakeCons(g269_string_append, null);
+            i[j] = k;
+            object l = Bounce(g.Call(h));
+            e[f] = l;
+            b = Bounce(a.Call(d));
+            object m = Bounce(((Procedure)ToplevelLookupBinding(g254_newline).Value).Call(new object[0]));
+            c = m;
+            Procedure n = new Procedure("anonymous", env, g1541_anonymous);
+            d = new object[2];
+            object[] o = d;
+            int p = 0;
+            Procedure q = (Procedure)ToplevelLookupBinding(g269_string_append).Value;
+            h = new object[0];
+            object r = Bounce(q.Call(h));
+            o[p] = r;
+            d[1] = "";
+            object s = Bounce(n.Call(d));
+            return s;
+        }
+        
+        private object vz() {
+            Procedure a = (Procedure)ToplevelLookupBinding(g242_display).Value;
+            object b;
+            object c;
+            object[] d = new object[1];
+            object[] e = d;
+            int f = 0;
+            Procedure g = (Procedure)ToplevelLookupBinding(g267_format).Value;
+            object[] h = new object[2];
+            h[0] = "--> Testing: ~S";
+            h[1] = MakeCons(g135_eq_, MakeCons("abc", MakeCons(MakeCons(g269_string_append, null), null)));
+            object i = Bounce(g.Call(h));
+            e[f] = i;
+            c = Bounce(a.Call(d));
+            object j = Bounce(((Procedure)ToplevelLookupBinding(g254_newline).Value).Call(new object[0]));
+            b = j;
+            Procedure k = new Procedure("anonymous", env, g1545_anonymous);
+            d = new object[2];
+            object[] l = d;
+            int m = 0;
+            Procedure n = (Procedure)ToplevelLookupBinding(g135_eq_).Value;
+            h = new object[2];
+            h[0] = "abc";
+            object[] o = h;
+            int p = 1;
+            Procedure q = (Procedure)ToplevelLookupBinding(g269_string_append).Value;
+            object r = Bounce(q.Call(new object[0]));
+            o[p] = r;
+            object s = Bounce(n.Call(h));
+            l[m] = s;
+            d[1] = false;
+            object t = Bounce(k.Call(d));
+            return t;
+        }
+        
+        private object wa() {
+            Procedure a = (Procedure)ToplevelLookupBinding(g242_display).Value;
+            object b;
+            object c;
+            object[] d = new object[1];
+            object[] e = d;
+            int f = 0;
+            Procedure g = (Procedure)ToplevelLookupBinding(g267_format).Value;
+            object[] h = new object[2];
+            h[0] = "--> Testing: ~S";
+            h[1] = MakeCons(g262_char_, MakeCons('x', null));
+            object i = Bounce(g.Call(h));
+            e[f] = i;
+            c = Bounce(a.Call(d));
+            object j = Bounce(((Procedure)ToplevelLookupBinding(g254_newline).Value).Call(new object[0]));
+            b = j;
+            Procedure k = new Procedure("anonymous", env, g1551_anonymous);
+            d = new object[2];
+            object[] l = d;
+            int m = 0;
+            Procedure n = (Procedure)ToplevelLookupBinding(g262_char_).Value;
+            h = new object[1];
+            h[0] = 'x';
+            object o = Bounce(n.Call(h));
+            l[m] = o;
+            d[1] = true;
+            object p = Bounce(k.Call(d));
+            return p;
+        }
+    }
+}
