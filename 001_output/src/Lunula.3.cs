@@ -90,6 +90,9 @@ namespace Lunula
             object car;
             object cdr;
 
+            public Cons () { }
+            public Cons (object car, object cdr) { this.car = car; this.cdr = cdr; }
+
             public static Cons MakeCons (object car, object cdr)
             {
                 return new Cons () { car = car, cdr = cdr };
@@ -205,7 +208,7 @@ namespace Lunula
             public string Name;
             public LexicalEnvironment Env;
             public Func<LexicalEnvironment,object [],object> Proc;
-            public object Call(object[] parms)
+            public object Call(params object[] parms)
             {
                 return Proc (Env, parms);
             }

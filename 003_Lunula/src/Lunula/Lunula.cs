@@ -88,6 +88,13 @@ public static object Apply(object fun, object argsList) {
     return ((Procedure)fun).Call(Cons.ToObjectArray(argsList));
 }
 private static System.Func<object> ku;
+public static Dictionary<Symbol, Binding> toplevelEnv = new Dictionary<Symbol, Binding>();
+public static Binding ToplevelLookupBinding(Symbol name) {
+    Binding binding;
+    if(!toplevelEnv.TryGetValue(name, out binding))
+        toplevelEnv[name] = binding = new Binding() { Name = name };
+    return binding;
+}
 public static object ToplevelIsDefined(object name) {
     return (toplevelEnv.ContainsKey((Symbol)name));
 }
@@ -314,7 +321,7 @@ private static System.Func<object> lz;
             }
         }
 
-        private static object ConsFromArray(object[] array, int startIndex) {
+        public static object ConsFromArray(object[] array, int startIndex) {
             object list = null;
 
             for(var i = startIndex; i < array.Length; ++i) {
@@ -343,9 +350,20 @@ private static System.Func<object> mb;
                 if(((retval is Cons) && (Cons.Car(retval) != null) && (Cons.Car(retval).Equals(Symbol.TRAMPOLINE)) && (Cons.Cdr(retval) is System.Func<object>))) {
                     retval = ((System.Func<object>)Cons.Cdr(retval))();
                 }
+                else if(retval is Trampoline) {
+                    retval = ((Trampoline)retval).Procedure.Call(((Trampoline)retval).Args);
+                }
                 else {
                     return retval;
                 }
+            }
+        }
+        public class Trampoline {
+            public Procedure Procedure;
+            public object[] Args;
+            public Trampoline(Procedure procedure, params object[] args) {
+                Procedure = procedure;
+                Args = args;
             }
         }
 private static System.Func<object> mc;
