@@ -1,8 +1,5 @@
 using System;
 using Lunula;
-using Cons = Lunula.ConsCell;
-using Box = Lunula.MutableStorageLocation;
-using NumberTower;
 using Unit = System.Func<object>;
 using K = System.Func<object, object>;
 

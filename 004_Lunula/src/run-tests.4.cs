@@ -1,7 +1,7 @@
 #pragma warning disable 109
 
 namespace Lunula {
-public partial class g2143____test_run_tests_lun : Lunula.LunulaModule {
+public partial class g2143____test_run_tests_lun : LunulaModule {
     private object g24_anonymous(Lunula.LexicalEnvironment penv, object[] args) {
         Lunula.LexicalEnvironment lenv = new Lunula.LexicalEnvironment(penv, 1);
         if(args.Length > 1) {

@@ -2,7 +2,7 @@ using System;
 using Lunula;
 
 namespace Lunula {
-	public partial class g2143____test_run_tests_lun : Lunula.LunulaModule {
+	public partial class g2143____test_run_tests_lun : LunulaModule {
 		
 		private object g797_anonymous(Lunula.LexicalEnvironment penv, object[] args) {
 			LexicalEnvironment env = new Lunula.LexicalEnvironment(penv, 1);

@@ -1,5 +1,5 @@
 namespace Lunula {
-  public partial class g2143____test_run_tests_lun : Lunula.LunulaModule {
+  public partial class g2143____test_run_tests_lun : LunulaModule {
     private object g926_min_num_of_params(Lunula.LexicalEnvironment penv,
                                           object[] args) {
       var env = new Lunula.LexicalEnvironment(penv, 1);

@@ -2,7 +2,7 @@ using System;
 
 namespace Lunula
 {
-	public partial class g2143____test_run_tests_lun : Lunula.LunulaModule
+	public partial class g2143____test_run_tests_lun : LunulaModule
 	{
 		private object g547_gensym(Lunula.LexicalEnvironment penv, object[] args)
 		{

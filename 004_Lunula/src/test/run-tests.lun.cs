@@ -2,39 +2,6 @@ namespace Lunula
 {
  public partial class g2143____test_run_tests_lun: LunulaModule
   {
-   private Lunula.LexicalEnvironment env;
-   private readonly Lunula.Symbol g1020_unquote_splicing;
-   private readonly Lunula.Symbol g1019_unquote;
-   private readonly Lunula.Symbol g1017_expand_quasiquote;
-   private readonly Lunula.Symbol g1003_compile_call;
-   private readonly Lunula.Symbol g1000_compile_parameters;
-   private readonly Lunula.Symbol g950_compile_lookup;
-   private readonly Lunula.Symbol g945_compile_lambda;
-   private readonly Lunula.Symbol g885_compile_form;
-   private readonly Lunula.Symbol g883_compile_list_return_last;
-   private readonly Lunula.Symbol g847_compiler_env_define;
-   private readonly Lunula.Symbol g835_compiler_env_lookup;
-   private readonly Lunula.Symbol g539_call_with_one_value;
-   private readonly Lunula.Symbol g522_lambda;
-   private readonly Lunula.Symbol g435_append;
-   private readonly Lunula.Symbol g370_cdadr;
-   private readonly Lunula.Symbol g364_caddr;
-   private readonly Lunula.Symbol g361_cadar;
-   private readonly Lunula.Symbol g358_caadr;
-   private readonly Lunula.Symbol g345_caar;
-   private readonly Lunula.Symbol g309_cadr;
-   private readonly Lunula.Symbol g299_cddr;
-   private readonly Lunula.Symbol g267_format;
-   private readonly Lunula.Symbol g263_symbol_;
-   private readonly Lunula.Symbol g241_cdr;
-   private readonly Lunula.Symbol g240_null_;
-   private readonly Lunula.Symbol g237_cons_;
-   private readonly Lunula.Symbol g168_list;
-   private readonly Lunula.Symbol g135_eq_;
-   private readonly Lunula.Symbol g113_quote;
-   private readonly Lunula.Symbol g78_car;
-   private readonly Lunula.Symbol g74_error;
-   private readonly Lunula.Symbol g59_cons;
    private object g1018_expand_quasiquote( Lunula.LexicalEnvironment penv, object[] args )
    {
     Lunula.LexicalEnvironment frame = new Lunula.LexicalEnvironment(penv,

@@ -1,5 +1,5 @@
 namespace Lunula{
-	public partial class g2143____test_run_tests_lun : Lunula.LunulaModule {
+	public partial class g2143____test_run_tests_lun : LunulaModule {
 
 		private object g1353_anonymous(Lunula.LexicalEnvironment penv, object[] args){
 			Lunula.LexicalEnvironment localEnv = new Lunula.LexicalEnvironment(penv, 1);
