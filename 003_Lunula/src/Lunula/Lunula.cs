@@ -8,7 +8,7 @@ using System.Collections.Generic;
 namespace Lunula {
     public partial class Lunula {
         private LexicalEnvironment env;
-public static object MakeCons(object car, object cdr) {
+public static Cons MakeCons(object car, object cdr) {
     return Cons.MakeCons(car, cdr);
 }
 public static object MakeVector(object listOfItems) {
