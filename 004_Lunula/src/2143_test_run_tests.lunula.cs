@@ -105,7 +105,7 @@ namespace Lunula
 						throw new LunulaException("Too few arguments given to function 'map'.  Expected at least 2 but got " + args.Length);
 								__env.Bindings[0].Value = args[0];
 				__env.Bindings[1].Value = args[1];
-				__env.Bindings[2].Value = LunulaModule.ConsFromArray(args, 2);
+				__env.Bindings[2].Value = ConsFromArray(args, 2);
 				__env.Bindings[3].Value = new  Procedure("map1", __env, g445_map1);
 				__env.Bindings[4].Value = new  Procedure("map-more", __env, g446_map_more);
 								return Equal(Bounce(((Procedure)ToplevelLookupBinding(g240_null_).Value).Call(
@@ -275,7 +275,7 @@ namespace Lunula
 
 					if (args.Length < 0)
 						throw new LunulaException("Too few arguments given to function 'list'.  Expected at least 0 but got " + args.Length);
-								__env.Bindings[0].Value = LunulaModule.ConsFromArray(args, 0);
+								__env.Bindings[0].Value = ConsFromArray(args, 0);
 								return __env.Bindings[0].Value;
 			}
 		

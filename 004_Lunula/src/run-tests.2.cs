@@ -276,7 +276,7 @@ namespace Lunula
       if(args.Length < 1)
         throw new LunulaException("Too few arguments given to function 'cdr'.  Expected 1 but got " + args.Length);
       env.Bindings[0].Value = args[0];
-      return Cdr(env.Bindings[0].Value);
+      return Cons.Cdr(env.Bindings[0].Value);
     }
     object g341_car (Lunula.LexicalEnvironment penv, object[] args)
     {
@@ -286,7 +286,7 @@ namespace Lunula
       if(args.Length < 1)
         throw new LunulaException("Too few arguments given to function 'car'.  Expected 1 but got " + args.Length);
       env.Bindings[0].Value = args[0];
-      return Car(env.Bindings[0].Value);
+      return Cons.Car(env.Bindings[0].Value);
     }
     object g339_set_cdr_ (Lunula.LexicalEnvironment penv, object[] args)
     {
@@ -297,7 +297,7 @@ namespace Lunula
         throw new LunulaException("Too few arguments given to function 'set-cdr!'.  Expected 2 but got " + args.Length);
       env.Bindings[0].Value = args[0];
       env.Bindings[1].Value = args[1];
-      return SetCdr(env.Bindings[0].Value, env.Bindings[1].Value);
+      return Cons.SetCdr(env.Bindings[0].Value, env.Bindings[1].Value);
     }
     object g336_set_car_ (Lunula.LexicalEnvironment penv, object[] args)
     {
@@ -308,7 +308,7 @@ namespace Lunula
         throw new LunulaException("Too few arguments given to function 'set-car!'.  Expected 2 but got " + args.Length);
       env.Bindings[0].Value = args[0];
       env.Bindings[1].Value = args[1];
-      return SetCar(env.Bindings[0].Value, env.Bindings[1].Value);
+      return Cons.SetCar(env.Bindings[0].Value, env.Bindings[1].Value);
     }
     object g333_cons (Lunula.LexicalEnvironment penv, object[] args)
     {

@@ -236,7 +236,7 @@ env.Bindings[1].Value = args[1];
 			env.Bindings[0].Value = args[0];
 env.Bindings[1].Value = args[1];
 			
-				return ObjectEquals(env.Bindings[0].Value, env.Bindings[1].Value);
+				return Equal(env.Bindings[0].Value, env.Bindings[1].Value);
 		}
 		
 		private object g766_anonymous(Lunula.LexicalEnvironment penv, object[] args) {

@@ -14,13 +14,13 @@ namespace Lunula
             if (args.Length < 2) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 2 but got " + args.Length.ToString());
             closure.env.Bindings[0].Value = args[0];
             closure.env.Bindings[1].Value = args[1];
-            Procedure equal = (Procedure)Toplevel.LookupBinding(g778_equal_).Value;
+            Procedure equal = (Procedure)Lunula.ToplevelLookupBinding(g778_equal_).Value;
             object[] arguments = new object[2];
             arguments[0] = closure.env.Bindings[0].Value;
             arguments[1] = closure.env.Bindings[1].Value;
-            return !Builtin.Equal(Bounce(equal.Call(arguments)), false) ? (new Func<object>(() => {
-                Bounce(((Procedure)Toplevel.LookupBinding(g242_display).Value).Call(new object[] { "    PASSED" }));
-                return new Trampoline((Procedure)Toplevel.LookupBinding(g254_newline).Value);
+            return !Lunula.Equal(Bounce(equal.Call(arguments)), false) ? (new Func<object>(() => {
+                Bounce(((Procedure)Lunula.ToplevelLookupBinding(g242_display).Value).Call(new object[] { "    PASSED" }));
+                return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(g254_newline).Value);
             })).Invoke() : (new Func<object>(closure.ajw)).Invoke();
         }
 
@@ -33,13 +33,13 @@ namespace Lunula
             if (args.Length < 2) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 2 but got " + args.Length.ToString());
             closure.env.Bindings[0].Value = args[0];
             closure.env.Bindings[1].Value = args[1];
-            Procedure equal = (Procedure)Toplevel.LookupBinding(g778_equal_).Value;
+            Procedure equal = (Procedure)Lunula.ToplevelLookupBinding(g778_equal_).Value;
             object[] arguments = new object[2];
             arguments[0] = closure.env.Bindings[0].Value;
             arguments[1] = closure.env.Bindings[1].Value;
-            return !Builtin.Equal(Bounce(equal.Call(arguments)), false) ? (new Func<object>(() => {
-                Bounce(((Procedure)Toplevel.LookupBinding(g242_display).Value).Call(new object[] { "    PASSED" }));
-                return new Trampoline((Procedure)Toplevel.LookupBinding(g254_newline).Value);
+            return !Lunula.Equal(Bounce(equal.Call(arguments)), false) ? (new Func<object>(() => {
+                Bounce(((Procedure)Lunula.ToplevelLookupBinding(g242_display).Value).Call(new object[] { "    PASSED" }));
+                return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(g254_newline).Value);
             })).Invoke() : (new Func<object>(closure.ajy)).Invoke();
         }
 
@@ -52,13 +52,13 @@ namespace Lunula
             if (args.Length < 2) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 2 but got " + args.Length.ToString());
             closure.env.Bindings[0].Value = args[0];
             closure.env.Bindings[1].Value = args[1];
-            Procedure equal = (Procedure)Toplevel.LookupBinding(g778_equal_).Value;
+            Procedure equal = (Procedure)Lunula.ToplevelLookupBinding(g778_equal_).Value;
             object[] arguments = new object[2];
             arguments[0] = closure.env.Bindings[0].Value;
             arguments[1] = closure.env.Bindings[1].Value;
-            return !Builtin.Equal(Bounce(equal.Call(arguments)), false) ? (new Func<object>(() => {
-                Bounce(((Procedure)Toplevel.LookupBinding(g242_display).Value).Call(new object[] { "    PASSED" }));
-                return new Trampoline((Procedure)Toplevel.LookupBinding(g254_newline).Value);
+            return !Lunula.Equal(Bounce(equal.Call(arguments)), false) ? (new Func<object>(() => {
+                Bounce(((Procedure)Lunula.ToplevelLookupBinding(g242_display).Value).Call(new object[] { "    PASSED" }));
+                return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(g254_newline).Value);
             })).Invoke() : (new Func<object>(closure.aka)).Invoke();
         }
 
@@ -71,13 +71,13 @@ namespace Lunula
             if (args.Length < 2) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 2 but got " + args.Length.ToString());
             closure.env.Bindings[0].Value = args[0];
             closure.env.Bindings[1].Value = args[1];
-            Procedure equal = (Procedure)Toplevel.LookupBinding(g778_equal_).Value;
+            Procedure equal = (Procedure)Lunula.ToplevelLookupBinding(g778_equal_).Value;
             object[] arguments = new object[2];
             arguments[0] = closure.env.Bindings[0].Value;
             arguments[1] = closure.env.Bindings[1].Value;
-            return !Builtin.Equal(Bounce(equal.Call(arguments)), false) ? (new Func<object>(() => {
-                Bounce(((Procedure)Toplevel.LookupBinding(g242_display).Value).Call(new object[] { "    PASSED" }));
-                return new Trampoline((Procedure)Toplevel.LookupBinding(g254_newline).Value);
+            return !Lunula.Equal(Bounce(equal.Call(arguments)), false) ? (new Func<object>(() => {
+                Bounce(((Procedure)Lunula.ToplevelLookupBinding(g242_display).Value).Call(new object[] { "    PASSED" }));
+                return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(g254_newline).Value);
             })).Invoke() : (new Func<object>(closure.akc)).Invoke();
         }
 
@@ -90,13 +90,13 @@ namespace Lunula
             if (args.Length < 2) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 2 but got " + args.Length.ToString());
             closure.env.Bindings[0].Value = args[0];
             closure.env.Bindings[1].Value = args[1];
-            Procedure equal = (Procedure)Toplevel.LookupBinding(g778_equal_).Value;
+            Procedure equal = (Procedure)Lunula.ToplevelLookupBinding(g778_equal_).Value;
             object[] arguments = new object[2];
             arguments[0] = closure.env.Bindings[0].Value;
             arguments[1] = closure.env.Bindings[1].Value;
-            return !Builtin.Equal(Bounce(equal.Call(arguments)), false) ? (new Func<object>(() => {
-                Bounce(((Procedure)Toplevel.LookupBinding(g242_display).Value).Call(new object[] { "    PASSED" }));
-                return new Trampoline((Procedure)Toplevel.LookupBinding(g254_newline).Value);
+            return !Lunula.Equal(Bounce(equal.Call(arguments)), false) ? (new Func<object>(() => {
+                Bounce(((Procedure)Lunula.ToplevelLookupBinding(g242_display).Value).Call(new object[] { "    PASSED" }));
+                return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(g254_newline).Value);
             })).Invoke() : (new Func<object>(closure.ake)).Invoke();
         }
 
@@ -109,13 +109,13 @@ namespace Lunula
             if (args.Length < 2) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 2 but got " + args.Length.ToString());
             closure.env.Bindings[0].Value = args[0];
             closure.env.Bindings[1].Value = args[1];
-            Procedure equal = (Procedure)Toplevel.LookupBinding(g778_equal_).Value;
+            Procedure equal = (Procedure)Lunula.ToplevelLookupBinding(g778_equal_).Value;
             object[] arguments = new object[2];
             arguments[0] = closure.env.Bindings[0].Value;
             arguments[1] = closure.env.Bindings[1].Value;
-            return !Builtin.Equal(Bounce(equal.Call(arguments)), false) ? (new Func<object>(() => {
-                Bounce(((Procedure)Toplevel.LookupBinding(g242_display).Value).Call(new object[] { "    PASSED" }));
-                return new Trampoline((Procedure)Toplevel.LookupBinding(g254_newline).Value);
+            return !Lunula.Equal(Bounce(equal.Call(arguments)), false) ? (new Func<object>(() => {
+                Bounce(((Procedure)Lunula.ToplevelLookupBinding(g242_display).Value).Call(new object[] { "    PASSED" }));
+                return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(g254_newline).Value);
             })).Invoke() : (new Func<object>(closure.akg)).Invoke();
         }
 
@@ -128,13 +128,13 @@ namespace Lunula
             if (args.Length < 2) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 2 but got " + args.Length.ToString());
             closure.env.Bindings[0].Value = args[0];
             closure.env.Bindings[1].Value = args[1];
-            Procedure equal = (Procedure)Toplevel.LookupBinding(g778_equal_).Value;
+            Procedure equal = (Procedure)Lunula.ToplevelLookupBinding(g778_equal_).Value;
             object[] arguments = new object[2];
             arguments[0] = closure.env.Bindings[0].Value;
             arguments[1] = closure.env.Bindings[1].Value;
-            return !Builtin.Equal(Bounce(equal.Call(arguments)), false) ? (new Func<object>(() => {
-                Bounce(((Procedure)Toplevel.LookupBinding(g242_display).Value).Call(new object[] { "    PASSED" }));
-                return new Trampoline((Procedure)Toplevel.LookupBinding(g254_newline).Value);
+            return !Lunula.Equal(Bounce(equal.Call(arguments)), false) ? (new Func<object>(() => {
+                Bounce(((Procedure)Lunula.ToplevelLookupBinding(g242_display).Value).Call(new object[] { "    PASSED" }));
+                return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(g254_newline).Value);
             })).Invoke() : (new Func<object>(closure.aki)).Invoke();
         }
 
@@ -147,13 +147,13 @@ namespace Lunula
             if (args.Length < 2) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 2 but got " + args.Length.ToString());
             closure.env.Bindings[0].Value = args[0];
             closure.env.Bindings[1].Value = args[1];
-            Procedure equal = (Procedure)Toplevel.LookupBinding(g778_equal_).Value;
+            Procedure equal = (Procedure)Lunula.ToplevelLookupBinding(g778_equal_).Value;
             object[] arguments = new object[2];
             arguments[0] = closure.env.Bindings[0].Value;
             arguments[1] = closure.env.Bindings[1].Value;
-            return !Builtin.Equal(Bounce(equal.Call(arguments)), false) ? (new Func<object>(() => {
-                Bounce(((Procedure)Toplevel.LookupBinding(g242_display).Value).Call(new object[] { "    PASSED" }));
-                return new Trampoline((Procedure)Toplevel.LookupBinding(g254_newline).Value);
+            return !Lunula.Equal(Bounce(equal.Call(arguments)), false) ? (new Func<object>(() => {
+                Bounce(((Procedure)Lunula.ToplevelLookupBinding(g242_display).Value).Call(new object[] { "    PASSED" }));
+                return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(g254_newline).Value);
             })).Invoke() : (new Func<object>(closure.akk)).Invoke();
         }
 
@@ -166,13 +166,13 @@ namespace Lunula
             if (args.Length < 2) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 2 but got " + args.Length.ToString());
             closure.env.Bindings[0].Value = args[0];
             closure.env.Bindings[1].Value = args[1];
-            Procedure equal = (Procedure)Toplevel.LookupBinding(g778_equal_).Value;
+            Procedure equal = (Procedure)Lunula.ToplevelLookupBinding(g778_equal_).Value;
             object[] arguments = new object[2];
             arguments[0] = closure.env.Bindings[0].Value;
             arguments[1] = closure.env.Bindings[1].Value;
-            return !Builtin.Equal(Bounce(equal.Call(arguments)), false) ? (new Func<object>(() => {
-                Bounce(((Procedure)Toplevel.LookupBinding(g242_display).Value).Call(new object[] { "    PASSED" }));
-                return new Trampoline((Procedure)Toplevel.LookupBinding(g254_newline).Value);
+            return !Lunula.Equal(Bounce(equal.Call(arguments)), false) ? (new Func<object>(() => {
+                Bounce(((Procedure)Lunula.ToplevelLookupBinding(g242_display).Value).Call(new object[] { "    PASSED" }));
+                return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(g254_newline).Value);
             })).Invoke() : (new Func<object>(closure.akm)).Invoke();
         }
 
@@ -185,13 +185,13 @@ namespace Lunula
             if (args.Length < 2) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 2 but got " + args.Length.ToString());
             closure.env.Bindings[0].Value = args[0];
             closure.env.Bindings[1].Value = args[1];
-            Procedure equal = (Procedure)Toplevel.LookupBinding(g778_equal_).Value;
+            Procedure equal = (Procedure)Lunula.ToplevelLookupBinding(g778_equal_).Value;
             object[] arguments = new object[2];
             arguments[0] = closure.env.Bindings[0].Value;
             arguments[1] = closure.env.Bindings[1].Value;
-            return !Builtin.Equal(Bounce(equal.Call(arguments)), false) ? (new Func<object>(() => {
-                Bounce(((Procedure)Toplevel.LookupBinding(g242_display).Value).Call(new object[] { "    PASSED" }));
-                return new Trampoline((Procedure)Toplevel.LookupBinding(g254_newline).Value);
+            return !Lunula.Equal(Bounce(equal.Call(arguments)), false) ? (new Func<object>(() => {
+                Bounce(((Procedure)Lunula.ToplevelLookupBinding(g242_display).Value).Call(new object[] { "    PASSED" }));
+                return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(g254_newline).Value);
             })).Invoke() : (new Func<object>(closure.ako)).Invoke();
         }
 
@@ -204,13 +204,13 @@ namespace Lunula
             if (args.Length < 2) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 2 but got " + args.Length.ToString());
             closure.env.Bindings[0].Value = args[0];
             closure.env.Bindings[1].Value = args[1];
-            Procedure equal = (Procedure)Toplevel.LookupBinding(g778_equal_).Value;
+            Procedure equal = (Procedure)Lunula.ToplevelLookupBinding(g778_equal_).Value;
             object[] arguments = new object[2];
             arguments[0] = closure.env.Bindings[0].Value;
             arguments[1] = closure.env.Bindings[1].Value;
-            return !Builtin.Equal(Bounce(equal.Call(arguments)), false) ? (new Func<object>(() => {
-                Bounce(((Procedure)Toplevel.LookupBinding(g242_display).Value).Call(new object[] { "    PASSED" }));
-                return new Trampoline((Procedure)Toplevel.LookupBinding(g254_newline).Value);
+            return !Lunula.Equal(Bounce(equal.Call(arguments)), false) ? (new Func<object>(() => {
+                Bounce(((Procedure)Lunula.ToplevelLookupBinding(g242_display).Value).Call(new object[] { "    PASSED" }));
+                return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(g254_newline).Value);
             })).Invoke() : (new Func<object>(closure.akq)).Invoke();
         }
 
@@ -223,13 +223,13 @@ namespace Lunula
             if (args.Length < 2) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 2 but got " + args.Length.ToString());
             closure.env.Bindings[0].Value = args[0];
             closure.env.Bindings[1].Value = args[1];
-            Procedure equal = (Procedure)Toplevel.LookupBinding(g778_equal_).Value;
+            Procedure equal = (Procedure)Lunula.ToplevelLookupBinding(g778_equal_).Value;
             object[] arguments = new object[2];
             arguments[0] = closure.env.Bindings[0].Value;
             arguments[1] = closure.env.Bindings[1].Value;
-            return !Builtin.Equal(Bounce(equal.Call(arguments)), false) ? (new Func<object>(() => {
-                Bounce(((Procedure)Toplevel.LookupBinding(g242_display).Value).Call(new object[] { "    PASSED" }));
-                return new Trampoline((Procedure)Toplevel.LookupBinding(g254_newline).Value);
+            return !Lunula.Equal(Bounce(equal.Call(arguments)), false) ? (new Func<object>(() => {
+                Bounce(((Procedure)Lunula.ToplevelLookupBinding(g242_display).Value).Call(new object[] { "    PASSED" }));
+                return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(g254_newline).Value);
             })).Invoke() : (new Func<object>(closure.aks)).Invoke();
         }
 
@@ -242,13 +242,13 @@ namespace Lunula
             if (args.Length < 2) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 2 but got " + args.Length.ToString());
             closure.env.Bindings[0].Value = args[0];
             closure.env.Bindings[1].Value = args[1];
-            Procedure equal = (Procedure)Toplevel.LookupBinding(g778_equal_).Value;
+            Procedure equal = (Procedure)Lunula.ToplevelLookupBinding(g778_equal_).Value;
             object[] arguments = new object[2];
             arguments[0] = closure.env.Bindings[0].Value;
             arguments[1] = closure.env.Bindings[1].Value;
-            return !Builtin.Equal(Bounce(equal.Call(arguments)), false) ? (new Func<object>(() => {
-                Bounce(((Procedure)Toplevel.LookupBinding(g242_display).Value).Call(new object[] { "    PASSED" }));
-                return new Trampoline((Procedure)Toplevel.LookupBinding(g254_newline).Value);
+            return !Lunula.Equal(Bounce(equal.Call(arguments)), false) ? (new Func<object>(() => {
+                Bounce(((Procedure)Lunula.ToplevelLookupBinding(g242_display).Value).Call(new object[] { "    PASSED" }));
+                return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(g254_newline).Value);
             })).Invoke() : (new Func<object>(closure.aku)).Invoke();
         }
 
@@ -261,13 +261,13 @@ namespace Lunula
             if (args.Length < 2) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 2 but got " + args.Length.ToString());
             closure.env.Bindings[0].Value = args[0];
             closure.env.Bindings[1].Value = args[1];
-            Procedure equal = (Procedure)Toplevel.LookupBinding(g778_equal_).Value;
+            Procedure equal = (Procedure)Lunula.ToplevelLookupBinding(g778_equal_).Value;
             object[] arguments = new object[2];
             arguments[0] = closure.env.Bindings[0].Value;
             arguments[1] = closure.env.Bindings[1].Value;
-            return !Builtin.Equal(Bounce(equal.Call(arguments)), false) ? (new Func<object>(() => {
-                Bounce(((Procedure)Toplevel.LookupBinding(g242_display).Value).Call(new object[] { "    PASSED" }));
-                return new Trampoline((Procedure)Toplevel.LookupBinding(g254_newline).Value);
+            return !Lunula.Equal(Bounce(equal.Call(arguments)), false) ? (new Func<object>(() => {
+                Bounce(((Procedure)Lunula.ToplevelLookupBinding(g242_display).Value).Call(new object[] { "    PASSED" }));
+                return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(g254_newline).Value);
             })).Invoke() : (new Func<object>(closure.akw)).Invoke();
         }
 
@@ -294,7 +294,7 @@ namespace Lunula
             if (args.Length > 0) throw new LunulaException("Too many arguments given to function 'anonymous'.  Expected 0 but got " + args.Length.ToString());
             if (args.Length < 0) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 0 but got " + args.Length.ToString());
             Binding binding = lexicalEnvironment.Parent.Bindings[0];
-            binding.Value = Bounce(((Procedure)Toplevel.LookupBinding(g456__).Value).Call(1d, lexicalEnvironment.Parent.Bindings[0].Value));
+            binding.Value = Bounce(((Procedure)Lunula.ToplevelLookupBinding(g456__).Value).Call(1d, lexicalEnvironment.Parent.Bindings[0].Value));
             return lexicalEnvironment.Parent.Bindings[0].Value;
         }
 
@@ -307,13 +307,13 @@ namespace Lunula
             if (args.Length < 2) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 2 but got " + args.Length.ToString());
             closure.env.Bindings[0].Value = args[0];
             closure.env.Bindings[1].Value = args[1];
-            Procedure equal = (Procedure)Toplevel.LookupBinding(g778_equal_).Value;
+            Procedure equal = (Procedure)Lunula.ToplevelLookupBinding(g778_equal_).Value;
             object[] arguments = new object[2];
             arguments[0] = closure.env.Bindings[0].Value;
             arguments[1] = closure.env.Bindings[1].Value;
-            return !Builtin.Equal(Bounce(equal.Call(arguments)), false) ? (new Func<object>(() => {
-                Bounce(((Procedure)Toplevel.LookupBinding(g242_display).Value).Call(new object[] { "    PASSED" }));
-                return new Trampoline((Procedure)Toplevel.LookupBinding(g254_newline).Value);
+            return !Lunula.Equal(Bounce(equal.Call(arguments)), false) ? (new Func<object>(() => {
+                Bounce(((Procedure)Lunula.ToplevelLookupBinding(g242_display).Value).Call(new object[] { "    PASSED" }));
+                return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(g254_newline).Value);
             })).Invoke() : (new Func<object>(closure.aky)).Invoke();
         }
 
@@ -335,7 +335,7 @@ namespace Lunula
             if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'bar'.  Expected 1 but got " + args.Length.ToString());
             if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'bar'.  Expected 1 but got " + args.Length.ToString());
             lexicalEnvironment.Bindings[0].Value = args[0];
-            return new Trampoline((Procedure)Toplevel.LookupBinding(g479__).Value, lexicalEnvironment.Bindings[0].Value, lexicalEnvironment.Parent.Bindings[1].Value);
+            return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(g479__).Value, lexicalEnvironment.Bindings[0].Value, lexicalEnvironment.Parent.Bindings[1].Value);
         }
 
         private object g1367_anonymous(LexicalEnvironment penv, object[] args)
@@ -347,13 +347,13 @@ namespace Lunula
             if (args.Length < 2) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 2 but got " + args.Length.ToString());
             closure.env.Bindings[0].Value = args[0];
             closure.env.Bindings[1].Value = args[1];
-            Procedure equal = (Procedure)Toplevel.LookupBinding(g778_equal_).Value;
+            Procedure equal = (Procedure)Lunula.ToplevelLookupBinding(g778_equal_).Value;
             object[] arguments = new object[2];
             arguments[0] = closure.env.Bindings[0].Value;
             arguments[1] = closure.env.Bindings[1].Value;
-            return !Builtin.Equal(Bounce(equal.Call(arguments)), false) ? (new Func<object>(() => {
-                Bounce(((Procedure)Toplevel.LookupBinding(g242_display).Value).Call(new object[] { "    PASSED" }));
-                return new Trampoline((Procedure)Toplevel.LookupBinding(g254_newline).Value);
+            return !Lunula.Equal(Bounce(equal.Call(arguments)), false) ? (new Func<object>(() => {
+                Bounce(((Procedure)Lunula.ToplevelLookupBinding(g242_display).Value).Call(new object[] { "    PASSED" }));
+                return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(g254_newline).Value);
             })).Invoke() : (new Func<object>(closure.ala)).Invoke();
         }
 
@@ -363,15 +363,15 @@ namespace Lunula
             if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'factorial'.  Expected 1 but got " + args.Length.ToString());
             if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'factorial'.  Expected 1 but got " + args.Length.ToString());
             lexicalEnvironment.Bindings[0].Value = args[0];
-            Procedure lessThan = (Procedure)Toplevel.LookupBinding(g76__).Value;
+            Procedure lessThan = (Procedure)Lunula.ToplevelLookupBinding(g76__).Value;
             object[] arguments = new object[2];
             arguments[0] = lexicalEnvironment.Bindings[0].Value;
             arguments[1] = 0d;
-            return Builtin.Equal(Bounce(lessThan.Call(arguments)), false) ? (new Func<object>(() => {
-                Procedure subtract = (Procedure)Toplevel.LookupBinding(g479__).Value;
+            return Lunula.Equal(Bounce(lessThan.Call(arguments)), false) ? (new Func<object>(() => {
+                Procedure subtract = (Procedure)Lunula.ToplevelLookupBinding(g479__).Value;
                 object[] subtractArguments = new object[2];
                 subtractArguments[0] = lexicalEnvironment.Bindings[0].Value;
-                subtractArguments[1] = Bounce(((Procedure)Toplevel.LookupBinding(g1363_factorial).Value).Call(Bounce(((Procedure)Toplevel.LookupBinding(g483__).Value).Call(lexicalEnvironment.Bindings[0].Value, 1d))));
+                subtractArguments[1] = Bounce(((Procedure)Lunula.ToplevelLookupBinding(g1363_factorial).Value).Call(Bounce(((Procedure)Lunula.ToplevelLookupBinding(g483__).Value).Call(lexicalEnvironment.Bindings[0].Value, 1d))));
                 return new Trampoline(subtract, subtractArguments);
             })).Invoke() : 1d;
         }
@@ -385,13 +385,13 @@ namespace Lunula
             if (args.Length < 2) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 2 but got " + args.Length.ToString());
             closure.env.Bindings[0].Value = args[0];
             closure.env.Bindings[1].Value = args[1];
-            Procedure equal = (Procedure)Toplevel.LookupBinding(g778_equal_).Value;
+            Procedure equal = (Procedure)Lunula.ToplevelLookupBinding(g778_equal_).Value;
             object[] arguments = new object[2];
             arguments[0] = closure.env.Bindings[0].Value;
             arguments[1] = closure.env.Bindings[1].Value;
-            return !Builtin.Equal(Bounce(equal.Call(arguments)), false) ? (new Func<object>(() => {
-                Bounce(((Procedure)Toplevel.LookupBinding(g242_display).Value).Call(new object[] { "    PASSED" }));
-                return new Trampoline((Procedure)Toplevel.LookupBinding(g254_newline).Value);
+            return !Lunula.Equal(Bounce(equal.Call(arguments)), false) ? (new Func<object>(() => {
+                Bounce(((Procedure)Lunula.ToplevelLookupBinding(g242_display).Value).Call(new object[] { "    PASSED" }));
+                return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(g254_newline).Value);
             })).Invoke() : (new Func<object>(closure.alc)).Invoke();
         }
 
@@ -406,21 +406,21 @@ namespace Lunula
             closure.env.Bindings[1].Value = args[1];
             Procedure predicate = new Procedure("anonymous", closure.env, new Func<LexicalEnvironment, object[], object>(g1353_anonymous));
             object[] arguments = new object[1];
-            arguments[0] = Bounce(((Procedure)Toplevel.LookupBinding(g135_eq_).Value).Call(Bounce(((Procedure)Toplevel.LookupBinding(g1345_mod).Value).Call(closure.env.Bindings[0].Value, 3d)), 0d));
-            if (!Builtin.Equal(Bounce(predicate.Call(arguments)), false))
+            arguments[0] = Bounce(((Procedure)Lunula.ToplevelLookupBinding(g135_eq_).Value).Call(Bounce(((Procedure)Lunula.ToplevelLookupBinding(g1345_mod).Value).Call(closure.env.Bindings[0].Value, 3d)), 0d));
+            if (!Lunula.Equal(Bounce(predicate.Call(arguments)), false))
             {
                 Binding lexicalBinding = closure.env.Bindings[1];
-                Procedure multiply = (Procedure)Toplevel.LookupBinding(g456__).Value;
+                Procedure multiply = (Procedure)Lunula.ToplevelLookupBinding(g456__).Value;
                 object[] multiplyArguments = new object[2];
                 multiplyArguments[0] = closure.env.Bindings[1].Value;
                 multiplyArguments[1] = closure.env.Bindings[0].Value;
                 lexicalBinding.Value = Bounce(multiply.Call(multiplyArguments));
             }
-            Procedure greaterThan = (Procedure)Toplevel.LookupBinding(g470__).Value;
+            Procedure greaterThan = (Procedure)Lunula.ToplevelLookupBinding(g470__).Value;
             object[] compareArguments = new object[2];
             compareArguments[0] = closure.env.Bindings[0].Value;
             compareArguments[1] = 50d;
-            return !Builtin.Equal(Bounce(greaterThan.Call(compareArguments)), false) ? (new Func<object>(closure.ale)).Invoke() : (new Func<object>(closure.alf)).Invoke();
+            return !Lunula.Equal(Bounce(greaterThan.Call(compareArguments)), false) ? (new Func<object>(closure.ale)).Invoke() : (new Func<object>(closure.alf)).Invoke();
         }
     }
 }

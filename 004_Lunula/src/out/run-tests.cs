@@ -9,7 +9,7 @@ namespace Lunula
       public g2143____test_run_tests_lun abg;
       public object abh()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.abg.g74_error).Value, new object[] {this.abg.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.abg.g74_error).Value, new object[] {this.abg.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class r
@@ -18,7 +18,7 @@ namespace Lunula
       public g2143____test_run_tests_lun abi;
       public object abj()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.abi.g74_error).Value, new object[] {this.abi.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.abi.g74_error).Value, new object[] {this.abi.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class t
@@ -27,7 +27,7 @@ namespace Lunula
       public g2143____test_run_tests_lun abk;
       public object abl()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.abk.g74_error).Value, new object[] {this.abk.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.abk.g74_error).Value, new object[] {this.abk.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class u
@@ -36,7 +36,7 @@ namespace Lunula
       public g2143____test_run_tests_lun abm;
       public object abn()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.abm.g74_error).Value, new object[] {this.abm.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.abm.g74_error).Value, new object[] {this.abm.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class w
@@ -45,7 +45,7 @@ namespace Lunula
       public g2143____test_run_tests_lun abo;
       public object abp()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.abo.g74_error).Value, new object[] {this.abo.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.abo.g74_error).Value, new object[] {this.abo.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class y
@@ -54,7 +54,7 @@ namespace Lunula
       public g2143____test_run_tests_lun abq;
       public object abr()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.abq.g74_error).Value, new object[] {this.abq.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.abq.g74_error).Value, new object[] {this.abq.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class z
@@ -63,7 +63,7 @@ namespace Lunula
       public g2143____test_run_tests_lun abs;
       public object abt()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.abs.g74_error).Value, new object[] {this.abs.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.abs.g74_error).Value, new object[] {this.abs.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class aa
@@ -72,7 +72,7 @@ namespace Lunula
       public g2143____test_run_tests_lun abu;
       public object abv()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.abu.g74_error).Value, new object[] {this.abu.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.abu.g74_error).Value, new object[] {this.abu.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class ab
@@ -81,7 +81,7 @@ namespace Lunula
       public g2143____test_run_tests_lun abw;
       public object abx()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.abw.g74_error).Value, new object[] {this.abw.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.abw.g74_error).Value, new object[] {this.abw.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class ac
@@ -90,7 +90,7 @@ namespace Lunula
       public g2143____test_run_tests_lun aby;
       public object abz()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.aby.g74_error).Value, new object[] {this.aby.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.aby.g74_error).Value, new object[] {this.aby.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class ad
@@ -99,7 +99,7 @@ namespace Lunula
       public g2143____test_run_tests_lun aca;
       public object acb()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.aca.g74_error).Value, new object[] {this.aca.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.aca.g74_error).Value, new object[] {this.aca.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class ae
@@ -108,7 +108,7 @@ namespace Lunula
       public g2143____test_run_tests_lun acc;
       public object acd()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.acc.g74_error).Value, new object[] {this.acc.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.acc.g74_error).Value, new object[] {this.acc.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class af
@@ -117,7 +117,7 @@ namespace Lunula
       public g2143____test_run_tests_lun ace;
       public object acf()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.ace.g74_error).Value, new object[] {this.ace.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.ace.g74_error).Value, new object[] {this.ace.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class ag
@@ -126,7 +126,7 @@ namespace Lunula
       public g2143____test_run_tests_lun acg;
       public object ach()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.acg.g74_error).Value, new object[] {this.acg.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.acg.g74_error).Value, new object[] {this.acg.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class ah
@@ -135,7 +135,7 @@ namespace Lunula
       public g2143____test_run_tests_lun aci;
       public object acj()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.aci.g74_error).Value, new object[] {this.aci.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.aci.g74_error).Value, new object[] {this.aci.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class ai
@@ -144,7 +144,7 @@ namespace Lunula
       public g2143____test_run_tests_lun ack;
       public object acl()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.ack.g74_error).Value, new object[] {this.ack.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.ack.g74_error).Value, new object[] {this.ack.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class aj
@@ -153,7 +153,7 @@ namespace Lunula
       public g2143____test_run_tests_lun acm;
       public object acn()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.acm.g74_error).Value, new object[] {this.acm.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.acm.g74_error).Value, new object[] {this.acm.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class ak
@@ -162,7 +162,7 @@ namespace Lunula
       public g2143____test_run_tests_lun aco;
       public object acp()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.aco.g74_error).Value, new object[] {this.aco.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.aco.g74_error).Value, new object[] {this.aco.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class al
@@ -171,7 +171,7 @@ namespace Lunula
       public g2143____test_run_tests_lun acq;
       public object acr()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.acq.g74_error).Value, new object[] {this.acq.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.acq.g74_error).Value, new object[] {this.acq.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class am
@@ -180,7 +180,7 @@ namespace Lunula
       public g2143____test_run_tests_lun acs;
       public object act()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.acs.g74_error).Value, new object[] {this.acs.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.acs.g74_error).Value, new object[] {this.acs.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class an
@@ -189,7 +189,7 @@ namespace Lunula
       public g2143____test_run_tests_lun acu;
       public object acv()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.acu.g74_error).Value, new object[] {this.acu.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.acu.g74_error).Value, new object[] {this.acu.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class ao
@@ -198,7 +198,7 @@ namespace Lunula
       public g2143____test_run_tests_lun acw;
       public object acx()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.acw.g74_error).Value, new object[] {this.acw.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.acw.g74_error).Value, new object[] {this.acw.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class ap
@@ -208,8 +208,8 @@ namespace Lunula
       public object acz()
       {
         object g178_foo;
-        g178_foo = Runtime.Bounce(((Procedure)env.Bindings[1].Value).Call(new object[] {}));
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.acy.g1921_do_n_times).Value, new object[] {Runtime.Bounce(((Procedure)Runtime.ToplevelLookupBinding(this.acy.g483__).Value).Call(new object[] {env.Bindings[0].Value,1d})),env.Bindings[1].Value});
+        g178_foo = Lunula.Bounce(((Procedure)env.Bindings[1].Value).Call(new object[] {}));
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.acy.g1921_do_n_times).Value, new object[] {Lunula.Bounce(((Procedure)Lunula.ToplevelLookupBinding(this.acy.g483__).Value).Call(new object[] {env.Bindings[0].Value,1d})),env.Bindings[1].Value});
       }
     }
     private sealed class aq
@@ -218,7 +218,7 @@ namespace Lunula
       public g2143____test_run_tests_lun ada;
       public object adb()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.ada.g74_error).Value, new object[] {this.ada.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.ada.g74_error).Value, new object[] {this.ada.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class ar
@@ -227,7 +227,7 @@ namespace Lunula
       public g2143____test_run_tests_lun adc;
       public object ade()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.adc.g74_error).Value, new object[] {this.adc.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.adc.g74_error).Value, new object[] {this.adc.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class at
@@ -236,7 +236,7 @@ namespace Lunula
       public g2143____test_run_tests_lun adf;
       public object adg()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.adf.g74_error).Value, new object[] {this.adf.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.adf.g74_error).Value, new object[] {this.adf.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class au
@@ -245,7 +245,7 @@ namespace Lunula
       public g2143____test_run_tests_lun adh;
       public object adi()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.adh.g74_error).Value, new object[] {this.adh.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.adh.g74_error).Value, new object[] {this.adh.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class av
@@ -254,7 +254,7 @@ namespace Lunula
       public g2143____test_run_tests_lun adj;
       public object adk()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.adj.g74_error).Value, new object[] {this.adj.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.adj.g74_error).Value, new object[] {this.adj.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class aw
@@ -263,7 +263,7 @@ namespace Lunula
       public g2143____test_run_tests_lun adl;
       public object adm()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.adl.g74_error).Value, new object[] {this.adl.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.adl.g74_error).Value, new object[] {this.adl.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class ax
@@ -272,7 +272,7 @@ namespace Lunula
       public g2143____test_run_tests_lun adn;
       public object ado()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.adn.g74_error).Value, new object[] {this.adn.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.adn.g74_error).Value, new object[] {this.adn.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class ay
@@ -281,7 +281,7 @@ namespace Lunula
       public g2143____test_run_tests_lun adp;
       public object adq()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.adp.g74_error).Value, new object[] {this.adp.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.adp.g74_error).Value, new object[] {this.adp.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class az
@@ -290,7 +290,7 @@ namespace Lunula
       public g2143____test_run_tests_lun adr;
       public object ads()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.adr.g74_error).Value, new object[] {this.adr.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.adr.g74_error).Value, new object[] {this.adr.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class ba
@@ -299,7 +299,7 @@ namespace Lunula
       public g2143____test_run_tests_lun adt;
       public object adu()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.adt.g74_error).Value, new object[] {this.adt.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.adt.g74_error).Value, new object[] {this.adt.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class bb
@@ -308,7 +308,7 @@ namespace Lunula
       public g2143____test_run_tests_lun adv;
       public object adw()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.adv.g74_error).Value, new object[] {this.adv.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.adv.g74_error).Value, new object[] {this.adv.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class bc
@@ -317,7 +317,7 @@ namespace Lunula
       public g2143____test_run_tests_lun adx;
       public object ady()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.adx.g74_error).Value, new object[] {this.adx.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.adx.g74_error).Value, new object[] {this.adx.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class bd
@@ -326,7 +326,7 @@ namespace Lunula
       public g2143____test_run_tests_lun adz;
       public object aea()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.adz.g74_error).Value, new object[] {this.adz.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.adz.g74_error).Value, new object[] {this.adz.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class be
@@ -335,7 +335,7 @@ namespace Lunula
       public g2143____test_run_tests_lun aeb;
       public object aec()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.aeb.g74_error).Value, new object[] {this.aeb.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.aeb.g74_error).Value, new object[] {this.aeb.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class bf
@@ -344,7 +344,7 @@ namespace Lunula
       public g2143____test_run_tests_lun aed;
       public object aee()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.aed.g74_error).Value, new object[] {this.aed.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.aed.g74_error).Value, new object[] {this.aed.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class bg
@@ -353,7 +353,7 @@ namespace Lunula
       public g2143____test_run_tests_lun aef;
       public object aeg()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.aef.g74_error).Value, new object[] {this.aef.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.aef.g74_error).Value, new object[] {this.aef.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class bh
@@ -362,7 +362,7 @@ namespace Lunula
       public g2143____test_run_tests_lun aeh;
       public object aei()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.aeh.g74_error).Value, new object[] {this.aeh.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.aeh.g74_error).Value, new object[] {this.aeh.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class bi
@@ -371,7 +371,7 @@ namespace Lunula
       public g2143____test_run_tests_lun aej;
       public object aek()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.aej.g74_error).Value, new object[] {this.aej.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.aej.g74_error).Value, new object[] {this.aej.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class bj
@@ -380,7 +380,7 @@ namespace Lunula
       public g2143____test_run_tests_lun ael;
       public object aem()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.ael.g74_error).Value, new object[] {this.ael.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.ael.g74_error).Value, new object[] {this.ael.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class bk
@@ -389,7 +389,7 @@ namespace Lunula
       public g2143____test_run_tests_lun aen;
       public object aeo()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.aen.g74_error).Value, new object[] {this.aen.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.aen.g74_error).Value, new object[] {this.aen.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class bl
@@ -398,7 +398,7 @@ namespace Lunula
       public g2143____test_run_tests_lun aep;
       public object aeq()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.aep.g74_error).Value, new object[] {this.aep.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.aep.g74_error).Value, new object[] {this.aep.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class bm
@@ -407,7 +407,7 @@ namespace Lunula
       public g2143____test_run_tests_lun aer;
       public object aes()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.aer.g74_error).Value, new object[] {this.aer.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.aer.g74_error).Value, new object[] {this.aer.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class bn
@@ -416,7 +416,7 @@ namespace Lunula
       public g2143____test_run_tests_lun aet;
       public object aeu()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.aet.g74_error).Value, new object[] {this.aet.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.aet.g74_error).Value, new object[] {this.aet.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class bo
@@ -425,12 +425,12 @@ namespace Lunula
       public g2143____test_run_tests_lun aev;
       public object aew()
       {
-        Procedure g7227_temp = (Procedure)Runtime.ToplevelLookupBinding(this.aev.g242_display).Value;
+        Procedure g7227_temp = (Procedure)Lunula.ToplevelLookupBinding(this.aev.g242_display).Value;
         object g7225_temp;
         object g7226_temp;
         object[] g7232_tmp = new object[1];
-        g7232_tmp[0] = Runtime.Bounce(((Procedure)Runtime.ToplevelLookupBinding(this.aev.g267_format).Value).Call(new object[] {"--> Testing: ~S",this.aev.g629_a}));g7225_temp = Runtime.Bounce(g7227_temp.Call(g7232_tmp));
-        g7226_temp = Runtime.Bounce(((Procedure)Runtime.ToplevelLookupBinding(this.aev.g254_newline).Value).Call(new object[] {}));
+        g7232_tmp[0] = Lunula.Bounce(((Procedure)Lunula.ToplevelLookupBinding(this.aev.g267_format).Value).Call(new object[] {"--> Testing: ~S",this.aev.g629_a}));g7225_temp = Lunula.Bounce(g7227_temp.Call(g7232_tmp));
+        g7226_temp = Lunula.Bounce(((Procedure)Lunula.ToplevelLookupBinding(this.aev.g254_newline).Value).Call(new object[] {}));
         Procedure g4198_loop = new Procedure("anonymous",env, new System.Func<LexicalEnvironment, object[],object>(this.aev.g1800_anonymous));
         object[] g7233_tmp = new object[2];
         g7233_tmp[0] = env.Bindings[0].Value;
@@ -444,7 +444,7 @@ namespace Lunula
       public g2143____test_run_tests_lun aex;
       public object aey()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.aex.g74_error).Value, new object[] {this.aex.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.aex.g74_error).Value, new object[] {this.aex.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class bq
@@ -453,7 +453,7 @@ namespace Lunula
       public g2143____test_run_tests_lun aez;
       public object afa()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.aez.g74_error).Value, new object[] {this.aez.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.aez.g74_error).Value, new object[] {this.aez.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class br
@@ -462,7 +462,7 @@ namespace Lunula
       public g2143____test_run_tests_lun afb;
       public object afc()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.afb.g74_error).Value, new object[] {this.afb.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.afb.g74_error).Value, new object[] {this.afb.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class bs
@@ -471,7 +471,7 @@ namespace Lunula
       public g2143____test_run_tests_lun afd;
       public object afe()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.afd.g74_error).Value, new object[] {this.afd.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.afd.g74_error).Value, new object[] {this.afd.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class bt
@@ -480,7 +480,7 @@ namespace Lunula
       public g2143____test_run_tests_lun aff;
       public object afg()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.aff.g74_error).Value, new object[] {this.aff.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.aff.g74_error).Value, new object[] {this.aff.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class bu
@@ -489,7 +489,7 @@ namespace Lunula
       public g2143____test_run_tests_lun afh;
       public object afi()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.afh.g74_error).Value, new object[] {this.afh.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.afh.g74_error).Value, new object[] {this.afh.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class bv
@@ -498,7 +498,7 @@ namespace Lunula
       public g2143____test_run_tests_lun afj;
       public object afk()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.afj.g74_error).Value, new object[] {this.afj.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.afj.g74_error).Value, new object[] {this.afj.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class bw
@@ -507,7 +507,7 @@ namespace Lunula
       public g2143____test_run_tests_lun afl;
       public object afm()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.afl.g74_error).Value, new object[] {this.afl.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.afl.g74_error).Value, new object[] {this.afl.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class bx
@@ -516,7 +516,7 @@ namespace Lunula
       public g2143____test_run_tests_lun afn;
       public object afo()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.afn.g74_error).Value, new object[] {this.afn.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.afn.g74_error).Value, new object[] {this.afn.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class bz
@@ -525,7 +525,7 @@ namespace Lunula
       public g2143____test_run_tests_lun afp;
       public object afq()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.afp.g74_error).Value, new object[] {this.afp.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.afp.g74_error).Value, new object[] {this.afp.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class ca
@@ -534,7 +534,7 @@ namespace Lunula
       public g2143____test_run_tests_lun afr;
       public object afs()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.afr.g74_error).Value, new object[] {this.afr.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.afr.g74_error).Value, new object[] {this.afr.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class cb
@@ -543,7 +543,7 @@ namespace Lunula
       public g2143____test_run_tests_lun aft;
       public object afu()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.aft.g74_error).Value, new object[] {this.aft.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.aft.g74_error).Value, new object[] {this.aft.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class cc
@@ -552,7 +552,7 @@ namespace Lunula
       public g2143____test_run_tests_lun afv;
       public object afw()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.afv.g74_error).Value, new object[] {this.afv.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.afv.g74_error).Value, new object[] {this.afv.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class cd
@@ -561,7 +561,7 @@ namespace Lunula
       public g2143____test_run_tests_lun afx;
       public object afy()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.afx.g74_error).Value, new object[] {this.afx.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.afx.g74_error).Value, new object[] {this.afx.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
     private sealed class ce
@@ -570,7 +570,7 @@ namespace Lunula
       public g2143____test_run_tests_lun afz;
       public object aga()
       {
-        return new Trampoline((Procedure)Runtime.ToplevelLookupBinding(this.afz.g74_error).Value, new object[] {this.afz.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
+        return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(this.afz.g74_error).Value, new object[] {this.afz.g1289_test,"    FAILED: Expected ~S but got ~S",env.Bindings[1].Value,env.Bindings[0].Value});
       }
     }
   }

@@ -7,42 +7,42 @@ public partial class g2143____test_run_tests_lun: LunulaModule {
       if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
       if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
       env.Bindings[0].Value = args[0];
-      return (Equal(((Procedure)ToplevelLookupBinding(this.g240_null_).Value).Call(env.Bindings[0].Value).Bounce(), false)) ? (object)new Trampoline(((Procedure)ToplevelLookupBinding(this.g269_string_append).Value), ((Procedure)ToplevelLookupBinding(this.g709_join_strings).Value).Call(env.Bindings[0].Value, '/').Bounce(), "/") : "";
+      return (Equal(Bounce(((Procedure)ToplevelLookupBinding(this.g240_null_).Value).Call(env.Bindings[0].Value)), false)) ? (object)new Trampoline(((Procedure)ToplevelLookupBinding(this.g269_string_append).Value), Bounce(((Procedure)ToplevelLookupBinding(this.g709_join_strings).Value).Call(env.Bindings[0].Value, '/')), "/") : "";
    }
    private object g728_pathname_extension(LexicalEnvironment penv, object[] args) {
       var env = new LexicalEnvironment(penv, 1);
       if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'pathname-extension'.  Expected 1 but got " + args.Length);
       if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'pathname-extension'.  Expected 1 but got " + args.Length);
       env.Bindings[0].Value = args[0];
-      return new Trampoline(((Procedure)ToplevelLookupBinding(this.g394_cadadr).Value), ((Procedure)ToplevelLookupBinding(this.g718_parse_path_string).Value).Call(env.Bindings[0].Value).Bounce());
+      return new Trampoline(((Procedure)ToplevelLookupBinding(this.g394_cadadr).Value), Bounce(((Procedure)ToplevelLookupBinding(this.g718_parse_path_string).Value).Call(env.Bindings[0].Value)));
    }
    private object g725_pathname_filename(LexicalEnvironment penv, object[] args) {
       var env = new LexicalEnvironment(penv, 1);
       if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'pathname-filename'.  Expected 1 but got " + args.Length);
       if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'pathname-filename'.  Expected 1 but got " + args.Length);
       env.Bindings[0].Value = args[0];
-      return new Trampoline(((Procedure)ToplevelLookupBinding(this.g358_caadr).Value), ((Procedure)ToplevelLookupBinding(this.g718_parse_path_string).Value).Call(env.Bindings[0].Value).Bounce());
+      return new Trampoline(((Procedure)ToplevelLookupBinding(this.g358_caadr).Value), Bounce(((Procedure)ToplevelLookupBinding(this.g718_parse_path_string).Value).Call(env.Bindings[0].Value)));
    }
    private object g719_parse_path_string(LexicalEnvironment penv, object[] args) {
       var env = new LexicalEnvironment(penv, 1);
       if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'parse-path-string'.  Expected 1 but got " + args.Length);
       if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'parse-path-string'.  Expected 1 but got " + args.Length);
       env.Bindings[0].Value = args[0];
-      return new Trampoline(new Procedure("anonymous", env, this.g720_anonymous), ((Procedure)ToplevelLookupBinding(this.g701_split_string).Value).Call(env.Bindings[0].Value, MakeCons((object)'/', MakeCons((object)'\\', null))).Bounce());
+      return new Trampoline(new Procedure("anonymous", env, this.g720_anonymous), Bounce(((Procedure)ToplevelLookupBinding(this.g701_split_string).Value).Call(env.Bindings[0].Value, MakeCons((object)'/', MakeCons((object)'\\', null)))));
    }
    private object g720_anonymous(LexicalEnvironment penv, object[] args) {
       var env = new LexicalEnvironment(penv, 1);
       if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
       if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
       env.Bindings[0].Value = args[0];
-      return new Trampoline(new Procedure("anonymous", env, this.g721_anonymous), ((Procedure)ToplevelLookupBinding(this.g432_butlast).Value).Call(env.Bindings[0].Value).Bounce());
+      return new Trampoline(new Procedure("anonymous", env, this.g721_anonymous), Bounce(((Procedure)ToplevelLookupBinding(this.g432_butlast).Value).Call(env.Bindings[0].Value)));
    }
    private object g721_anonymous(LexicalEnvironment penv, object[] args) {
       var env = new LexicalEnvironment(penv, 1);
       if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
       if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
       env.Bindings[0].Value = args[0];
-      return new Trampoline(new Procedure("anonymous", env, this.g722_anonymous), ((Procedure)ToplevelLookupBinding(this.g78_car).Value).Call(((Procedure)ToplevelLookupBinding(this.g429_last).Value).Call(env.Parent.Bindings[0].Value).Bounce()).Bounce());
+      return new Trampoline(new Procedure("anonymous", env, this.g722_anonymous), Bounce(((Procedure)ToplevelLookupBinding(this.g78_car).Value).Call(Bounce(((Procedure)ToplevelLookupBinding(this.g429_last).Value).Call(env.Parent.Bindings[0].Value)))));
    }
    private object g722_anonymous(LexicalEnvironment penv, object[] args) {
       var env = new LexicalEnvironment(penv, 1);
@@ -52,7 +52,7 @@ public partial class g2143____test_run_tests_lun: LunulaModule {
       return ((Func<object>)(() => {
          var segments = env.Bindings[0].Value;
          var pathname = env.Parent.Parent.Bindings[0].Value;
-         return (! Equal(((Procedure)ToplevelLookupBinding(this.g167_member).Value).Call(segments, env.Parent.Parent.Bindings[1].Value).Bounce(), false)) ? ((Func<object>)(() => {
+         return (! Equal(Bounce(((Procedure)ToplevelLookupBinding(this.g167_member).Value).Call(segments, env.Parent.Parent.Bindings[1].Value)), false)) ? ((Func<object>)(() => {
             return env.Bindings[0].Value;
          }))() : "";
       }))();
@@ -63,13 +63,13 @@ public partial class g2143____test_run_tests_lun: LunulaModule {
       if (args.Length < 2) throw new LunulaException("Too few arguments given to function 'join-strings'.  Expected 2 but got " + args.Length);
       env.Bindings[0].Value = args[0];
       env.Bindings[1].Value = args[1];
-      return (Equal(((Procedure)ToplevelLookupBinding(this.g240_null_).Value).Call(env.Bindings[0].Value).Bounce(), false)) ? ((Func<object>)(() => {
-         var rest = new Procedure("anonymous", env, this.g713_anonymous).Call(((Procedure)ToplevelLookupBinding(this.g237_cons_).Value).Call(env.Bindings[0].Value).Bounce()).Bounce();
+      return (Equal(Bounce(((Procedure)ToplevelLookupBinding(this.g240_null_).Value).Call(env.Bindings[0].Value)), false)) ? ((Func<object>)(() => {
+         var rest = new ProcedureBounce(("anonymous", env, this.g713_anonymous).Call(Bounce(((Procedure)ToplevelLookupBinding(this.g237_cons_).Value).Call(env.Bindings[0].Value))));
          var sep = env.Bindings[1].Value;
          return (! Equal(rest, false)) ? ((Func<object>)(() => {
             return rest;
          }))() : ((Func<object>)(() => {
-            return new Procedure("anonymous", env, this.g716_anonymous).Call(((Procedure)ToplevelLookupBinding(this.g240_null_).Value).Call(((Procedure)ToplevelLookupBinding(this.g241_cdr).Value).Call(env.Bindings[0].Value).Bounce()).Bounce()).Bounce();
+            return new ProcedureBounce(("anonymous", env, this.g716_anonymous).Call(Bounce(((Procedure)ToplevelLookupBinding(this.g240_null_).Value).Call(Bounce(((Procedure)ToplevelLookupBinding(this.g241_cdr).Value).Call(env.Bindings[0].Value))))));
          }))();
       }))() : ((Func<object>)(() => {
          return "";
@@ -80,7 +80,7 @@ public partial class g2143____test_run_tests_lun: LunulaModule {
       if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
       if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
       env.Bindings[0].Value = args[0];
-      return (! Equal(env.Bindings[0].Value, false)) ? new Trampoline(new Procedure("anonymous", env, this.g716_anonymous), ((Procedure)ToplevelLookupBinding(this.g240_null_).Value).Call(((Procedure)ToplevelLookupBinding(this.g241_cdr).Value).Call(env.Parent.Bindings[0].Value).Bounce()).Bounce()) : env.Bindings[0].Value;
+      return (! Equal(env.Bindings[0].Value, false)) ? new Trampoline(new Procedure("anonymous", env, this.g716_anonymous), Bounce(((Procedure)ToplevelLookupBinding(this.g240_null_).Value).Call(Bounce(((Procedure)ToplevelLookupBinding(this.g241_cdr).Value).Call(env.Parent.Bindings[0].Value))))) : env.Bindings[0].Value;
    }
    private object g716_anonymous(LexicalEnvironment penv, object[] args) {
       var env = new LexicalEnvironment(penv, 1);
@@ -95,7 +95,7 @@ public partial class g2143____test_run_tests_lun: LunulaModule {
       if (args.Length < 2) throw new LunulaException("Too few arguments given to function 'split-string'.  Expected 2 but got " + args.Length);
       env.Bindings[0].Value = args[0];
       env.Bindings[1].Value = args[1];
-      return new Trampoline(new Procedure("anonymous", env, this.g703_anonymous), ((Procedure)ToplevelLookupBinding(this.g220_string__list).Value).Call(env.Bindings[0].Value).Bounce(), null, null);
+      return new Trampoline(new Procedure("anonymous", env, this.g703_anonymous), Bounce(((Procedure)ToplevelLookupBinding(this.g220_string__list).Value).Call(env.Bindings[0].Value)), null, null);
    }
    private object g703_anonymous(LexicalEnvironment penv, object[] args) {
       var env = new LexicalEnvironment(penv, 3);
@@ -104,8 +104,8 @@ public partial class g2143____test_run_tests_lun: LunulaModule {
       env.Bindings[0].Value = args[0];
       env.Bindings[1].Value = args[1];
       env.Bindings[2].Value = args[2];
-      ((Procedure)ToplevelLookupBinding(this.g212_for_each).Value).Call(new Procedure("anonymous", env, this.g705_anonymous), env.Bindings[0].Value).Bounce();
-      env.Bindings[1].Value = ((Procedure)ToplevelLookupBinding(this.g59_cons).Value).Call(((Procedure)ToplevelLookupBinding(this.g67_list__string).Value).Call(((Procedure)ToplevelLookupBinding(this.g457_reverse).Value).Call(env.Bindings[2].Value).Bounce()).Bounce(), env.Bindings[1].Value).Bounce();
+      Bounce(((Procedure)ToplevelLookupBinding(this.g212_for_each).Value).Call(new Procedure("anonymous", env, this.g705_anonymous), env.Bindings[0].Value));
+      env.Bindings[1].Value = Bounce(((Procedure)ToplevelLookupBinding(this.g59_cons).Value).Call(Bounce(((Procedure)ToplevelLookupBinding(this.g67_list__string).Value).Call(Bounce(((Procedure)ToplevelLookupBinding(this.g457_reverse).Value).Call(env.Bindings[2].Value)))), env.Bindings[1].Value));
       return new Trampoline(((Procedure)ToplevelLookupBinding(this.g457_reverse).Value), env.Bindings[1].Value);
    }
    private object g705_anonymous(LexicalEnvironment penv, object[] args) {
@@ -115,12 +115,12 @@ public partial class g2143____test_run_tests_lun: LunulaModule {
       env.Bindings[0].Value = args[0];
       return ((Func<object>)(() => {
          var c = env.Bindings[0].Value;
-         return (! Equal(((Procedure)ToplevelLookupBinding(this.g167_member).Value).Call(c, env.Parent.Parent.Bindings[1].Value).Bounce(), false)) ? ((Func<object>)(() => {
+         return (! Equal(Bounce(((Procedure)ToplevelLookupBinding(this.g167_member).Value).Call(c, env.Parent.Parent.Bindings[1].Value)), false)) ? ((Func<object>)(() => {
             return ((Func<object>)(() => {
                env.Parent.Parent.Bindings[2].Value = ((Func<object>)(() => {
                   var acc = env.Parent.Parent.Bindings[2].Value;
                   var c1 = env.Bindings[0].Value;
-                  return ((Procedure)ToplevelLookupBinding(this.g59_cons).Value).Call(c1, acc).Bounce();
+                  return Bounce(((Procedure)ToplevelLookupBinding(this.g59_cons).Value).Call(c1, acc));
                }))();
                return c;
             }))();
@@ -128,7 +128,7 @@ public partial class g2143____test_run_tests_lun: LunulaModule {
             return ((Func<object>)(() => {
                env.Parent.Parent.Bindings[2].Value = ((Func<object>)(() => {
                   var acc = env.Parent.Parent.Bindings[2].Value;
-                  return ((Procedure)ToplevelLookupBinding(this.g59_cons).Value).Call(c, acc).Bounce();
+                  return Bounce(((Procedure)ToplevelLookupBinding(this.g59_cons).Value).Call(c, acc));
                }))();
                return " ";
             }))();
@@ -164,7 +164,7 @@ public partial class g2143____test_run_tests_lun: LunulaModule {
       if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'apply'.  Expected at least 1 but got " + args.Length);
       env.Bindings[0].Value = args[0];
       env.Bindings[1].Value = ConsFromArray(args, 1);
-      return new Trampoline(((Procedure)ToplevelLookupBinding(this.g692__apply).Value), env.Bindings[0].Value, ((Procedure)ToplevelLookupBinding(this.g435_append).Value).Call(((Procedure)ToplevelLookupBinding(this.g432_butlast).Value).Call(env.Bindings[1].Value).Bounce(), ((Procedure)ToplevelLookupBinding(this.g78_car).Value).Call(((Procedure)ToplevelLookupBinding(this.g429_last).Value).Call(env.Bindings[1].Value).Bounce()).Bounce()).Bounce());
+      return new Trampoline(((Procedure)ToplevelLookupBinding(this.g692__apply).Value), env.Bindings[0].Value, Bounce(((Procedure)ToplevelLookupBinding(this.g435_append).Value).Call(Bounce(((Procedure)ToplevelLookupBinding(this.g432_butlast).Value).Call(env.Bindings[1].Value)), Bounce(((Procedure)ToplevelLookupBinding(this.g78_car).Value).Call(Bounce(((Procedure)ToplevelLookupBinding(this.g429_last).Value).Call(env.Bindings[1].Value)))))));
    }
    private object g689_arg_rest(LexicalEnvironment penv, object[] args) {
       var env = new LexicalEnvironment(penv, 2);
@@ -172,11 +172,11 @@ public partial class g2143____test_run_tests_lun: LunulaModule {
       if (args.Length < 2) throw new LunulaException("Too few arguments given to function 'arg-rest'.  Expected 2 but got " + args.Length);
       env.Bindings[0].Value = args[0];
       env.Bindings[1].Value = args[1];
-      return ((Equal(((Procedure)ToplevelLookupBinding(this.g240_null_).Value).Call(env.Bindings[0].Value).Bounce(), false)) ? ((Func<object>)(() => {
-         return (! Equal(((Procedure)ToplevelLookupBinding(this.g76__).Value).Call(0.0, env.Bindings[1].Value).Bounce(), false)) ? ((Func<object>)(() => {
+      return ((Equal(Bounce(((Procedure)ToplevelLookupBinding(this.g240_null_).Value).Call(env.Bindings[0].Value)), false)) ? ((Func<object>)(() => {
+         return (! Equal(Bounce(((Procedure)ToplevelLookupBinding(this.g76__).Value).Call(0.0, env.Bindings[1].Value)), false)) ? ((Func<object>)(() => {
             return env.Bindings[0].Value;
          }))() : ((Func<object>)(() => {
-            return new Procedure("anonymous", env, this.g690_anonymous).Call(env.Bindings[1].Value).Bounce();
+            return new ProcedureBounce(("anonymous", env, this.g690_anonymous).Call(env.Bindings[1].Value));
          }))();
       }))() : ((Func<object>)(() => {
          return null;
@@ -187,7 +187,7 @@ public partial class g2143____test_run_tests_lun: LunulaModule {
       if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
       if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
       env.Bindings[0].Value = args[0];
-      return new Trampoline(((Procedure)ToplevelLookupBinding(this.g78_car).Value), ((Procedure)ToplevelLookupBinding(this.g59_cons).Value).Call(env.Bindings[0].Value, null).Bounce());
+      return new Trampoline(((Procedure)ToplevelLookupBinding(this.g78_car).Value), Bounce(((Procedure)ToplevelLookupBinding(this.g59_cons).Value).Call(env.Bindings[0].Value, null)));
    }
    private object g686_arg_ref(LexicalEnvironment penv, object[] args) {
       var env = new LexicalEnvironment(penv, 3);
@@ -196,14 +196,14 @@ public partial class g2143____test_run_tests_lun: LunulaModule {
       env.Bindings[0].Value = args[0];
       env.Bindings[1].Value = args[1];
       env.Bindings[2].Value = args[2];
-      return (Equal(((Procedure)ToplevelLookupBinding(this.g240_null_).Value).Call(env.Bindings[0].Value).Bounce(), false)) ? ((Func<object>)(() => {
-         return (! Equal(((Procedure)ToplevelLookupBinding(this.g76__).Value).Call(0.0, env.Bindings[1].Value).Bounce(), false)) ? ((Func<object>)(() => {
+      return (Equal(Bounce(((Procedure)ToplevelLookupBinding(this.g240_null_).Value).Call(env.Bindings[0].Value)), false)) ? ((Func<object>)(() => {
+         return (! Equal(Bounce(((Procedure)ToplevelLookupBinding(this.g76__).Value).Call(0.0, env.Bindings[1].Value)), false)) ? ((Func<object>)(() => {
             return env.Bindings[2].Value;
          }))() : ((Func<object>)(() => {
-            return new Procedure("anonymous", env, this.g687_anonymous).Call(env.Bindings[1].Value).Bounce();
+            return new ProcedureBounce(("anonymous", env, this.g687_anonymous).Call(env.Bindings[1].Value));
          }))();
       }))() : ((Func<object>)(() => {
-         return new Procedure("anonymous", env, this.g685_anonymous).Call(env.Bindings[0].Value).Bounce();
+         return new ProcedureBounce(("anonymous", env, this.g685_anonymous).Call(env.Bindings[0].Value));
       }))();
    }
    private object g687_anonymous(LexicalEnvironment penv, object[] args) {
@@ -211,7 +211,7 @@ public partial class g2143____test_run_tests_lun: LunulaModule {
       if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
       if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
       env.Bindings[0].Value = args[0];
-      return new Trampoline(((Procedure)ToplevelLookupBinding(this.g78_car).Value), ((Procedure)ToplevelLookupBinding(this.g59_cons).Value).Call(env.Bindings[0].Value, null).Bounce());
+      return new Trampoline(((Procedure)ToplevelLookupBinding(this.g78_car).Value), Bounce(((Procedure)ToplevelLookupBinding(this.g59_cons).Value).Call(env.Bindings[0].Value, null)));
    }
    private object g685_anonymous(LexicalEnvironment penv, object[] args) {
       var env = new LexicalEnvironment(penv, 1);
@@ -262,7 +262,7 @@ public partial class g2143____test_run_tests_lun: LunulaModule {
       env.Bindings[0].Value = args[0];
       env.Bindings[1].Value = args[1];
       return ((Func<object>)(() => {
-         var x1 = new Procedure("anonymous", env, this.g669_anonymous).Call(new Procedure("anonymous", env, this.g672_anonymous).Call(((Procedure)ToplevelLookupBinding(this.g263_symbol_).Value).Call(env.Bindings[0].Value).Bounce()).Bounce()).Bounce();
+         var x1 = new ProcedureBounce(("anonymous", env, this.g669_anonymous).Call(new ProcedureBounce(("anonymous", env, this.g672_anonymous).Call(Bounce(((Procedure)ToplevelLookupBinding(this.g263_symbol_).Value).Call(env.Bindings[0].Value))))));
          return SymbolEquals(env.Bindings[0].Value, env.Bindings[1].Value);
       }))();
    }
@@ -271,7 +271,7 @@ public partial class g2143____test_run_tests_lun: LunulaModule {
       if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
       if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
       env.Bindings[0].Value = args[0];
-      return (! Equal(env.Bindings[0].Value, false)) ? new Trampoline(new Procedure("anonymous", env, this.g675_anonymous), ((Procedure)ToplevelLookupBinding(this.g263_symbol_).Value).Call(env.Parent.Bindings[1].Value).Bounce()) : env.Bindings[0].Value;
+      return (! Equal(env.Bindings[0].Value, false)) ? new Trampoline(new Procedure("anonymous", env, this.g675_anonymous), Bounce(((Procedure)ToplevelLookupBinding(this.g263_symbol_).Value).Call(env.Parent.Bindings[1].Value))) : env.Bindings[0].Value;
    }
    private object g675_anonymous(LexicalEnvironment penv, object[] args) {
       var env = new LexicalEnvironment(penv, 1);
@@ -285,7 +285,7 @@ public partial class g2143____test_run_tests_lun: LunulaModule {
       if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
       if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
       env.Bindings[0].Value = args[0];
-      return (! Equal(((Procedure)ToplevelLookupBinding(this.g90_not).Value).Call(env.Bindings[0].Value).Bounce(), false)) ? ((Func<object>)(() => {
+      return (! Equal(Bounce(((Procedure)ToplevelLookupBinding(this.g90_not).Value).Call(env.Bindings[0].Value)), false)) ? ((Func<object>)(() => {
          return true;
       }))() : false;
    }
@@ -302,7 +302,7 @@ public partial class g2143____test_run_tests_lun: LunulaModule {
       if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'char-numeric?'.  Expected 1 but got " + args.Length);
       env.Bindings[0].Value = args[0];
       return ((Func<object>)(() => {
-         var x1 = new Procedure("anonymous", env, this.g661_anonymous).Call(((Procedure)ToplevelLookupBinding(this.g262_char_).Value).Call(env.Bindings[0].Value).Bounce()).Bounce();
+         var x1 = new ProcedureBounce(("anonymous", env, this.g661_anonymous).Call(Bounce(((Procedure)ToplevelLookupBinding(this.g262_char_).Value).Call(env.Bindings[0].Value))));
          return IsCharNumeric(env.Bindings[0].Value);
       }))();
    }
@@ -311,7 +311,7 @@ public partial class g2143____test_run_tests_lun: LunulaModule {
       if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
       if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
       env.Bindings[0].Value = args[0];
-      return (! Equal(((Procedure)ToplevelLookupBinding(this.g90_not).Value).Call(env.Bindings[0].Value).Bounce(), false)) ? ((Func<object>)(() => {
+      return (! Equal(Bounce(((Procedure)ToplevelLookupBinding(this.g90_not).Value).Call(env.Bindings[0].Value)), false)) ? ((Func<object>)(() => {
          return true;
       }))() : false;
    }
@@ -321,7 +321,7 @@ public partial class g2143____test_run_tests_lun: LunulaModule {
       if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'char-alphabetic?'.  Expected 1 but got " + args.Length);
       env.Bindings[0].Value = args[0];
       return ((Func<object>)(() => {
-         var x1 = new Procedure("anonymous", env, this.g655_anonymous).Call(((Procedure)ToplevelLookupBinding(this.g262_char_).Value).Call(env.Bindings[0].Value).Bounce()).Bounce();
+         var x1 = new ProcedureBounce(("anonymous", env, this.g655_anonymous).Call(Bounce(((Procedure)ToplevelLookupBinding(this.g262_char_).Value).Call(env.Bindings[0].Value))));
          return IsCharAlphabetic(env.Bindings[0].Value);
       }))();
    }
@@ -330,7 +330,7 @@ public partial class g2143____test_run_tests_lun: LunulaModule {
       if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
       if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
       env.Bindings[0].Value = args[0];
-      return (! Equal(((Procedure)ToplevelLookupBinding(this.g90_not).Value).Call(env.Bindings[0].Value).Bounce(), false)) ? ((Func<object>)(() => {
+      return (! Equal(Bounce(((Procedure)ToplevelLookupBinding(this.g90_not).Value).Call(env.Bindings[0].Value)), false)) ? ((Func<object>)(() => {
          return true;
       }))() : false;
    }
