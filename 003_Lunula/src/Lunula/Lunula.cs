@@ -74,6 +74,7 @@ public static object SymbolEquals(object a, object b) {
 public static object IsVoid(object x) {
     return (x is Void);
 }
+public static readonly object Nouvalue = Void.TheVoidValue;
 public static object MakeVoid() {
     return Void.TheVoidValue;
 }
