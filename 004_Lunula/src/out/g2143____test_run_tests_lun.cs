@@ -31,15 +31,15 @@ public partial class g2143____test_run_tests_lun : LunulaModule
     }
     object g123_anonymous(LexicalEnvironment penv, object[] args)
     {
-        ReadCommaClosure closure = new ReadCommaClosure();
-        closure.Module = this;
+        ir closure = new ir();
+        closure.axl = this;
         closure.env = new LexicalEnvironment(penv, 1);
         if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
         if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
         closure.env.Bindings[0].Value = args[0];
         object result;
         if (Equal(Bounce(((Procedure) ToplevelLookupBinding(g17_eof_object_).Value).Call(new object[] { closure.env.Bindings[0].Value })), false))
-            result = !Equal(Bounce(((Procedure) ToplevelLookupBinding(g124_char_at_).Value).Call(new object[] { closure.env.Bindings[0].Value })), false) ? closure.WhenAt() : closure.WhenNotAt();
+            result = !Equal(Bounce(((Procedure) ToplevelLookupBinding(g124_char_at_).Value).Call(new object[] { closure.env.Bindings[0].Value })), false) ? closure.axm() : closure.axn();
         else
             result = new Trampoline((Procedure) ToplevelLookupBinding(g74_error).Value, new object[] { g69_read_pound, "unexpected eof while reading unquote (comma)" });
         return result;
@@ -74,8 +74,8 @@ public partial class g2143____test_run_tests_lun : LunulaModule
     }
     object g95_loop(LexicalEnvironment penv, object[] args)
     {
-        ReadListLoopClosure closure = new ReadListLoopClosure();
-        closure.Module = this;
+        it closure = new it();
+        closure.axo = this;
         closure.env = new LexicalEnvironment(penv, 1);
         if (args.Length > 0) throw new LunulaException("Too many arguments given to function 'loop'.  Expected 0 but got " + args.Length);
         if (args.Length < 0) throw new LunulaException("Too few arguments given to function 'loop'.  Expected 0 but got " + args.Length);
@@ -88,15 +88,15 @@ public partial class g2143____test_run_tests_lun : LunulaModule
                 if (Equal(Bounce(((Procedure) ToplevelLookupBinding(g49_char_comment_).Value).Call(new object[] { closure.env.Bindings[0].Value })), false))
                 {
                     if (Equal(Bounce(((Procedure) ToplevelLookupBinding(g50_char_close_paren_).Value).Call(new object[] { closure.env.Bindings[0].Value })), false))
-                        result = !Equal(Bounce(((Procedure) ToplevelLookupBinding(g100_char_dot_).Value).Call(new object[] { closure.env.Bindings[0].Value })), false) ? closure.WhenDot() : closure.WhenOther();
+                        result = !Equal(Bounce(((Procedure) ToplevelLookupBinding(g100_char_dot_).Value).Call(new object[] { closure.env.Bindings[0].Value })), false) ? closure.axs() : closure.axt();
                     else
-                        result = closure.WhenCloseParen();
+                        result = closure.axr();
                 }
                 else
-                    result = closure.WhenComment();
+                    result = closure.axq();
             }
             else
-                result = closure.WhenWhitespace();
+                result = closure.axp();
         }
         else
             result = new Trampoline((Procedure) ToplevelLookupBinding(g74_error).Value, new object[] { g93_read_list, "unexpected eof while reading list (unmatched paren?)" });
@@ -104,13 +104,13 @@ public partial class g2143____test_run_tests_lun : LunulaModule
     }
     object g101_anonymous(LexicalEnvironment penv, object[] args)
     {
-        DotClosure closure = new DotClosure();
-        closure.Module = this;
+        iu closure = new iu();
+        closure.axu = this;
         closure.env = new LexicalEnvironment(penv, 1);
         if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
         if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
         closure.env.Bindings[0].Value = args[0];
-        return ((object) (!Equal(Bounce(((Procedure) ToplevelLookupBinding(g102_char_numeric_).Value).Call(new object[] { closure.env.Bindings[0].Value })), false) ? closure.WhenNumeric() : closure.WhenNotNumeric()));
+        return ((object) (!Equal(Bounce(((Procedure) ToplevelLookupBinding(g102_char_numeric_).Value).Call(new object[] { closure.env.Bindings[0].Value })), false) ? closure.axv() : closure.axw()));
     }
     object g104_anonymous(LexicalEnvironment penv, object[] args)
     {
@@ -124,13 +124,13 @@ public partial class g2143____test_run_tests_lun : LunulaModule
     }
     object g107_anonymous(LexicalEnvironment penv, object[] args)
     {
-        CloseParenClosure closure = new CloseParenClosure();
-        closure.Module = this;
+        iv closure = new iv();
+        closure.axx = this;
         closure.env = new LexicalEnvironment(penv, 1);
         if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
         if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
         closure.env.Bindings[0].Value = args[0];
-        return ((object) (!Equal(Bounce(((Procedure) ToplevelLookupBinding(g90_not).Value).Call(new object[] { Bounce(((Procedure) ToplevelLookupBinding(g50_char_close_paren_).Value).Call(new object[] { closure.env.Bindings[0].Value })) })), false) ? closure.WhenNotCloseParen() : (object) false));
+        return ((object) (!Equal(Bounce(((Procedure) ToplevelLookupBinding(g90_not).Value).Call(new object[] { Bounce(((Procedure) ToplevelLookupBinding(g50_char_close_paren_).Value).Call(new object[] { closure.env.Bindings[0].Value })) })), false) ? closure.axy() : (object) false));
     }
     object g88_read_char_verify(LexicalEnvironment penv, object[] args)
     {
@@ -143,24 +143,24 @@ public partial class g2143____test_run_tests_lun : LunulaModule
     }
     object g89_anonymous(LexicalEnvironment penv, object[] args)
     {
-        VerifyClosure closure = new VerifyClosure();
-        closure.Module = this;
+        iw closure = new iw();
+        closure.axz = this;
         closure.env = new LexicalEnvironment(penv, 1);
         if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
         if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
         closure.env.Bindings[0].Value = args[0];
-        return ((object) (!Equal(Bounce(((Procedure) ToplevelLookupBinding(g90_not).Value).Call(new object[] { Bounce(((Procedure) ToplevelLookupBinding(g91_char__).Value).Call(new object[] { closure.env.Bindings[0].Value, closure.env.Parent.Bindings[1].Value })) })), false) ? closure.WhenMismatch() : (object) false));
+        return ((object) (!Equal(Bounce(((Procedure) ToplevelLookupBinding(g90_not).Value).Call(new object[] { Bounce(((Procedure) ToplevelLookupBinding(g91_char__).Value).Call(new object[] { closure.env.Bindings[0].Value, closure.env.Parent.Bindings[1].Value })) })), false) ? closure.aya() : (object) false));
     }
     object g85_eat_whitespace(LexicalEnvironment penv, object[] args)
     {
-        EatWhitespaceClosure closure = new EatWhitespaceClosure();
-        closure.Module = this;
+        ix closure = new ix();
+        closure.ayb = this;
         closure.env = new LexicalEnvironment(penv, 2);
         if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'eat-whitespace'.  Expected 1 but got " + args.Length);
         if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'eat-whitespace'.  Expected 1 but got " + args.Length);
         closure.env.Bindings[0].Value = args[0];
         closure.env.Bindings[1].Value = Bounce(((Procedure) ToplevelLookupBinding(g7_peek_char).Value).Call(new object[] { closure.env.Bindings[0].Value }));
-        return ((object) (!Equal(Bounce(((Procedure) ToplevelLookupBinding(g56_char_whitespace_).Value).Call(new object[] { closure.env.Bindings[1].Value })), false) ? closure.WhenWhitespace() : (object) false));
+        return ((object) (!Equal(Bounce(((Procedure) ToplevelLookupBinding(g56_char_whitespace_).Value).Call(new object[] { closure.env.Bindings[1].Value })), false) ? closure.ayc() : (object) false));
     }
     object g70_read_pound(LexicalEnvironment penv, object[] args)
     {
@@ -173,23 +173,23 @@ public partial class g2143____test_run_tests_lun : LunulaModule
     }
     object g73_anonymous(LexicalEnvironment penv, object[] args)
     {
-        ReadPoundClosure closure = new ReadPoundClosure();
-        closure.Module = this;
+        iy closure = new iy();
+        closure.ayd = this;
         closure.env = new LexicalEnvironment(penv, 1);
         if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
         if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
         closure.env.Bindings[0].Value = args[0];
         object result;
         if (Equal(Bounce(((Procedure) ToplevelLookupBinding(g17_eof_object_).Value).Call(new object[] { closure.env.Bindings[0].Value })), false))
-            result = !Equal(Bounce(((Procedure) ToplevelLookupBinding(g57_char_backslash_).Value).Call(new object[] { closure.env.Bindings[0].Value })), false) ? closure.WhenBackslash() : closure.WhenNotBackslash();
+            result = !Equal(Bounce(((Procedure) ToplevelLookupBinding(g57_char_backslash_).Value).Call(new object[] { closure.env.Bindings[0].Value })), false) ? closure.aye() : closure.ayf();
         else
             result = new Trampoline((Procedure) ToplevelLookupBinding(g74_error).Value, new object[] { g69_read_pound, "unexpected eof while reading character" });
         return result;
     }
     object g82_anonymous(LexicalEnvironment penv, object[] args)
     {
-        BooleanClosure closure = new BooleanClosure();
-        closure.Module = this;
+        iz closure = new iz();
+        closure.ayg = this;
         closure.env = new LexicalEnvironment(penv, 1);
         if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
         if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
@@ -198,7 +198,7 @@ public partial class g2143____test_run_tests_lun : LunulaModule
         if (Equal(Bounce(((Procedure) ToplevelLookupBinding(g80_string__).Value).Call(new object[] { "t", closure.env.Bindings[0].Value })), false))
         {
             if (Equal(Bounce(((Procedure) ToplevelLookupBinding(g80_string__).Value).Call(new object[] { "f", closure.env.Bindings[0].Value })), false))
-                result = closure.WhenOther();
+                result = closure.ayh();
             else
                 result = (object) false;
         }
@@ -208,18 +208,18 @@ public partial class g2143____test_run_tests_lun : LunulaModule
     }
     object g75_anonymous(LexicalEnvironment penv, object[] args)
     {
-        ListLengthClosure closure = new ListLengthClosure();
-        closure.Module = this;
+        ja closure = new ja();
+        closure.ayi = this;
         closure.env = new LexicalEnvironment(penv, 1);
         if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
         if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
         closure.env.Bindings[0].Value = args[0];
-        return ((object) (!Equal(Bounce(((Procedure) ToplevelLookupBinding(g76__).Value).Call(new object[] { 1d, Bounce(((Procedure) ToplevelLookupBinding(g77_list_length).Value).Call(new object[] { closure.env.Bindings[0].Value })) })), false) ? closure.WhenSingle() : closure.WhenMultiple()));
+        return ((object) (!Equal(Bounce(((Procedure) ToplevelLookupBinding(g76__).Value).Call(new object[] { 1d, Bounce(((Procedure) ToplevelLookupBinding(g77_list_length).Value).Call(new object[] { closure.env.Bindings[0].Value })) })), false) ? closure.ayj() : closure.ayk()));
     }
     object g79_anonymous(LexicalEnvironment penv, object[] args)
     {
-        CharNameClosure closure = new CharNameClosure();
-        closure.Module = this;
+        jb closure = new jb();
+        closure.ayl = this;
         closure.env = new LexicalEnvironment(penv, 1);
         if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
         if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
@@ -234,7 +234,7 @@ public partial class g2143____test_run_tests_lun : LunulaModule
                     if (Equal(Bounce(((Procedure) ToplevelLookupBinding(g80_string__).Value).Call(new object[] { "return", closure.env.Bindings[0].Value })), false))
                     {
                         if (Equal(Bounce(((Procedure) ToplevelLookupBinding(g80_string__).Value).Call(new object[] { "linefeed", closure.env.Bindings[0].Value })), false))
-                            result = !Equal(Bounce(((Procedure) ToplevelLookupBinding(g81__).Value).Call(new object[] { Bounce(((Procedure) ToplevelLookupBinding(g77_list_length).Value).Call(new object[] { closure.env.Parent.Bindings[0].Value })), 1d })), false) ? closure.LengthTestPassed() : closure.LengthTestFailed();
+                            result = !Equal(Bounce(((Procedure) ToplevelLookupBinding(g81__).Value).Call(new object[] { Bounce(((Procedure) ToplevelLookupBinding(g77_list_length).Value).Call(new object[] { closure.env.Parent.Bindings[0].Value })), 1d })), false) ? closure.ayn() : closure.aym();
                         else
                             result = (object) '\n';
                     }
@@ -269,18 +269,18 @@ public partial class g2143____test_run_tests_lun : LunulaModule
     }
     object g64_anonymous(LexicalEnvironment penv, object[] args)
     {
-        NumberClosure closure = new NumberClosure();
-        closure.Module = this;
+        jc closure = new jc();
+        closure.ayo = this;
         closure.env = new LexicalEnvironment(penv, 1);
         if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
         if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
         closure.env.Bindings[0].Value = args[0];
-        return ((object) closure.Evaluate());
+        return ((object) closure.ayp());
     }
     object g21_read_tokens(LexicalEnvironment penv, object[] args)
     {
-        ReadTokensClosure closure = new ReadTokensClosure();
-        closure.Module = this;
+        jd closure = new jd();
+        closure.ayq = this;
         closure.env = new LexicalEnvironment(penv, 2);
         if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'read-tokens'.  Expected 1 but got " + args.Length);
         if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'read-tokens'.  Expected 1 but got " + args.Length);
@@ -289,7 +289,7 @@ public partial class g2143____test_run_tests_lun : LunulaModule
         Procedure eofTest = new Procedure("anonymous", closure.env, new System.Func<LexicalEnvironment, object[], object>(this.g24_anonymous));
         object result;
         if (Equal(Bounce(eofTest.Call(new object[] { Bounce(((Procedure) ToplevelLookupBinding(g17_eof_object_).Value).Call(new object[] { closure.env.Bindings[1].Value })) })), false))
-            result = !Equal(Bounce(((Procedure) ToplevelLookupBinding(g57_char_backslash_).Value).Call(new object[] { closure.env.Bindings[1].Value })), false) ? closure.WhenBackslash() : closure.WhenOther();
+            result = !Equal(Bounce(((Procedure) ToplevelLookupBinding(g57_char_backslash_).Value).Call(new object[] { closure.env.Bindings[1].Value })), false) ? closure.ayr() : closure.ays();
         else
             result = null;
         return result;
