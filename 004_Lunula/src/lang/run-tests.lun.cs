@@ -45,13 +45,13 @@ private object g649_anonymous(Lunula.LexicalEnvironment penv, object[] args) {
       return (!Lunula.Equal(env.Bindings[0].Value, false)) ? true : env.Bindings[0].Value;
     }
 private object g643_anonymous(Lunula.LexicalEnvironment penv, object[] args) {
-      CharArgsCheck closure = new CharArgsCheck();
-      closure.owner = this;
+      hq closure = new hq();
+      closure.ath = this;
       closure.env = new Lunula.LexicalEnvironment(penv, 1);
       if (args.Length > 1) throw new Lunula.LunulaException("Too many arguments given to function 'anonymous'.  Expected 1 but got " + args.Length.ToString());
       if (args.Length < 1) throw new Lunula.LunulaException("Too few arguments given to function 'anonymous'.  Expected 1 but got " + args.Length.ToString());
       closure.env.Bindings[0].Value = args[0];
-      return (!Lunula.Equal(Lunula.Bounce(((Lunula.Procedure)Lunula.ToplevelLookupBinding(g90_not).Value).Call(new object[] { closure.env.Bindings[0].Value })), false)) ? closure.WhenFalse() : false;
+      return (!Lunula.Equal(Lunula.Bounce(((Lunula.Procedure)Lunula.ToplevelLookupBinding(g90_not).Value).Call(new object[] { closure.env.Bindings[0].Value })), false)) ? closure.ati() : false;
     }
 private object g638_char_(Lunula.LexicalEnvironment penv, object[] args) {
       Lunula.LexicalEnvironment env = new Lunula.LexicalEnvironment(penv, 1);
@@ -102,13 +102,13 @@ private object g636_anonymous(Lunula.LexicalEnvironment penv, object[] args) {
       return (!Lunula.Equal(env.Bindings[0].Value, false)) ? true : env.Bindings[0].Value;
     }
 private object g627_anonymous(Lunula.LexicalEnvironment penv, object[] args) {
-      BooleanArgsCheck closure = new BooleanArgsCheck();
-      closure.owner = this;
+      hr closure = new hr();
+      closure.atj = this;
       closure.env = new Lunula.LexicalEnvironment(penv, 1);
       if (args.Length > 1) throw new Lunula.LunulaException("Too many arguments given to function 'anonymous'.  Expected 1 but got " + args.Length.ToString());
       if (args.Length < 1) throw new Lunula.LunulaException("Too few arguments given to function 'anonymous'.  Expected 1 but got " + args.Length.ToString());
       closure.env.Bindings[0].Value = args[0];
-      return (!Lunula.Equal(Lunula.Bounce(((Lunula.Procedure)Lunula.ToplevelLookupBinding(g90_not).Value).Call(new object[] { closure.env.Bindings[0].Value })), false)) ? closure.WhenFalse() : false;
+      return (!Lunula.Equal(Lunula.Bounce(((Lunula.Procedure)Lunula.ToplevelLookupBinding(g90_not).Value).Call(new object[] { closure.env.Bindings[0].Value })), false)) ? closure.atk() : false;
     }
 private object g621_boolean_(Lunula.LexicalEnvironment penv, object[] args) {
       Lunula.LexicalEnvironment env = new Lunula.LexicalEnvironment(penv, 1);
@@ -180,8 +180,8 @@ private object g602_string__list(Lunula.LexicalEnvironment penv, object[] args) 
       return Lunula.StringToList(env.Bindings[0].Value);
     }
 private object g600_string_append(Lunula.LexicalEnvironment penv, object[] args) {
-      StringAppendState closure = new StringAppendState();
-      closure.owner = this;
+      hs closure = new hs();
+      closure.atl = this;
       closure.env = new Lunula.LexicalEnvironment(penv, 1);
       if (args.Length < 0) throw new Lunula.LunulaException("Too few arguments given to function 'string-append'.  Expected at least 0 but got " + args.Length.ToString());
       closure.env.Bindings[0].Value = Lunula.ConsFromArray(args, 0);
@@ -194,7 +194,7 @@ private object g600_string_append(Lunula.LexicalEnvironment penv, object[] args)
       	}
 
       ))
-      })), false)) ? closure.WhenNotString() : closure.WhenString();
+      })), false)) ? closure.atm() : closure.atn();
     }
 private object g598_string_length(Lunula.LexicalEnvironment penv, object[] args) {
       Lunula.LexicalEnvironment env = new Lunula.LexicalEnvironment(penv, 1);
@@ -219,16 +219,16 @@ private object g594_string_(Lunula.LexicalEnvironment penv, object[] args) {
       return Lunula.IsString(env.Bindings[0].Value);
     }
 private object g591_length(Lunula.LexicalEnvironment penv, object[] args) {
-      LengthState closure = new LengthState();
-      closure.owner = this;
+      ht closure = new ht();
+      closure.ato = this;
       closure.env = new Lunula.LexicalEnvironment(penv, 1);
       if (args.Length > 1) throw new Lunula.LunulaException("Too many arguments given to function 'length'.  Expected 1 but got " + args.Length.ToString());
       if (args.Length < 1) throw new Lunula.LunulaException("Too few arguments given to function 'length'.  Expected 1 but got " + args.Length.ToString());
       closure.env.Bindings[0].Value = args[0];
-      return (!Lunula.Equal(Lunula.Bounce(((Lunula.Procedure)Lunula.ToplevelLookupBinding(g562_vector_).Value).Call(new object[] { closure.env.Bindings[0].Value })), false)) ? closure.WhenVector()
-      	: (!Lunula.Equal(Lunula.Bounce(((Lunula.Procedure)Lunula.ToplevelLookupBinding(g264_string_).Value).Call(new object[] { closure.env.Bindings[0].Value })), false)) ? closure.WhenString()
-      	: (!Lunula.Equal(Lunula.Bounce(((Lunula.Procedure)Lunula.ToplevelLookupBinding(g324_list_).Value).Call(new object[] { closure.env.Bindings[0].Value })), false)) ? closure.WhenList()
-      	: closure.Otherwise();
+      return (!Lunula.Equal(Lunula.Bounce(((Lunula.Procedure)Lunula.ToplevelLookupBinding(g562_vector_).Value).Call(new object[] { closure.env.Bindings[0].Value })), false)) ? closure.atp()
+      	: (!Lunula.Equal(Lunula.Bounce(((Lunula.Procedure)Lunula.ToplevelLookupBinding(g264_string_).Value).Call(new object[] { closure.env.Bindings[0].Value })), false)) ? closure.atq()
+      	: (!Lunula.Equal(Lunula.Bounce(((Lunula.Procedure)Lunula.ToplevelLookupBinding(g324_list_).Value).Call(new object[] { closure.env.Bindings[0].Value })), false)) ? closure.atr()
+      	: closure.ats();
     }
 private object g588_hash_remove_(Lunula.LexicalEnvironment penv, object[] args) {
       Lunula.LexicalEnvironment env = new Lunula.LexicalEnvironment(penv, 2);
@@ -300,13 +300,13 @@ Lunula.Bounce(Lunula.HashRef(env.Parent.Parent.Bindings[0].Value, env.Parent.Bin
 );
     }
 private object g581_anonymous(Lunula.LexicalEnvironment penv, object[] args) {
-      HashRefState closure = new HashRefState();
-      closure.owner = this;
+      hu closure = new hu();
+      closure.att = this;
       closure.env = new Lunula.LexicalEnvironment(penv, 1);
       if (args.Length > 1) throw new Lunula.LunulaException("Too many arguments given to function 'anonymous'.  Expected 1 but got " + args.Length.ToString());
       if (args.Length < 1) throw new Lunula.LunulaException("Too few arguments given to function 'anonymous'.  Expected 1 but got " + args.Length.ToString());
       closure.env.Bindings[0].Value = args[0];
-      return closure.Run();
+      return closure.atu();
     }
 private object g575_make_hash_table(Lunula.LexicalEnvironment penv, object[] args) {
       Lunula.LexicalEnvironment env = new Lunula.LexicalEnvironment(penv, 0);
@@ -327,13 +327,13 @@ private object g568_vector_length(Lunula.LexicalEnvironment penv, object[] args)
       return Lunula.VectorLength(env.Bindings[0].Value);
     }
 private object g571_anonymous(Lunula.LexicalEnvironment penv, object[] args) {
-      VectorLengthCheck closure = new VectorLengthCheck();
-      closure.owner = this;
+      hv closure = new hv();
+      closure.atv = this;
       closure.env = new Lunula.LexicalEnvironment(penv, 1);
       if (args.Length > 1) throw new Lunula.LunulaException("Too many arguments given to function 'anonymous'.  Expected 1 but got " + args.Length.ToString());
       if (args.Length < 1) throw new Lunula.LunulaException("Too few arguments given to function 'anonymous'.  Expected 1 but got " + args.Length.ToString());
       closure.env.Bindings[0].Value = args[0];
-      return (!Lunula.Equal(Lunula.Bounce(((Lunula.Procedure)Lunula.ToplevelLookupBinding(g90_not).Value).Call(new object[] { closure.env.Bindings[0].Value })), false)) ? closure.WhenFalse() : false;
+      return (!Lunula.Equal(Lunula.Bounce(((Lunula.Procedure)Lunula.ToplevelLookupBinding(g90_not).Value).Call(new object[] { closure.env.Bindings[0].Value })), false)) ? closure.atw() : false;
     }
 private object g565_vector_(Lunula.LexicalEnvironment penv, object[] args) {
       Lunula.LexicalEnvironment env = new Lunula.LexicalEnvironment(penv, 1);
@@ -357,13 +357,13 @@ private object g557_vector_set_(Lunula.LexicalEnvironment penv, object[] args) {
       return Lunula.VectorSet(env.Bindings[0].Value, env.Bindings[1].Value, env.Bindings[2].Value);
     }
 private object g560_anonymous(Lunula.LexicalEnvironment penv, object[] args) {
-      VectorSetCheck closure = new VectorSetCheck();
-      closure.owner = this;
+      hw closure = new hw();
+      closure.atx = this;
       closure.env = new Lunula.LexicalEnvironment(penv, 1);
       if (args.Length > 1) throw new Lunula.LunulaException("Too many arguments given to function 'anonymous'.  Expected 1 but got " + args.Length.ToString());
       if (args.Length < 1) throw new Lunula.LunulaException("Too few arguments given to function 'anonymous'.  Expected 1 but got " + args.Length.ToString());
       closure.env.Bindings[0].Value = args[0];
-      return (!Lunula.Equal(Lunula.Bounce(((Lunula.Procedure)Lunula.ToplevelLookupBinding(g90_not).Value).Call(new object[] { closure.env.Bindings[0].Value })), false)) ? closure.WhenFalse() : false;
+      return (!Lunula.Equal(Lunula.Bounce(((Lunula.Procedure)Lunula.ToplevelLookupBinding(g90_not).Value).Call(new object[] { closure.env.Bindings[0].Value })), false)) ? closure.aty() : false;
     }
 private object g554_vector_ref(Lunula.LexicalEnvironment penv, object[] args) {
       Lunula.LexicalEnvironment env = new Lunula.LexicalEnvironment(penv, 2);
