@@ -4,6 +4,8 @@ using Lunula;
 namespace Lunula {
 public partial class g2143____test_run_tests_lun : LunulaModule {
 private sealed partial class gf {
+  public Lunula.LexicalEnvironment env;
+  public g2143____test_run_tests_lun apm;
   #pragma warning disable 109
   public object apn() {
     return new Lunula.Trampoline(((Lunula.Procedure)(Lunula.ToplevelLookupBinding(apm.g885_compile_form).Value)), (new object[] {Lunula.Bounce(((Lunula.Procedure)(Lunula.ToplevelLookupBinding(apm.g78_car).Value)).Call((new object[] {(env.Bindings[0].Value)}))), (env.Bindings[1].Value), (false)}));

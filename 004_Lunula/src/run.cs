@@ -3,7 +3,9 @@ namespace Lunula {
 public partial class g2143____test_run_tests_lun : LunulaModule {
 
     private sealed partial class es {
-        public object ReportFailure() {
+        public Lunula.LexicalEnvironment env;
+        public g2143____test_run_tests_lun akx;
+        public object aky() {
             return new Lunula.Trampoline((Lunula.Procedure)Lunula.ToplevelLookupBinding(akx.g74_error).Value, new object[]{akx.g1289_test, "    FAILED: Expected ~S but got ~S", env.Bindings[1].Value, env.Bindings[0].Value});
         }
     }

@@ -340,8 +340,8 @@ namespace Lunula
 
         private object g1367_anonymous(LexicalEnvironment penv, object[] args)
         {
-            g2143____test_run_tests_lun.et closure = new g2143____test_run_tests_lun.et();
-            closure.akz = this;
+            ExpectationCheck2 closure = new ExpectationCheck2();
+            closure.owner = this;
             closure.env = new LexicalEnvironment(penv, 2);
             if (args.Length > 2) throw new LunulaException("Too many arguments given to function 'anonymous'.  Expected 2 but got " + args.Length.ToString());
             if (args.Length < 2) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 2 but got " + args.Length.ToString());
@@ -354,7 +354,7 @@ namespace Lunula
             return !Lunula.Equal(Bounce(equal.Call(arguments)), false) ? (new Func<object>(() => {
                 Bounce(((Procedure)Lunula.ToplevelLookupBinding(g242_display).Value).Call(new object[] { "    PASSED" }));
                 return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(g254_newline).Value);
-            })).Invoke() : (new Func<object>(closure.ala)).Invoke();
+            })).Invoke() : (new Func<object>(closure.ReportFailure)).Invoke();
         }
 
         private object g1364_factorial(LexicalEnvironment penv, object[] args)
@@ -378,8 +378,8 @@ namespace Lunula
 
         private object g1359_anonymous(LexicalEnvironment penv, object[] args)
         {
-            g2143____test_run_tests_lun.eu closure = new g2143____test_run_tests_lun.eu();
-            closure.alb = this;
+            ExpectationCheck3 closure = new ExpectationCheck3();
+            closure.owner = this;
             closure.env = new LexicalEnvironment(penv, 2);
             if (args.Length > 2) throw new LunulaException("Too many arguments given to function 'anonymous'.  Expected 2 but got " + args.Length.ToString());
             if (args.Length < 2) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 2 but got " + args.Length.ToString());
@@ -392,13 +392,13 @@ namespace Lunula
             return !Lunula.Equal(Bounce(equal.Call(arguments)), false) ? (new Func<object>(() => {
                 Bounce(((Procedure)Lunula.ToplevelLookupBinding(g242_display).Value).Call(new object[] { "    PASSED" }));
                 return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(g254_newline).Value);
-            })).Invoke() : (new Func<object>(closure.alc)).Invoke();
+            })).Invoke() : (new Func<object>(closure.ReportFailure)).Invoke();
         }
 
         private object g1349_euler1(LexicalEnvironment penv, object[] args)
         {
-            g2143____test_run_tests_lun.ev closure = new g2143____test_run_tests_lun.ev();
-            closure.ald = this;
+            IterationClosure closure = new IterationClosure();
+            closure.owner = this;
             closure.env = new LexicalEnvironment(penv, 2);
             if (args.Length > 2) throw new LunulaException("Too many arguments given to function 'euler1'.  Expected 2 but got " + args.Length.ToString());
             if (args.Length < 2) throw new LunulaException("Too few arguments given to function 'euler1'.  Expected 2 but got " + args.Length.ToString());
@@ -420,7 +420,7 @@ namespace Lunula
             object[] compareArguments = new object[2];
             compareArguments[0] = closure.env.Bindings[0].Value;
             compareArguments[1] = 50d;
-            return !Lunula.Equal(Bounce(greaterThan.Call(compareArguments)), false) ? (new Func<object>(closure.ale)).Invoke() : (new Func<object>(closure.alf)).Invoke();
+            return !Lunula.Equal(Bounce(greaterThan.Call(compareArguments)), false) ? (new Func<object>(closure.Recur)).Invoke() : (new Func<object>(closure.Result)).Invoke();
         }
     }
 }

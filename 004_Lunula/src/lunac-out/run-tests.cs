@@ -1,6 +1,7 @@
 using Lunula;
 namespace Lunula{
 public partial class g2143____test_run_tests_lun:LunulaModule{
+private sealed partial class ik{public LexicalEnvironment env;public g2143____test_run_tests_lun awf;}
 private sealed partial class ik{public object awg(){
 if(!Lunula.Equal(Lunula.Bounce(((Procedure)Lunula.ToplevelLookupBinding(awf.g135_eq_).Value).Call(new object[]{env.Parent.Bindings[0].Value,'\n'})),false)){
 return new Trampoline((Procedure)Lunula.ToplevelLookupBinding(awf.g201_display_string).Value,new object[]{"#\\newline",env.Bindings[0].Value});}
