@@ -1,6 +1,6 @@
 namespace Lunula {
     public partial class g2143____test_run_tests_lun : LunulaModule {
-        object TestEvalDefineInLambda() {
+        object zk() {
             var display = (Procedure)Lunula.ToplevelLookupBinding(g242_display).Value;
             var format = (Procedure)Lunula.ToplevelLookupBinding(g267_format).Value;
             var message = new object[1];
@@ -49,7 +49,7 @@ namespace Lunula {
             checkArgs[1] = Lunula.Bounce(list.Call(listArgs));
             return Lunula.Bounce(check.Call(checkArgs));
         }
-        object TestToplevelXIsChar() {
+        object zm() {
             var display = (Procedure)Lunula.ToplevelLookupBinding(g242_display).Value;
             var format = (Procedure)Lunula.ToplevelLookupBinding(g267_format).Value;
             var message = new object[1];
@@ -65,7 +65,7 @@ namespace Lunula {
             checkArgs[1] = 'c';
             return Lunula.Bounce(check.Call(checkArgs));
         }
-        object TestToplevelXIsCharAgain() {
+        object zn() {
             var display = (Procedure)Lunula.ToplevelLookupBinding(g242_display).Value;
             var format = (Procedure)Lunula.ToplevelLookupBinding(g267_format).Value;
             var message = new object[1];
@@ -81,7 +81,7 @@ namespace Lunula {
             checkArgs[1] = 'c';
             return Lunula.Bounce(check.Call(checkArgs));
         }
-        object TestToplevelXIsTen() {
+        object zo() {
             var display = (Procedure)Lunula.ToplevelLookupBinding(g242_display).Value;
             var format = (Procedure)Lunula.ToplevelLookupBinding(g267_format).Value;
             var message = new object[1];
@@ -97,7 +97,7 @@ namespace Lunula {
             checkArgs[1] = 10.0;
             return Lunula.Bounce(check.Call(checkArgs));
         }
-        object TestEnv1_1XIs99() {
+        object zp() {
             var display = (Procedure)Lunula.ToplevelLookupBinding(g242_display).Value;
             var format = (Procedure)Lunula.ToplevelLookupBinding(g267_format).Value;
             var message = new object[1];
@@ -113,7 +113,7 @@ namespace Lunula {
             checkArgs[1] = 99.0;
             return Lunula.Bounce(check.Call(checkArgs));
         }
-        object TestToplevelXIsTenAgain() {
+        object zq() {
             var display = (Procedure)Lunula.ToplevelLookupBinding(g242_display).Value;
             var format = (Procedure)Lunula.ToplevelLookupBinding(g267_format).Value;
             var message = new object[1];
@@ -129,7 +129,7 @@ namespace Lunula {
             checkArgs[1] = 10.0;
             return Lunula.Bounce(check.Call(checkArgs));
         }
-        object TestEnv1_1XIs99Again() {
+        object zr() {
             var display = (Procedure)Lunula.ToplevelLookupBinding(g242_display).Value;
             var format = (Procedure)Lunula.ToplevelLookupBinding(g267_format).Value;
             var message = new object[1];
@@ -145,7 +145,7 @@ namespace Lunula {
             checkArgs[1] = 99.0;
             return Lunula.Bounce(check.Call(checkArgs));
         }
-        object TestEnv1_2XIsTen() {
+        object zs() {
             var display = (Procedure)Lunula.ToplevelLookupBinding(g242_display).Value;
             var format = (Procedure)Lunula.ToplevelLookupBinding(g267_format).Value;
             var message = new object[1];
@@ -161,7 +161,7 @@ namespace Lunula {
             checkArgs[1] = 10.0;
             return Lunula.Bounce(check.Call(checkArgs));
         }
-        object TestEnv1_2_1XIsTen() {
+        object zt() {
             var display = (Procedure)Lunula.ToplevelLookupBinding(g242_display).Value;
             var format = (Procedure)Lunula.ToplevelLookupBinding(g267_format).Value;
             var message = new object[1];
@@ -177,7 +177,7 @@ namespace Lunula {
             checkArgs[1] = 10.0;
             return Lunula.Bounce(check.Call(checkArgs));
         }
-        object TestEnv1_1_1XIs99() {
+        object zu() {
             var display = (Procedure)Lunula.ToplevelLookupBinding(g242_display).Value;
             var format = (Procedure)Lunula.ToplevelLookupBinding(g267_format).Value;
             var message = new object[1];
@@ -193,7 +193,7 @@ namespace Lunula {
             checkArgs[1] = 99.0;
             return Lunula.Bounce(check.Call(checkArgs));
         }
-        object TestEnv1_2_1XIs666() {
+        object zv() {
             var display = (Procedure)Lunula.ToplevelLookupBinding(g242_display).Value;
             var format = (Procedure)Lunula.ToplevelLookupBinding(g267_format).Value;
             var message = new object[1];
@@ -209,7 +209,7 @@ namespace Lunula {
             checkArgs[1] = 666.0;
             return Lunula.Bounce(check.Call(checkArgs));
         }
-        object TestEnv1_1_1XIsHello() {
+        object zw() {
             var display = (Procedure)Lunula.ToplevelLookupBinding(g242_display).Value;
             var format = (Procedure)Lunula.ToplevelLookupBinding(g267_format).Value;
             var message = new object[1];
@@ -225,7 +225,7 @@ namespace Lunula {
             checkArgs[1] = g1971_hello;
             return Lunula.Bounce(check.Call(checkArgs));
         }
-        object TestEnv1_1XIsThere() {
+        object zx() {
             var display = (Procedure)Lunula.ToplevelLookupBinding(g242_display).Value;
             var format = (Procedure)Lunula.ToplevelLookupBinding(g267_format).Value;
             var message = new object[1];
@@ -241,7 +241,7 @@ namespace Lunula {
             checkArgs[1] = g1973_there;
             return Lunula.Bounce(check.Call(checkArgs));
         }
-        object TestToplevelXIsTenFinal() {
+        object zy() {
             var display = (Procedure)Lunula.ToplevelLookupBinding(g242_display).Value;
             var format = (Procedure)Lunula.ToplevelLookupBinding(g267_format).Value;
             var message = new object[1];
@@ -257,7 +257,7 @@ namespace Lunula {
             checkArgs[1] = 10.0;
             return Lunula.Bounce(check.Call(checkArgs));
         }
-        object TestEnv1_1_1XIsBlah() {
+        object zz() {
             var display = (Procedure)Lunula.ToplevelLookupBinding(g242_display).Value;
             var format = (Procedure)Lunula.ToplevelLookupBinding(g267_format).Value;
             var message = new object[1];

@@ -147,9 +147,9 @@ object by;
 if(Equal(Bounce(x.Call(n)),false)) {
 var @as = (Procedure)ToplevelLookupBinding(g855_self_evaluating_).Value;
 n = new object[]{frame.Parent.Bindings[0].Value};
-by = !Equal(Bounce(@as.Call(n)),false) ? new Func<object>(delegate { return EvalSelfEvaluatingExpression(frame); })() : new Func<object>(delegate { return EvalCompoundExpression(frame); })();
+by = !Equal(Bounce(@as.Call(n)),false) ? new Func<object>(delegate { return new EnvLookupClosure{env=frame, owner=this}.Environment(); })() : new Func<object>(delegate { return new EnvLookupClosure{env=frame, owner=this}.LookupFirst(); })();
 } else {
-by = new Func<object>(delegate { return EvalSymbolExpression(frame); })();
+by = new Func<object>(delegate { return new EnvLookupClosure{env=frame, owner=this}.Lookup(); })();
 }
 return by;
 }
@@ -195,36 +195,36 @@ n=new object[]{g1051_compile_only,frame.Bindings[0].Value};
 if(Equal(Bounce(@add.Call(n)),false)) {
 var @and = new Procedure("anonymous", frame, g1265_anonymous);
 n = new object[]{Bounce(((Procedure)ToplevelLookupBinding(g263_symbol_).Value).Call(new object[]{frame.Bindings[0].Value}))};
-ayw = !Equal(Bounce(@and.Call(n)),false) ? new Func<object>(delegate { return EvalMacroForm(frame); })() : new Func<object>(delegate { return EvalApplicationForm(frame); })();
+ayw = !Equal(Bounce(@and.Call(n)),false) ? new Func<object>(delegate { return new EvalDispatchClosure{env=frame, owner=this}.EvalMacro(); })() : new Func<object>(delegate { return new EvalDispatchClosure{env=frame, owner=this}.EvalCall(); })();
 } else {
 ayw = new Func<object>(delegate { return new Trampoline((Procedure)ToplevelLookupBinding(g679_void).Value,new object[]{}); })();
 }
 } else {
-ayw = new Func<object>(delegate { return EvalEvalWhenForm(frame); })();
+ayw = new Func<object>(delegate { return new EvalDispatchClosure{env=frame, owner=this}.EvalWhen(); })();
 }
 } else {
-ayw = new Func<object>(delegate { return EvalSetForm(frame); })();
+ayw = new Func<object>(delegate { return new EvalDispatchClosure{env=frame, owner=this}.EvalSet(); })();
 }
 } else {
-ayw = new Func<object>(delegate { return EvalQuoteForm(frame); })();
+ayw = new Func<object>(delegate { return new EvalDispatchClosure{env=frame, owner=this}.EvalQuote(); })();
 }
 } else {
-ayw = new Func<object>(delegate { return EvalBeginForm(frame); })();
+ayw = new Func<object>(delegate { return new EvalDispatchClosure{env=frame, owner=this}.EvalBegin(); })();
 }
 } else {
-ayw = new Func<object>(delegate { return EvalIfForm(frame); })();
+ayw = new Func<object>(delegate { return new EvalDispatchClosure{env=frame, owner=this}.EvalIf(); })();
 }
 } else {
-ayw = new Func<object>(delegate { return EvalLambdaForm(frame); })();
+ayw = new Func<object>(delegate { return new EvalDispatchClosure{env=frame, owner=this}.EvalLambda(); })();
 }
 } else {
-ayw = new Func<object>(delegate { return EvalDefineForm(frame); })();
+ayw = new Func<object>(delegate { return new EvalDispatchClosure{env=frame, owner=this}.EvalDefine(); })();
 }
 } else {
-ayw = new Func<object>(delegate { return EvalNativeCallForm(frame); })();
+ayw = new Func<object>(delegate { return new EvalDispatchClosure{env=frame, owner=this}.EvalNativeCall(); })();
 }
 } else {
-ayw = new Func<object>(delegate { return EvalQuasiquoteForm(frame); })();
+ayw = new Func<object>(delegate { return new EvalDispatchClosure{env=frame, owner=this}.EvalQuasiquote(); })();
 }
 return ayw;
 }

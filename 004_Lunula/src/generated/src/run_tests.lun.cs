@@ -95,14 +95,14 @@ return new Trampoline((Procedure)ToplevelLookupBinding(g1042_eval).Value,Bounce(
 if(args.Length>1)throw new LunulaException("Too many arguments given to function 'anonymous'.  Expected 1 but got "+args.Length.ToString());
 if(args.Length<1)throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 1 but got "+args.Length.ToString());
 env.Bindings[0].Value=args[0];
-return !Equal(Bounce(((Procedure)ToplevelLookupBinding(g90_not).Value).Call(env.Bindings[0].Value)),false)?LambdaArgCountError(env):false;}
+return !Equal(Bounce(((Procedure)ToplevelLookupBinding(g90_not).Value).Call(env.Bindings[0].Value)),false)?new ParamCountAssertion{env=env, owner=this}.Fail():false;}
 
 		object g1228_eval_defines(LexicalEnvironment penv,object[]args){var env=new LexicalEnvironment(penv,2);
 if(args.Length>2)throw new LunulaException("Too many arguments given to function 'eval-defines'.  Expected 2 but got "+args.Length.ToString());
 if(args.Length<2)throw new LunulaException("Too few arguments given to function 'eval-defines'.  Expected 2 but got "+args.Length.ToString());
 env.Bindings[0].Value=args[0];
 env.Bindings[1].Value=args[1];
-return !Equal(Bounce(((Procedure)ToplevelLookupBinding(g240_null_).Value).Call(env.Bindings[0].Value)),false)?new Trampoline((Procedure)ToplevelLookupBinding(g679_void).Value):EvalNextDefine(env);}
+return !Equal(Bounce(((Procedure)ToplevelLookupBinding(g240_null_).Value).Call(env.Bindings[0].Value)),false)?new Trampoline((Procedure)ToplevelLookupBinding(g679_void).Value):new DefinesClosure{env=env, owner=this}.EvalDefines();}
 
 		object g1224_bind_params(LexicalEnvironment penv,object[]args){var env=new LexicalEnvironment(penv,3);
 if(args.Length>3)throw new LunulaException("Too many arguments given to function 'bind-params'.  Expected 3 but got "+args.Length.ToString());
@@ -110,7 +110,7 @@ if(args.Length<3)throw new LunulaException("Too few arguments given to function 
 env.Bindings[0].Value=args[0];
 env.Bindings[1].Value=args[1];
 env.Bindings[2].Value=args[2];
-return !Equal(Bounce(((Procedure)ToplevelLookupBinding(g240_null_).Value).Call(env.Bindings[0].Value)),false)?new Trampoline((Procedure)ToplevelLookupBinding(g679_void).Value):(!Equal(Bounce(((Procedure)ToplevelLookupBinding(g263_symbol_).Value).Call(env.Bindings[0].Value)),false)?BindRestParams(env):BindFirstParam(env));}
+return !Equal(Bounce(((Procedure)ToplevelLookupBinding(g240_null_).Value).Call(env.Bindings[0].Value)),false)?new Trampoline((Procedure)ToplevelLookupBinding(g679_void).Value):(!Equal(Bounce(((Procedure)ToplevelLookupBinding(g263_symbol_).Value).Call(env.Bindings[0].Value)),false)?new BindParamsClosure{env=env, owner=this}.DefineParam():new BindParamsClosure{env=env, owner=this}.BindNext());}
 
 		object g1218_eval_call(LexicalEnvironment penv,object[]args){var env=new LexicalEnvironment(penv,2);
 if(args.Length>2)throw new LunulaException("Too many arguments given to function 'eval-call'.  Expected 2 but got "+args.Length.ToString());
@@ -124,7 +124,7 @@ return new Trampoline((Procedure)ToplevelLookupBinding(g447_apply).Value,Bounce(
 if(args.Length>1)throw new LunulaException("Too many arguments given to function 'anonymous'.  Expected 1 but got "+args.Length.ToString());
 if(args.Length<1)throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 1 but got "+args.Length.ToString());
 env.Bindings[0].Value=args[0];
-return !Equal(Bounce(((Procedure)ToplevelLookupBinding(g90_not).Value).Call(env.Bindings[0].Value)),false)?CallFormError(env):false;}
+return !Equal(Bounce(((Procedure)ToplevelLookupBinding(g90_not).Value).Call(env.Bindings[0].Value)),false)?new FormAssertion{env=env, owner=this}.Fail():false;}
 
 		object g1207_eval_if(LexicalEnvironment penv,object[]args){var env=new LexicalEnvironment(penv,2);
 if(args.Length>2)throw new LunulaException("Too many arguments given to function 'eval-if'.  Expected 2 but got "+args.Length.ToString());

@@ -64,12 +64,12 @@ public partial class g2143____test_run_tests_lun: LunulaModule {
       env.Bindings[0].Value = args[0];
       env.Bindings[1].Value = args[1];
       return (Equal(Bounce(((Procedure)ToplevelLookupBinding(this.g240_null_).Value).Call(env.Bindings[0].Value)), false)) ? ((Func<object>)(() => {
-         var rest = new ProcedureBounce(("anonymous", env, this.g713_anonymous).Call(Bounce(((Procedure)ToplevelLookupBinding(this.g237_cons_).Value).Call(env.Bindings[0].Value))));
+         var rest = Bounce(new Procedure("anonymous", env, this.g713_anonymous).Call(Bounce(((Procedure)ToplevelLookupBinding(this.g237_cons_).Value).Call(env.Bindings[0].Value))));
          var sep = env.Bindings[1].Value;
          return (! Equal(rest, false)) ? ((Func<object>)(() => {
             return rest;
          }))() : ((Func<object>)(() => {
-            return new ProcedureBounce(("anonymous", env, this.g716_anonymous).Call(Bounce(((Procedure)ToplevelLookupBinding(this.g240_null_).Value).Call(Bounce(((Procedure)ToplevelLookupBinding(this.g241_cdr).Value).Call(env.Bindings[0].Value))))));
+            return Bounce(new Procedure("anonymous", env, this.g716_anonymous).Call(Bounce(((Procedure)ToplevelLookupBinding(this.g240_null_).Value).Call(Bounce(((Procedure)ToplevelLookupBinding(this.g241_cdr).Value).Call(env.Bindings[0].Value))))));
          }))();
       }))() : ((Func<object>)(() => {
          return "";
@@ -176,7 +176,7 @@ public partial class g2143____test_run_tests_lun: LunulaModule {
          return (! Equal(Bounce(((Procedure)ToplevelLookupBinding(this.g76__).Value).Call(0.0, env.Bindings[1].Value)), false)) ? ((Func<object>)(() => {
             return env.Bindings[0].Value;
          }))() : ((Func<object>)(() => {
-            return new ProcedureBounce(("anonymous", env, this.g690_anonymous).Call(env.Bindings[1].Value));
+            return Bounce(new Procedure("anonymous", env, this.g690_anonymous).Call(env.Bindings[1].Value));
          }))();
       }))() : ((Func<object>)(() => {
          return null;
@@ -200,10 +200,10 @@ public partial class g2143____test_run_tests_lun: LunulaModule {
          return (! Equal(Bounce(((Procedure)ToplevelLookupBinding(this.g76__).Value).Call(0.0, env.Bindings[1].Value)), false)) ? ((Func<object>)(() => {
             return env.Bindings[2].Value;
          }))() : ((Func<object>)(() => {
-            return new ProcedureBounce(("anonymous", env, this.g687_anonymous).Call(env.Bindings[1].Value));
+            return Bounce(new Procedure("anonymous", env, this.g687_anonymous).Call(env.Bindings[1].Value));
          }))();
       }))() : ((Func<object>)(() => {
-         return new ProcedureBounce(("anonymous", env, this.g685_anonymous).Call(env.Bindings[0].Value));
+         return Bounce(new Procedure("anonymous", env, this.g685_anonymous).Call(env.Bindings[0].Value));
       }))();
    }
    private object g687_anonymous(LexicalEnvironment penv, object[] args) {
@@ -262,7 +262,7 @@ public partial class g2143____test_run_tests_lun: LunulaModule {
       env.Bindings[0].Value = args[0];
       env.Bindings[1].Value = args[1];
       return ((Func<object>)(() => {
-         var x1 = new ProcedureBounce(("anonymous", env, this.g669_anonymous).Call(new ProcedureBounce(("anonymous", env, this.g672_anonymous).Call(Bounce(((Procedure)ToplevelLookupBinding(this.g263_symbol_).Value).Call(env.Bindings[0].Value))))));
+         var x1 = Bounce(new Procedure("anonymous", env, this.g669_anonymous).Call(Bounce(new Procedure("anonymous", env, this.g672_anonymous).Call(Bounce(((Procedure)ToplevelLookupBinding(this.g263_symbol_).Value).Call(env.Bindings[0].Value))))));
          return SymbolEquals(env.Bindings[0].Value, env.Bindings[1].Value);
       }))();
    }
@@ -302,7 +302,7 @@ public partial class g2143____test_run_tests_lun: LunulaModule {
       if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'char-numeric?'.  Expected 1 but got " + args.Length);
       env.Bindings[0].Value = args[0];
       return ((Func<object>)(() => {
-         var x1 = new ProcedureBounce(("anonymous", env, this.g661_anonymous).Call(Bounce(((Procedure)ToplevelLookupBinding(this.g262_char_).Value).Call(env.Bindings[0].Value))));
+         var x1 = Bounce(new Procedure("anonymous", env, this.g661_anonymous).Call(Bounce(((Procedure)ToplevelLookupBinding(this.g262_char_).Value).Call(env.Bindings[0].Value))));
          return IsCharNumeric(env.Bindings[0].Value);
       }))();
    }
@@ -321,7 +321,7 @@ public partial class g2143____test_run_tests_lun: LunulaModule {
       if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'char-alphabetic?'.  Expected 1 but got " + args.Length);
       env.Bindings[0].Value = args[0];
       return ((Func<object>)(() => {
-         var x1 = new ProcedureBounce(("anonymous", env, this.g655_anonymous).Call(Bounce(((Procedure)ToplevelLookupBinding(this.g262_char_).Value).Call(env.Bindings[0].Value))));
+         var x1 = Bounce(new Procedure("anonymous", env, this.g655_anonymous).Call(Bounce(((Procedure)ToplevelLookupBinding(this.g262_char_).Value).Call(env.Bindings[0].Value))));
          return IsCharAlphabetic(env.Bindings[0].Value);
       }))();
    }
