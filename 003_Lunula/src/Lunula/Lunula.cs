@@ -96,7 +96,9 @@ public static Binding ToplevelLookupBinding(Symbol name) {
     return binding;
 }
 public static object ToplevelIsDefined(object name) {
-    return (toplevelEnv.ContainsKey((Symbol)name));
+    Binding binding;
+    if (!toplevelEnv.TryGetValue((Symbol)name, out binding)) return false;
+    try { var value = binding.Value; return true; } catch (SymbolNotFoundException) { return false; }
 }
 public static object ToplevelLookup(object name) {
     return toplevelEnv[(Symbol)name].Value;
