@@ -388,7 +388,7 @@ namespace Lunula
             if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'anonymous'.  Expected 1 but got " + args.Length.ToString());
             if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 1 but got " + args.Length.ToString());
             env.Bindings[0].Value = args[0];
-            return new Trampoline(new Procedure("anonymous", env, g1083_anonymous), new object[1]);
+            return new Trampoline(new Procedure("anonymous", env, g1083_anonymous), Bounce(((Procedure)ToplevelLookupBinding(g885_compile_form).Value).Call(env.Bindings[0].Value, Bounce(((Procedure)ToplevelLookupBinding(g829_make_compiler_environment).Value).Call()), false)));
         }
     }
 }
