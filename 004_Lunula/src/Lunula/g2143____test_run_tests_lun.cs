@@ -517,58 +517,14 @@ namespace Lunula {
                     object[] init8 = new object[1];
                     init8[0] =
                       env.Bindings[0].Value;
-                    if (Lunula.Equal(Lunula.Bounce(f9.Call(init8)), false)) f1 = ((System.Func<object>) (() => {
-                                var f10 =
-                                  (Lunula.Procedure)
-                                  Lunula.ToplevelLookupBinding(g94_symbol_8_64_).Value;
-                                object[] init9 =
-                                  new object[1];
-                                init9[0] =
-                                  env.Bindings[0].Value;
-                                return Lunula.Bounce(f10.Call(init9));
-                              })).Invoke(); else f1 = ((System.Func<object>) (() => "char")).Invoke();
+                    if (Lunula.Equal(Lunula.Bounce(f9.Call(init8)), false)) f1 = ((System.Func<object>) (() => new gv { env = env, aqz = this }.arf())).Invoke(); else f1 = ((System.Func<object>) (() => new gv { env = env, aqz = this }.are())).Invoke();
                   } else f1 = ((System.Func<object>) (() => "null")).Invoke();
                 } else f1 = ((System.Func<object>) (() => "false")).Invoke();
               } else f1 = ((System.Func<object>) (() => "true")).Invoke();
-            } else f1 = ((System.Func<object>) (() => {
-                            var f11 =
-                              (Lunula.Procedure)
-                              Lunula.ToplevelLookupBinding(g92_symbol_42_8_64_).Value;
-                            object[] init10 =
-                              new object[1];
-                            init10[0] =
-                              env.Bindings[0].Value;
-                            return Lunula.Bounce(f11.Call(init10));
-                          })).Invoke();
-          } else f1 = ((System.Func<object>) (() => {
-                          var f12 =
-                            (Lunula.Procedure)
-                            Lunula.ToplevelLookupBinding(g88_symbol_42_2_64_).Value;
-                          object[] init11 =
-                            new object[1];
-                          init11[0] =
-                            env.Bindings[0].Value;
-                          return Lunula.Bounce(f12.Call(init11));
-                        })).Invoke();
-        } else f1 = ((System.Func<object>) (() => {
-                        var f13 =
-                          (Lunula.Procedure)
-                          Lunula.ToplevelLookupBinding(g86_symbol_42_0_64_).Value;
-                        object[] init12 =
-                          new object[1];
-                        init12[0] =
-                          env.Bindings[0].Value;
-                        return Lunula.Bounce(f13.Call(init12));
-                      })).Invoke();
-      } else f1 = ((System.Func<object>) (() => {
-                      var f14 =
-                        (Lunula.Procedure)
-                        Lunula.ToplevelLookupBinding(g84_symbol_42_64_).Value;
-                      object[] init13 = new object[1];
-                      init13[0] =
-                        env.Bindings[0].Value;
-                      return Lunula.Bounce(f14.Call(init13));
-                    })).Invoke();
+            } else f1 = ((System.Func<object>) (() => new gv { env = env, aqz = this }.ard())).Invoke();
+          } else f1 = ((System.Func<object>) (() => new gv { env = env, aqz = this }.arc())).Invoke();
+        } else f1 = ((System.Func<object>) (() => new gv { env = env, aqz = this }.arb())).Invoke();
+      } else f1 = ((System.Func<object>) (() => new gv { env = env, aqz = this }.ara())).Invoke();
       return f1;
     }
   }

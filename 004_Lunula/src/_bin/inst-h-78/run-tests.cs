@@ -33,7 +33,7 @@ namespace Lunula {
         })()
         : new Func<object>(() =>
           {
-               return  ((Procedure)Lunula.ToplevelLookupBinding(g876_compile_recur).Value).Call(new object[]{env0});
+               return  new gg { env = env0, app = this }.apq();
         })();
     }
 
@@ -236,7 +236,7 @@ namespace Lunula {
         })()
         : new Func<object>(() =>
           {
-               return  ((Procedure)Lunula.ToplevelLookupBinding(g876_compile_recur).Value).Call(new object[]{Lunula.Bounce(((Procedure)Lunula.ToplevelLookupBinding(g292_downcase_symbol).Value).Call(new object[]{Lunula.Bounce(((Procedure)Lunula.ToplevelLookupBinding(g78_car).Value).Call(new object[]{env0.Bindings[0].Value}))})), Lunula.Bounce(((Procedure)Lunula.ToplevelLookupBinding(g892_compiler_env_extend_identifier_mapping).Value).Call(new object[]{env0.Bindings[1].Value, Lunula.Bounce(((Procedure)Lunula.ToplevelLookupBinding(g78_car).Value).Call(new object[]{env0.Bindings[0].Value})), 0d})), 0d});
+               return  new gk { env = env0, apy = this }.apz();
         })();
     }
 
@@ -281,11 +281,11 @@ namespace Lunula {
                return  (Lunula.Equal(Lunula.Bounce(((Procedure)Lunula.ToplevelLookupBinding(g263_symbol_).Value).Call(new object[]{env0.Bindings[0].Value})), false) == false)
                ? new Func<object>(() =>
                   {
-                       return  ((Procedure)Lunula.ToplevelLookupBinding(g876_compile_recur).Value).Call(new object[]{env0.Bindings[0].Value, Lunula.Bounce(((Procedure)Lunula.ToplevelLookupBinding(g892_compiler_env_extend_identifier_mapping).Value).Call(new object[]{env0.Bindings[1].Value, env0.Bindings[0].Value, 0d})), 0d});
+                       return  new gl { env = env0, aqa = this }.aqb();
                 })()
                : new Func<object>(() =>
                   {
-                        return  new Trampoline(((Procedure)Lunula.ToplevelLookupBinding(g269_string_append).Value), new object[]{Lunula.Bounce(((Procedure)Lunula.ToplevelLookupBinding(g876_compile_recur).Value).Call(new object[]{Lunula.Bounce(((Procedure)Lunula.ToplevelLookupBinding(g78_car).Value).Call(new object[]{env0.Bindings[0].Value})), Lunula.Bounce(((Procedure)Lunula.ToplevelLookupBinding(g892_compiler_env_extend_identifier_mapping).Value).Call(new object[]{env0.Bindings[1].Value, Lunula.Bounce(((Procedure)Lunula.ToplevelLookupBinding(g78_car).Value).Call(new object[]{env0.Bindings[0].Value})), 0d})), 0d})), Lunula.Bounce(((Procedure)env0.Parent.Bindings[2].Value).Call(new object[]{Lunula.Bounce(((Procedure)Lunula.ToplevelLookupBinding(g241_cdr).Value).Call(new object[]{env0.Bindings[0].Value})), Lunula.Bounce(((Procedure)Lunula.ToplevelLookupBinding(g456__).Value).Call(new object[]{1d, env0.Bindings[1].Value}))}))});
+                        return  new gl { env = env0, aqa = this }.aqc();
                 })();
         })()
         : new Func<object>(() =>
