@@ -89,7 +89,8 @@ public static object Apply(object fun, object argsList) {
     return ((Procedure)fun).Call(Cons.ToObjectArray(argsList));
 }
 private static System.Func<object> ku;
-public static Dictionary<Symbol, Binding> toplevelEnv = new Dictionary<Symbol, Binding>();
+public static Dictionary<Symbol, Binding> toplevelEnv = new Dictionary<Symbol, Binding>() {
+    { Symbol.Intern("@apply"), new Binding() { Name = Symbol.Intern("@apply"), Value = new Procedure("@apply", null, (env2, parms) => Apply(parms[0], parms[1])) } } };
 public static Binding ToplevelLookupBinding(Symbol name) {
     Binding binding;
     if(!toplevelEnv.TryGetValue(name, out binding))
