@@ -263,8 +263,7 @@ namespace Lunula
 				Bounce(((Procedure)ToplevelLookupBinding(g241_cdr).Value).Call(
 					__env.Bindings[0].Value)) }));}).Invoke() : new  Func<object>(delegate()
 				{
-		return Bounce(((Procedure)ToplevelLookupBinding(g78_car).Value).Call(
-				__env.Bindings[0].Value));}).Invoke()) : new  Func<object>(delegate()
+		return __env.Bindings[0].Value;}).Invoke()) : new  Func<object>(delegate()
 				{
 		return null;}).Invoke();
 			}

@@ -116,9 +116,9 @@ env.Bindings[1].Value = args[1];
 				object[] g2169 = new object[(1)];
 				g2169[0] = Lunula.Bounce(((Procedure)ToplevelLookupBinding(g237_cons_).Value).Call(new object [] { env.Bindings[0].Value }));
 				return !Equal(Lunula.Bounce(g2168.Call(g2169)), false) ? new System.Func<object>(() => {
-						return Equal(env.Bindings[1].Value, null);
+						return new hf() { env = env, asd = this }.ase();
 					}).Invoke() : new System.Func<object>(() => {
-						return Equal(env.Bindings[1].Value, null) ? true : false;
+						return new hf() { env = env, asd = this }.asf();
 					}).Invoke();
 		}
 		

@@ -176,7 +176,7 @@ public partial class g2143____test_run_tests_lun: LunulaModule {
          return (! Equal(Bounce(((Procedure)ToplevelLookupBinding(this.g76__).Value).Call(0.0, env.Bindings[1].Value)), false)) ? ((Func<object>)(() => {
             return env.Bindings[0].Value;
          }))() : ((Func<object>)(() => {
-            return Bounce(new Procedure("anonymous", env, this.g690_anonymous).Call(env.Bindings[1].Value));
+            return new hl() { env = env, asu = this }.asw();
          }))();
       }))() : ((Func<object>)(() => {
          return null;
@@ -198,12 +198,12 @@ public partial class g2143____test_run_tests_lun: LunulaModule {
       env.Bindings[2].Value = args[2];
       return (Equal(Bounce(((Procedure)ToplevelLookupBinding(this.g240_null_).Value).Call(env.Bindings[0].Value)), false)) ? ((Func<object>)(() => {
          return (! Equal(Bounce(((Procedure)ToplevelLookupBinding(this.g76__).Value).Call(0.0, env.Bindings[1].Value)), false)) ? ((Func<object>)(() => {
-            return env.Bindings[2].Value;
+            return new hm() { env = env, asx = this }.asz();
          }))() : ((Func<object>)(() => {
-            return Bounce(new Procedure("anonymous", env, this.g687_anonymous).Call(env.Bindings[1].Value));
+            return new hm() { env = env, asx = this }.ata();
          }))();
       }))() : ((Func<object>)(() => {
-         return Bounce(new Procedure("anonymous", env, this.g685_anonymous).Call(env.Bindings[0].Value));
+         return new hm() { env = env, asx = this }.asy();
       }))();
    }
    private object g687_anonymous(LexicalEnvironment penv, object[] args) {
