@@ -386,20 +386,23 @@ public partial class g2143____test_run_tests_lun : LunulaModule {
         if (Equal(Bounce((((Procedure)(ToplevelLookupBinding(this.g240_null_).Value))).Call(env_v791def9e5f22420a82fa6b268af8ca43.Bindings[0].Value)), false))
         {
           env_v07340daf36684a2c935c9eab128bd57f = () => {
-            return null;
+            Bounce((((Procedure)(ToplevelLookupBinding(this.g242_display).Value))).Call(". ", env_v791def9e5f22420a82fa6b268af8ca43.Parent.Bindings[1].Value));
+            return new Trampoline((((Procedure)(env_v791def9e5f22420a82fa6b268af8ca43.Parent.Bindings[2].Value))), new object[]{env_v791def9e5f22420a82fa6b268af8ca43.Bindings[0].Value, env_v791def9e5f22420a82fa6b268af8ca43.Parent.Bindings[1].Value});
           };
         }
         else
         {
           env_v07340daf36684a2c935c9eab128bd57f = () => {
-            return null;
+            return new Trampoline((((Procedure)(ToplevelLookupBinding(this.g242_display).Value))), new object[]{"", env_v791def9e5f22420a82fa6b268af8ca43.Parent.Bindings[1].Value});
           };
         }
       }
       else
       {
         env_v07340daf36684a2c935c9eab128bd57f = () => {
-          return null;
+          Bounce((((Procedure)(env_v791def9e5f22420a82fa6b268af8ca43.Parent.Bindings[2].Value))).Call(Bounce((((Procedure)(ToplevelLookupBinding(this.g78_car).Value))).Call(env_v791def9e5f22420a82fa6b268af8ca43.Bindings[0].Value)), env_v791def9e5f22420a82fa6b268af8ca43.Parent.Bindings[1].Value));
+          if (!Equal(Bounce((((Procedure)(ToplevelLookupBinding(this.g90_not).Value))).Call(Bounce((((Procedure)(ToplevelLookupBinding(this.g240_null_).Value))).Call(Bounce((((Procedure)(ToplevelLookupBinding(this.g241_cdr).Value))).Call(env_v791def9e5f22420a82fa6b268af8ca43.Bindings[0].Value)))))), false)) Bounce((((Procedure)(ToplevelLookupBinding(this.g242_display).Value))).Call(" ", env_v791def9e5f22420a82fa6b268af8ca43.Parent.Bindings[1].Value));
+          return new Trampoline((((Procedure)(env_v791def9e5f22420a82fa6b268af8ca43.Parent.Bindings[3].Value))), new object[]{Bounce((((Procedure)(ToplevelLookupBinding(this.g241_cdr).Value))).Call(env_v791def9e5f22420a82fa6b268af8ca43.Bindings[0].Value))});
         };
       }
       return ((Func<object>)(env_v07340daf36684a2c935c9eab128bd57f))();
