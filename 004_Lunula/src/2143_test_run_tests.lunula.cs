@@ -175,7 +175,8 @@ namespace Lunula
 									Bounce(((Procedure)ToplevelLookupBinding(g240_null_).Value).Call(
 										__env.Bindings[1].Value)))), false) ? new  Func<object>(delegate()
 				{
-		return 0.0;}).Invoke() : false;
+		Bounce(((Procedure)__env.Bindings[0].Value).Call(Bounce(((Procedure)ToplevelLookupBinding(g78_car).Value).Call(__env.Bindings[1].Value))));
+		return new Trampoline((Procedure)ToplevelLookupBinding(g212_for_each).Value, __env.Bindings[0].Value, Bounce(((Procedure)ToplevelLookupBinding(g241_cdr).Value).Call(__env.Bindings[1].Value)));}).Invoke() : false;
 			}
 		
 				private object g438_member(LexicalEnvironment penv, object[] args)
@@ -194,9 +195,9 @@ namespace Lunula
 									Bounce(((Procedure)ToplevelLookupBinding(g78_car).Value).Call(
 										__env.Bindings[1].Value)))), false) ? new  Func<object>(delegate()
 				{
-		return 0.0;}).Invoke() : new  Func<object>(delegate()
+		return __env.Bindings[1].Value;}).Invoke() : new  Func<object>(delegate()
 				{
-		return __env.Bindings[1].Value;}).Invoke()) : new  Func<object>(delegate()
+		return new Trampoline((Procedure)ToplevelLookupBinding(g167_member).Value, __env.Bindings[0].Value, Bounce(((Procedure)ToplevelLookupBinding(g241_cdr).Value).Call(__env.Bindings[1].Value)));}).Invoke()) : new  Func<object>(delegate()
 				{
 		return false;}).Invoke();
 			}
