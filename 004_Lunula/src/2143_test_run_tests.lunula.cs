@@ -195,9 +195,9 @@ namespace Lunula
 									Bounce(((Procedure)ToplevelLookupBinding(g78_car).Value).Call(
 										__env.Bindings[1].Value)))), false) ? new  Func<object>(delegate()
 				{
-		return __env.Bindings[1].Value;}).Invoke() : new  Func<object>(delegate()
+		return new Trampoline((Procedure)ToplevelLookupBinding(g167_member).Value, __env.Bindings[0].Value, Bounce(((Procedure)ToplevelLookupBinding(g241_cdr).Value).Call(__env.Bindings[1].Value)));}).Invoke() : new  Func<object>(delegate()
 				{
-		return new Trampoline((Procedure)ToplevelLookupBinding(g167_member).Value, __env.Bindings[0].Value, Bounce(((Procedure)ToplevelLookupBinding(g241_cdr).Value).Call(__env.Bindings[1].Value)));}).Invoke()) : new  Func<object>(delegate()
+		return __env.Bindings[1].Value;}).Invoke()) : new  Func<object>(delegate()
 				{
 		return false;}).Invoke();
 			}
