@@ -21,7 +21,7 @@ namespace Lunula
                 }
                 )) : ((Func<object>)(delegate
                     {
-                        return ((Procedure)ToplevelLookupBinding(g59_cons).Value).Call(Bounce(((Procedure)ToplevelLookupBinding(g1042_eval).Value).Call(Bounce(((Procedure)ToplevelLookupBinding(g78_car).Value).Call(env.Bindings[0].Value)), env.Bindings[1].Value)), null);
+                        return new EvlisClosure() { owner = this, env = env }.EvalEach();
                     }
                     ))).Invoke();
         }
@@ -34,7 +34,7 @@ namespace Lunula
             env.Bindings[0].Value = args[0];
             return (!Equal(Bounce(((Procedure)ToplevelLookupBinding(g90_not).Value).Call(env.Bindings[0].Value)), false)) ? ((Func<object>)(delegate
                 {
-                    throw new LunulaException("bad list");
+                    return new ListAssertion() { owner = this, env = env }.Fail();
                 }
                 )).Invoke() : false;
         }
@@ -57,13 +57,11 @@ namespace Lunula
             env.Bindings[0].Value = args[0];
             ((!Equal(Bounce(((Procedure)ToplevelLookupBinding(g263_symbol_).Value).Call(env.Bindings[0].Value)), false)) ? ((Func<object>)(delegate
                 {
-                    env.Bindings[0].Value = Bounce(((Procedure)ToplevelLookupBinding(g263_symbol_).Value).Call(((Procedure)ToplevelLookupBinding(g269_string_append).Value).Call("&&", Bounce(((Procedure)ToplevelLookupBinding(g263_symbol_).Value).Call(env.Bindings[0].Value)))));
-                    return env.Bindings[0].Value;
+                    return new DefineClosure() { owner = this, env = env }.DefineValue();
                 }
                 )) : ((Func<object>)(delegate
                     {
-                        env.Bindings[0].Value = Bounce(((Procedure)ToplevelLookupBinding(g263_symbol_).Value).Call(((Procedure)ToplevelLookupBinding(g269_string_append).Value).Call(Bounce(((Procedure)ToplevelLookupBinding(g263_symbol_).Value).Call(env.Bindings[0].Value)))));
-                        return env.Bindings[0].Value;
+                        return new DefineClosure() { owner = this, env = env }.DefineFunction();
                     }
                     ))).Invoke();
             return env.Bindings[0].Value;
@@ -92,15 +90,15 @@ namespace Lunula
             Bounce(new Procedure("anonymous", env, g1188_anonymous).Call(Bounce(((Procedure)ToplevelLookupBinding(g263_symbol_).Value).Call(env.Bindings[1].Value))));
             return ((Equal(Bounce(((Procedure)ToplevelLookupBinding(g240_null_).Value).Call(env.Bindings[0].Value)), false)) ? ((!Equal(Bounce(((Procedure)ToplevelLookupBinding(g240_null_).Value).Call(Bounce(((Procedure)ToplevelLookupBinding(g78_car).Value).Call(env.Bindings[0].Value)))), false)) ? ((Func<object>)(delegate
                 {
-                    throw new LunulaException("env-set!");
+                    return new EnvSetClosure() { owner = this, env = env }.SetInParent();
                 }
                 )) : ((Func<object>)(delegate
                     {
-                        return new Procedure("anonymous", env, g1189_anonymous).Call(Bounce(((Procedure)ToplevelLookupBinding(g78_car).Value).Call(env.Bindings[0].Value)));
+                        return new EnvSetClosure() { owner = this, env = env }.SetFound();
                     }
                     ))) : ((Func<object>)(delegate
                         {
-                            throw new LunulaException("env-set!");
+                            return new EnvSetClosure() { owner = this, env = env }.SetToplevel();
                         }
                         ))).Invoke();
         }
@@ -113,11 +111,11 @@ namespace Lunula
             env.Bindings[0].Value = args[0];
             return ((!Equal(env.Bindings[0].Value, false)) ? ((Func<object>)(delegate
                 {
-                    throw new LunulaException("putstr");
+                    return new EnvSetFoundClosure() { owner = this, env = env }.Assign();
                 }
                 )) : ((Func<object>)(delegate
                     {
-                        return null;
+                        return new EnvSetFoundClosure() { owner = this, env = env }.SetInParent();
                     }
                     ))).Invoke();
         }
@@ -130,7 +128,7 @@ namespace Lunula
             env.Bindings[0].Value = args[0];
             return (!Equal(Bounce(((Procedure)ToplevelLookupBinding(g90_not).Value).Call(env.Bindings[0].Value)), false)) ? ((Func<object>)(delegate
                 {
-                    return ((Procedure)ToplevelLookupBinding(g78_car).Value).Call(env.Bindings[0].Value);
+                    return new SetNameAssertion() { owner = this, env = env }.Fail();
                 }
                 )).Invoke() : false;
         }
@@ -146,11 +144,11 @@ namespace Lunula
             Bounce(new Procedure("anonymous", env, g1182_anonymous).Call(Bounce(((Procedure)ToplevelLookupBinding(g263_symbol_).Value).Call(env.Bindings[1].Value))));
             return ((!Equal(Bounce(((Procedure)ToplevelLookupBinding(g240_null_).Value).Call(env.Bindings[0].Value)), false)) ? ((Func<object>)(delegate
                 {
-                    return false;
+                    return new EnvDefineClosure() { owner = this, env = env }.DefineToplevel();
                 }
                 )) : ((Func<object>)(delegate
                     {
-                        return ((Procedure)ToplevelLookupBinding(g59_cons).Value).Call(Bounce(((Procedure)ToplevelLookupBinding(g59_cons).Value).Call(env.Bindings[1].Value, env.Bindings[2].Value)), Bounce(((Procedure)ToplevelLookupBinding(g78_car).Value).Call(env.Bindings[0].Value)));
+                        return new EnvDefineClosure() { owner = this, env = env }.DefineLocal();
                     }
                     ))).Invoke();
         }
@@ -163,7 +161,7 @@ namespace Lunula
             env.Bindings[0].Value = args[0];
             return (!Equal(Bounce(((Procedure)ToplevelLookupBinding(g90_not).Value).Call(env.Bindings[0].Value)), false)) ? ((Func<object>)(delegate
                 {
-                    return ((Procedure)ToplevelLookupBinding(g78_car).Value).Call(env.Bindings[0].Value);
+                    return new DefineNameAssertion() { owner = this, env = env }.Fail();
                 }
                 )).Invoke() : false;
         }
@@ -178,15 +176,15 @@ namespace Lunula
             Bounce(new Procedure("anonymous", env, g1175_anonymous).Call(Bounce(((Procedure)ToplevelLookupBinding(g263_symbol_).Value).Call(env.Bindings[1].Value))));
             return ((Equal(Bounce(((Procedure)ToplevelLookupBinding(g240_null_).Value).Call(env.Bindings[0].Value)), false)) ? ((!Equal(Bounce(((Procedure)ToplevelLookupBinding(g240_null_).Value).Call(Bounce(((Procedure)ToplevelLookupBinding(g78_car).Value).Call(env.Bindings[0].Value)))), false)) ? ((Func<object>)(delegate
                 {
-                    throw new LunulaException("env-lookup");
+                    return new EnvLookupChainClosure() { owner = this, env = env }.LookupInParent();
                 }
                 )) : ((Func<object>)(delegate
                     {
-                        return new Procedure("anonymous", env, g1176_anonymous).Call(Bounce(((Procedure)ToplevelLookupBinding(g78_car).Value).Call(env.Bindings[0].Value)));
+                        return new EnvLookupChainClosure() { owner = this, env = env }.LookupFound();
                     }
                     ))) : ((Func<object>)(delegate
                         {
-                            throw new LunulaException("env-lookup");
+                            return new EnvLookupChainClosure() { owner = this, env = env }.LookupToplevel();
                         }
                         ))).Invoke();
         }
@@ -199,11 +197,11 @@ namespace Lunula
             env.Bindings[0].Value = args[0];
             return ((!Equal(env.Bindings[0].Value, false)) ? ((Func<object>)(delegate
                 {
-                    return env.Bindings[0].Value;
+                    return new ft() { anx = this, env = env }.Rest();
                 }
                 )) : ((Func<object>)(delegate
                     {
-                        throw new LunulaException("env-lookup");
+                        return new EnvLookupChainClosure() { owner = this, env = env.Parent }.LookupInParent();
                     }
                     ))).Invoke();
         }
@@ -216,7 +214,7 @@ namespace Lunula
             env.Bindings[0].Value = args[0];
             return (!Equal(Bounce(((Procedure)ToplevelLookupBinding(g90_not).Value).Call(env.Bindings[0].Value)), false)) ? ((Func<object>)(delegate
                 {
-                    return ((Procedure)ToplevelLookupBinding(g78_car).Value).Call(env.Bindings[0].Value);
+                    return new SetNameAssertion() { owner = this, env = env }.Fail();
                 }
                 )).Invoke() : false;
         }
