@@ -155,22 +155,7 @@ namespace Lunula {
         object[] init2 = new object[1];
         init2[0] =
           Lunula.Bounce(((Lunula.Procedure) Lunula.ToplevelLookupBinding(g237_cons_).Value).Call(new object[] {env.Bindings[0].Value}));
-        if (Lunula.Equal(Lunula.Bounce(f3.Call(init2)), false)) f1 = ((System.Func<object>) (() => {
-                                                                        var f4 =
-                                                                          (Lunula.Procedure)
-                                                                          Lunula.ToplevelLookupBinding(g237_cons_).Value;
-                                                                        object[] init3 =
-                                                                          new object[1];
-                                                                        init3[0] =
-                                                                          env.Bindings[0].Value;
-                                                                        if (Lunula.Equal(Lunula.Bounce(f4.Call(init3)),
-                                                                                         false))
-                                                                          return Lunula.Nouvalue;
-                                                                        else {
-                                                                          return Lunula.Bounce(((Lunula.Procedure)
-                                                                                                Lunula.ToplevelLookupBinding(g237_cons_).Value).Call(new object[] {Lunula.Bounce(((Lunula.Procedure) Lunula.ToplevelLookupBinding(g78_car).Value).Call(new object[] {env.Bindings[0].Value}))}));
-                                                                        }
-                                                                      })).Invoke(); else f1 = ((System.Func<object>) (() => Lunula.Nouvalue)).Invoke();
+        if (Lunula.Equal(Lunula.Bounce(f3.Call(init2)), false)) f1 = ((System.Func<object>) (() => new gp() { env = env, aqj = this }.aql())).Invoke(); else f1 = ((System.Func<object>) (() => new gp() { env = env, aqj = this }.aqk())).Invoke();
       } else f1 = ((System.Func<object>) (() => null)).Invoke();
       return f1;
     }
@@ -253,19 +238,7 @@ namespace Lunula {
         object[] init2 = new object[1];
         init2[0] =
           Lunula.Bounce(((Lunula.Procedure) Lunula.ToplevelLookupBinding(g237_cons_).Value).Call(new object[] {env.Bindings[0].Value}));
-        if (Lunula.Equal(Lunula.Bounce(f3.Call(init2)), false)) f1 = ((System.Func<object>) (() => null)).Invoke(); else f1 = ((System.Func<object>) (() => {
-                                                                                                 var f4 =
-                                                                                                   new Lunula.Procedure("anonymous",
-                                                                                                                        env,
-                                                                                                                        g905_anonymous);
-                                                                                                 object[] init3 =
-                                                                                                   new object[1];
-                                                                                                 init3[0] =
-                                                                                                   Lunula.Bounce(((Lunula.Procedure)
-                                                                                                                  Lunula.ToplevelLookupBinding(g237_cons_).Value).Call(new object[] {Lunula.Bounce(((Lunula.Procedure) Lunula.ToplevelLookupBinding(g78_car).Value).Call(new object[] {env.Bindings[0].Value}))}));
-                                                                                                 return new Lunula.Trampoline(f4,
-                                                                                                                              init3);
-                                                                                               })).Invoke();
+        if (Lunula.Equal(Lunula.Bounce(f3.Call(init2)), false)) f1 = ((System.Func<object>) (() => null)).Invoke(); else f1 = ((System.Func<object>) (() => new gq() { env = env, aqm = this }.aqn())).Invoke();
       } else f1 = ((System.Func<object>) (() => null)).Invoke();
       return f1;
     }
