@@ -49,13 +49,7 @@ public partial class g2143____test_run_tests_lun: LunulaModule {
       if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
       if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
       env.Bindings[0].Value = args[0];
-      return ((Func<object>)(() => {
-         var segments = env.Bindings[0].Value;
-         var pathname = env.Parent.Parent.Bindings[0].Value;
-         return (! Equal(Bounce(((Procedure)ToplevelLookupBinding(this.g167_member).Value).Call(segments, env.Parent.Parent.Bindings[1].Value)), false)) ? ((Func<object>)(() => {
-            return env.Bindings[0].Value;
-         }))() : "";
-      }))();
+      return new hi() { env = env, ask = this }.asl();
    }
    private object g710_join_strings(LexicalEnvironment penv, object[] args) {
       var env = new LexicalEnvironment(penv, 2);
@@ -67,9 +61,9 @@ public partial class g2143____test_run_tests_lun: LunulaModule {
          var rest = Bounce(new Procedure("anonymous", env, this.g713_anonymous).Call(Bounce(((Procedure)ToplevelLookupBinding(this.g237_cons_).Value).Call(env.Bindings[0].Value))));
          var sep = env.Bindings[1].Value;
          return (! Equal(rest, false)) ? ((Func<object>)(() => {
-            return rest;
+            return new hj() { env = env, aso = this }.asp();
          }))() : ((Func<object>)(() => {
-            return Bounce(new Procedure("anonymous", env, this.g716_anonymous).Call(Bounce(((Procedure)ToplevelLookupBinding(this.g240_null_).Value).Call(Bounce(((Procedure)ToplevelLookupBinding(this.g241_cdr).Value).Call(env.Bindings[0].Value))))));
+            return new hj() { env = env, aso = this }.asq();
          }))();
       }))() : ((Func<object>)(() => {
          return "";
@@ -113,27 +107,7 @@ public partial class g2143____test_run_tests_lun: LunulaModule {
       if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
       if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
       env.Bindings[0].Value = args[0];
-      return ((Func<object>)(() => {
-         var c = env.Bindings[0].Value;
-         return (! Equal(Bounce(((Procedure)ToplevelLookupBinding(this.g167_member).Value).Call(c, env.Parent.Parent.Bindings[1].Value)), false)) ? ((Func<object>)(() => {
-            return ((Func<object>)(() => {
-               env.Parent.Parent.Bindings[2].Value = ((Func<object>)(() => {
-                  var acc = env.Parent.Parent.Bindings[2].Value;
-                  var c1 = env.Bindings[0].Value;
-                  return Bounce(((Procedure)ToplevelLookupBinding(this.g59_cons).Value).Call(c1, acc));
-               }))();
-               return c;
-            }))();
-         }))() : ((Func<object>)(() => {
-            return ((Func<object>)(() => {
-               env.Parent.Parent.Bindings[2].Value = ((Func<object>)(() => {
-                  var acc = env.Parent.Parent.Bindings[2].Value;
-                  return Bounce(((Procedure)ToplevelLookupBinding(this.g59_cons).Value).Call(c, acc));
-               }))();
-               return " ";
-            }))();
-         }))();
-      }))();
+      return (! Equal(Bounce(((Procedure)ToplevelLookupBinding(this.g167_member).Value).Call(env.Bindings[0].Value, env.Parent.Parent.Bindings[1].Value)), false)) ? new hk() { env = env, asr = this }.ass() : new hk() { env = env, asr = this }.ast();
    }
    #pragma warning disable 169
    private object g699_current_input_port(LexicalEnvironment penv, object[] args) {
