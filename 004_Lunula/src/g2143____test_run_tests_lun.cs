@@ -245,7 +245,7 @@ namespace Lunula
             env.Bindings[0].Value = args[0];
             return ((Equal(Bounce(((Procedure)ToplevelLookupBinding(g240_null_).Value).Call(env.Bindings[0].Value)), false)) ? ((Equal(Bounce(((Procedure)ToplevelLookupBinding(g80_string__).Value).Call(env.Bindings[0].Value, "lun")), false)) ? ((!Equal(Bounce(((Procedure)ToplevelLookupBinding(g80_string__).Value).Call(env.Bindings[0].Value, "dll")), false)) ? ((Func<object>)(delegate
                 {
-                    return null;
+                    return LoadAssembly(env.Parent.Bindings[0].Value);
                 }
                 )) : ((Func<object>)(delegate
                     {
@@ -253,7 +253,7 @@ namespace Lunula
                     }
                     ))) : ((Func<object>)(delegate
                         {
-                            return ((Procedure)ToplevelLookupBinding(g185_read_from_file).Value).Call(env.Parent.Bindings[0].Value);
+                            return new Trampoline((Procedure)ToplevelLookupBinding(g1042_eval).Value, Bounce(((Procedure)ToplevelLookupBinding(g185_read_from_file).Value).Call(env.Parent.Bindings[0].Value)));
                         }
                         ))) : ((Func<object>)(delegate
                             {
@@ -337,7 +337,9 @@ namespace Lunula
             env.Bindings[0].Value = args[0];
             return ((Func<object>)(delegate
                 {
-                    return null;
+                    Bounce(((Procedure)ToplevelLookupBinding(g1080_compile_file_to_port).Value).Call(env.Parent.Parent.Parent.Bindings[0].Value, env.Bindings[0].Value));
+                    Bounce(((Procedure)ToplevelLookupBinding(g314_close_output_port).Value).Call(env.Bindings[0].Value));
+                    return CompileAssembly(env.Parent.Parent.Bindings[0].Value, env.Parent.Bindings[0].Value);
                 }
                 )).Invoke();
         }
