@@ -59,17 +59,11 @@ namespace Lunula {
         ? (((Lunula.Equal(Lunula.Bounce(new Procedure("anonymous", env0, new Func<LexicalEnvironment, object[], object>(g976_anonymous)).Call(new object[]{Lunula.Bounce(((Procedure)Lunula.ToplevelLookupBinding(g651_char_alphabetic_).Value).Call(new object[]{Lunula.Bounce(((Procedure)Lunula.ToplevelLookupBinding(g78_car).Value).Call(new object[]{env0.Bindings[0].Value}))}))})), false) == false)
           ? new Func<object>(() =>
             {
-                object discard;
-                return  ((Lunula.Equal(((Lunula.Equal(((object)(discard = Lunula.Bounce(((Procedure)Lunula.ToplevelLookupBinding(g102_char_numeric_).Value).Call(new object[]{Lunula.Bounce(((Procedure)Lunula.ToplevelLookupBinding(g78_car).Value).Call(new object[]{env0.Bindings[0].Value}))})))), false) != false)
-                        ? ((object)discard)
-                        : ((object)false)), false) == false))
-                ? ((object)((object)(discard = Lunula.Bounce(((Procedure)Lunula.ToplevelLookupBinding(g78_car).Value).Call(new object[]{env0.Bindings[0].Value})))))
-                : ((object)false);
+                return  new gh { env = env0, apr = this }.aps();
           })()
           : new Func<object>(() =>
             {
-                object names = Lunula.Bounce(((Procedure)Lunula.ToplevelLookupBinding(g241_cdr).Value).Call(new object[]{env0.Bindings[0].Value}));
-                return  new Trampoline(((Procedure)Lunula.ToplevelLookupBinding(g269_string_append).Value), new object[]{Lunula.Bounce(((Procedure)Lunula.ToplevelLookupBinding(g65_string__symbol).Value).Call(new object[]{Lunula.Bounce(((Procedure)Lunula.ToplevelLookupBinding(g78_car).Value).Call(new object[]{env0.Bindings[0].Value}))})), Lunula.Bounce(((Procedure)Lunula.ToplevelLookupBinding(g962_make_valid_native_name).Value).Call(new object[]{names}))});
+                return  new gh { env = env0, apr = this }.apt();
           })()))
         : new Func<object>(() =>
           {
