@@ -26,7 +26,7 @@ namespace Lunula {
           init3[0] =
             env.Bindings[0].Value;
           if (Lunula.Equal(Lunula.Bounce(f4.Call(init3)), false)) f2 = ((System.Func<object>) (() => new Lunula.Trampoline((Lunula.Procedure) Lunula.ToplevelLookupBinding(g74_error).Value, new object[] {g925_min_num_of_params, "parameter must be a symbol"}))).Invoke(); else f2 = ((System.Func<object>) (() => 1.0)).Invoke();
-        } else f2 = ((System.Func<object>) (() => 1.0)).Invoke();
+        } else f2 = new gn() { env = env, aqf = this }.aqg();
       } else f2 = ((System.Func<object>) (() => 0.0)).Invoke();
       return f2;
     }
@@ -129,7 +129,7 @@ namespace Lunula {
           object[] init3 = new object[1];
           init3[0] =
             env.Bindings[0].Value;
-          if (Lunula.Equal(Lunula.Bounce(f4.Call(init3)), false)) f1 = ((System.Func<object>) (() => new Lunula.Trampoline((Lunula.Procedure) Lunula.ToplevelLookupBinding(g74_error).Value, new object[] {g922_arity, "parameter must be a symbol"}))).Invoke(); else f1 = ((System.Func<object>) (() => 1.0)).Invoke();
+          if (Lunula.Equal(Lunula.Bounce(f4.Call(init3)), false)) f1 = ((System.Func<object>) (() => new Lunula.Trampoline((Lunula.Procedure) Lunula.ToplevelLookupBinding(g74_error).Value, new object[] {g922_arity, "parameter must be a symbol"}))).Invoke(); else f1 = new go() { env = env, aqh = this }.aqi();
         } else f1 = ((System.Func<object>) (() => 1.0)).Invoke();
       } else f1 = ((System.Func<object>) (() => 0.0)).Invoke();
       return f1;
@@ -330,7 +330,7 @@ namespace Lunula {
             object[] init4 = new object[1];
             init4[0] =
               Lunula.Bounce(((Lunula.Procedure) Lunula.ToplevelLookupBinding(g241_cdr).Value).Call(new object[] {env.Bindings[0].Value}));
-            if (Lunula.Equal(Lunula.Bounce(f5.Call(init4)), false)) f1 = ((System.Func<object>) (() => true)).Invoke(); else f1 = ((System.Func<object>) (() => Lunula.Nouvalue)).Invoke();
+            if (Lunula.Equal(Lunula.Bounce(f5.Call(init4)), false)) f1 = ((System.Func<object>) (() => true)).Invoke(); else f1 = new gr() { env = env, aqo = this }.aqp();
           } else f1 = ((System.Func<object>) (() => false)).Invoke();
         } else f1 = ((System.Func<object>) (() => true)).Invoke();
       } else f1 = ((System.Func<object>) (() => false)).Invoke();
@@ -376,7 +376,7 @@ namespace Lunula {
         object[] init2 = new object[1];
         init2[0] =
           Lunula.Bounce(((Lunula.Procedure) Lunula.ToplevelLookupBinding(g241_cdr).Value).Call(new object[] {env.Bindings[0].Value}));
-        if (Lunula.Equal(Lunula.Bounce(f3.Call(init2)), false)) f1 = ((System.Func<object>) (() => "")).Invoke(); else f1 = ((System.Func<object>) (() => "")).Invoke();
+        if (Lunula.Equal(Lunula.Bounce(f3.Call(init2)), false)) f1 = new gs() { env = env, aqq = this }.aqs(); else f1 = new gs() { env = env, aqq = this }.aqr();
       } else f1 = ((System.Func<object>) (() => "")).Invoke();
       return f1;
     }
@@ -402,7 +402,7 @@ namespace Lunula {
         object[] init2 = new object[1];
         init2[0] =
           Lunula.Bounce(((Lunula.Procedure) Lunula.ToplevelLookupBinding(g241_cdr).Value).Call(new object[] {env.Bindings[0].Value}));
-        if (Lunula.Equal(Lunula.Bounce(f3.Call(init2)), false)) f1 = ((System.Func<object>) (() => Lunula.Nouvalue)).Invoke(); else f1 = ((System.Func<object>) (() => Lunula.Nouvalue)).Invoke();
+        if (Lunula.Equal(Lunula.Bounce(f3.Call(init2)), false)) f1 = new gt() { env = env, aqt = this }.aqv(); else f1 = new gt() { env = env, aqt = this }.aqu();
       } else f1 = ((System.Func<object>) (() => {
                       var f4 = (Lunula.Procedure) Lunula.ToplevelLookupBinding(g267_format).Value;
                       object[] init3 = new object[1];
@@ -432,7 +432,7 @@ namespace Lunula {
         object[] init2 = new object[1];
         init2[0] =
           Lunula.Bounce(((Lunula.Procedure) Lunula.ToplevelLookupBinding(g241_cdr).Value).Call(new object[] {env.Bindings[0].Value}));
-        if (Lunula.Equal(Lunula.Bounce(f3.Call(init2)), false)) f1 = ((System.Func<object>) (() => "")).Invoke(); else f1 = ((System.Func<object>) (() => "")).Invoke();
+        if (Lunula.Equal(Lunula.Bounce(f3.Call(init2)), false)) f1 = new gu() { env = env, aqw = this }.aqy(); else f1 = new gu() { env = env, aqw = this }.aqx();
       } else f1 = ((System.Func<object>) (() => "")).Invoke();
       return f1;
     }

@@ -115,7 +115,7 @@ namespace Lunula {
         object discard = (Lunula.Equal(Lunula.Bounce(((Procedure)Lunula.ToplevelLookupBinding(g90_not).Value).Call(new object[]{env0.Bindings[0].Value})), false) == false)
         ? new Func<object>(() =>
           {
-               return  Lunula.Bounce(((Procedure)Lunula.ToplevelLookupBinding(g78_car).Value).Call(new object[]{env0.Bindings[0].Value}));
+               return  new gi { env = env0, apu = this }.apv();
         })()
         : false;
         return new Trampoline(((Procedure)Lunula.ToplevelLookupBinding(g267_format).Value), new object[]{"~A/*~A*/", Lunula.Bounce(((Procedure)Lunula.ToplevelLookupBinding(g241_cdr).Value).Call(new object[]{env0.Bindings[0].Value})), Lunula.Bounce(((Procedure)Lunula.ToplevelLookupBinding(g78_car).Value).Call(new object[]{env0.Bindings[0].Value}))});
@@ -211,7 +211,7 @@ namespace Lunula {
         env0.Bindings[0].Value = args[0];
         return new Func<object>(() =>
         {
-             return env0.Bindings[0].Value;
+             return new gj { env = env0, apw = this }.apx();
         })();
     }
 
