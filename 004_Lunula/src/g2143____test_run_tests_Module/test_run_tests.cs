@@ -203,7 +203,7 @@ public partial class g2143____test_run_tests_lun:LunulaModule
                                                            Lunula.ToplevelLookupBinding(g263_symbol_).Value).Call(new object[]{tmp80.env.Bindings[1].Value}))}));
      Lunula.Procedure tmp82 = (Lunula.Procedure)Lunula.ToplevelLookupBinding(g90_not).Value;
      object[] tmp83 = new object[]     { Lunula.Bounce(((Lunula.Procedure)
-                                                         Lunula.ToplevelLookupBinding(g240_null_).Value).Call(new object[]{tmp80.env.Bindings[0].Value})) };
+                                                         Lunula.ToplevelLookupBinding(g240_null_).Value).Call(new object[]{Lunula.Bounce(((Lunula.Procedure)Lunula.ToplevelLookupBinding(g241_cdr).Value).Call(new object[]{tmp80.env.Bindings[0].Value}))})) };
      return
        !Lunula.Equal(Lunula.Bounce(tmp82.Call(tmp83)), false) ?       tmp80.arj() : false;
    }
