@@ -16,7 +16,7 @@ LunulaModule
         var l2297 = Lunula.Bounce(((Lunula.Procedure)Lunula.ToplevelLookupBinding(g242_display).Value).Call(new object[]{"    PASSED"}));
         return new Lunula.Trampoline((Lunula.Procedure)Lunula.ToplevelLookupBinding(g254_newline).Value,new object[]{});
         })()):(new System.Func<object>(()=>{
-        return false;
+        return new aa() { env = env, abu = this }.abv();
         })());
     }
     private object g2014_or_macro_fun(Lunula.LexicalEnvironment penv, object[] args)
@@ -76,7 +76,7 @@ LunulaModule
         var l2295 = Lunula.Bounce(((Lunula.Procedure)Lunula.ToplevelLookupBinding(g242_display).Value).Call(new object[]{"    PASSED"}));
         return new Lunula.Trampoline((Lunula.Procedure)Lunula.ToplevelLookupBinding(g254_newline).Value,new object[]{});
         })()):(new System.Func<object>(()=>{
-        return false;
+        return new ab() { env = env, abw = this }.abx();
         })());
     }
     private object g2005_anonymous(Lunula.LexicalEnvironment penv, object[] args)
@@ -91,7 +91,7 @@ LunulaModule
         var l2293 = Lunula.Bounce(((Lunula.Procedure)Lunula.ToplevelLookupBinding(g242_display).Value).Call(new object[]{"    PASSED"}));
         return new Lunula.Trampoline((Lunula.Procedure)Lunula.ToplevelLookupBinding(g254_newline).Value,new object[]{});
         })()):(new System.Func<object>(()=>{
-        return false;
+        return new ac() { env = env, aby = this }.abz();
         })());
     }
     private object g2000_anonymous(Lunula.LexicalEnvironment penv, object[] args)
@@ -106,7 +106,7 @@ LunulaModule
         var l2291 = Lunula.Bounce(((Lunula.Procedure)Lunula.ToplevelLookupBinding(g242_display).Value).Call(new object[]{"    PASSED"}));
         return new Lunula.Trampoline((Lunula.Procedure)Lunula.ToplevelLookupBinding(g254_newline).Value,new object[]{});
         })()):(new System.Func<object>(()=>{
-        return false;
+        return new ad() { env = env, aca = this }.acb();
         })());
     }
     private object g1994_anonymous(Lunula.LexicalEnvironment penv, object[] args)
@@ -121,7 +121,7 @@ LunulaModule
         var l2289 = Lunula.Bounce(((Lunula.Procedure)Lunula.ToplevelLookupBinding(g242_display).Value).Call(new object[]{"    PASSED"}));
         return new Lunula.Trampoline((Lunula.Procedure)Lunula.ToplevelLookupBinding(g254_newline).Value,new object[]{});
         })()):(new System.Func<object>(()=>{
-        return false;
+        return new ae() { env = env, acc = this }.acd();
         })());
     }
     private object g1988_anonymous(Lunula.LexicalEnvironment penv, object[] args)
@@ -136,7 +136,7 @@ LunulaModule
         var l2287 = Lunula.Bounce(((Lunula.Procedure)Lunula.ToplevelLookupBinding(g242_display).Value).Call(new object[]{"    PASSED"}));
         return new Lunula.Trampoline((Lunula.Procedure)Lunula.ToplevelLookupBinding(g254_newline).Value,new object[]{});
         })()):(new System.Func<object>(()=>{
-        return false;
+        return new af() { env = env, ace = this }.acf();
         })());
     }
     private object g1983_anonymous(Lunula.LexicalEnvironment penv, object[] args)
@@ -151,7 +151,7 @@ LunulaModule
         var l2285 = Lunula.Bounce(((Lunula.Procedure)Lunula.ToplevelLookupBinding(g242_display).Value).Call(new object[]{"    PASSED"}));
         return new Lunula.Trampoline((Lunula.Procedure)Lunula.ToplevelLookupBinding(g254_newline).Value,new object[]{});
         })()):(new System.Func<object>(()=>{
-        return false;
+        return new ag() { env = env, acg = this }.ach();
         })());
     }
     private object g1979_anonymous(Lunula.LexicalEnvironment penv, object[] args)
@@ -173,7 +173,7 @@ LunulaModule
         var l2283 = Lunula.Bounce(((Lunula.Procedure)Lunula.ToplevelLookupBinding(g242_display).Value).Call(new object[]{"    PASSED"}));
         return new Lunula.Trampoline((Lunula.Procedure)Lunula.ToplevelLookupBinding(g254_newline).Value,new object[]{});
         })()):(new System.Func<object>(()=>{
-        return false;
+        return new ah() { env = env, aci = this }.acj();
         })());
     }
     private object g1968_anonymous(Lunula.LexicalEnvironment penv, object[] args)
@@ -188,7 +188,7 @@ LunulaModule
         var l2281 = Lunula.Bounce(((Lunula.Procedure)Lunula.ToplevelLookupBinding(g242_display).Value).Call(new object[]{"    PASSED"}));
         return new Lunula.Trampoline((Lunula.Procedure)Lunula.ToplevelLookupBinding(g254_newline).Value,new object[]{});
         })()):(new System.Func<object>(()=>{
-        return false;
+        return new ai() { env = env, ack = this }.acl();
         })());
     }
     private object g1958_anonymous(Lunula.LexicalEnvironment penv, object[] args)
@@ -203,7 +203,7 @@ LunulaModule
         var l2279 = Lunula.Bounce(((Lunula.Procedure)Lunula.ToplevelLookupBinding(g242_display).Value).Call(new object[]{"    PASSED"}));
         return new Lunula.Trampoline((Lunula.Procedure)Lunula.ToplevelLookupBinding(g254_newline).Value,new object[]{});
         })()):(new System.Func<object>(()=>{
-        return false;
+        return new aj() { env = env, acm = this }.acn();
         })());
     }
     private object g1954_anonymous(Lunula.LexicalEnvironment penv, object[] args)
@@ -218,7 +218,7 @@ LunulaModule
         var l2277 = Lunula.Bounce(((Lunula.Procedure)Lunula.ToplevelLookupBinding(g242_display).Value).Call(new object[]{"    PASSED"}));
         return new Lunula.Trampoline((Lunula.Procedure)Lunula.ToplevelLookupBinding(g254_newline).Value,new object[]{});
         })()):(new System.Func<object>(()=>{
-        return false;
+        return new ak() { env = env, aco = this }.acp();
         })());
     }
     private object g1949_anonymous(Lunula.LexicalEnvironment penv, object[] args)
@@ -233,7 +233,7 @@ LunulaModule
         var l2275 = Lunula.Bounce(((Lunula.Procedure)Lunula.ToplevelLookupBinding(g242_display).Value).Call(new object[]{"    PASSED"}));
         return new Lunula.Trampoline((Lunula.Procedure)Lunula.ToplevelLookupBinding(g254_newline).Value,new object[]{});
         })()):(new System.Func<object>(()=>{
-        return false;
+        return new al() { env = env, acq = this }.acr();
         })());
     }
     private object g1943_anonymous(Lunula.LexicalEnvironment penv, object[] args)
@@ -248,7 +248,7 @@ LunulaModule
         var l2273 = Lunula.Bounce(((Lunula.Procedure)Lunula.ToplevelLookupBinding(g242_display).Value).Call(new object[]{"    PASSED"}));
         return new Lunula.Trampoline((Lunula.Procedure)Lunula.ToplevelLookupBinding(g254_newline).Value,new object[]{});
         })()):(new System.Func<object>(()=>{
-        return false;
+        return new am() { env = env, acs = this }.act();
         })());
     }
     private object g1938_anonymous(Lunula.LexicalEnvironment penv, object[] args)
@@ -263,7 +263,7 @@ LunulaModule
         var l2271 = Lunula.Bounce(((Lunula.Procedure)Lunula.ToplevelLookupBinding(g242_display).Value).Call(new object[]{"    PASSED"}));
         return new Lunula.Trampoline((Lunula.Procedure)Lunula.ToplevelLookupBinding(g254_newline).Value,new object[]{});
         })()):(new System.Func<object>(()=>{
-        return false;
+        return new an() { env = env, acu = this }.acv();
         })());
     }
     private object g1931_anonymous(Lunula.LexicalEnvironment penv, object[] args)
@@ -278,7 +278,7 @@ LunulaModule
         var l2269 = Lunula.Bounce(((Lunula.Procedure)Lunula.ToplevelLookupBinding(g242_display).Value).Call(new object[]{"    PASSED"}));
         return new Lunula.Trampoline((Lunula.Procedure)Lunula.ToplevelLookupBinding(g254_newline).Value,new object[]{});
         })()):(new System.Func<object>(()=>{
-        return false;
+        return new ao() { env = env, acw = this }.acx();
         })());
     }
     private object g1928_anonymous(Lunula.LexicalEnvironment penv, object[] args)
@@ -300,7 +300,7 @@ LunulaModule
         env.Bindings[1].Value = args[1];
         var l2293 = (Lunula.Procedure)Lunula.ToplevelLookupBinding(g90_not).Value;
         return (!(Lunula.Equal(Lunula.Bounce(l2293.Call(new object[]{Lunula.Bounce(((Lunula.Procedure)Lunula.ToplevelLookupBinding(g470__).Value).Call(new object[]{env.Bindings[0].Value,1d}))})),(object)false)))?((object)(new System.Func<object>(()=>{
-        return false;
+        return new ap() { env = env, acy = this }.acz();
         })())):(false);
     }
     private object g1917_anonymous(Lunula.LexicalEnvironment penv, object[] args)
@@ -315,7 +315,7 @@ LunulaModule
         var l2267 = Lunula.Bounce(((Lunula.Procedure)Lunula.ToplevelLookupBinding(g242_display).Value).Call(new object[]{"    PASSED"}));
         return new Lunula.Trampoline((Lunula.Procedure)Lunula.ToplevelLookupBinding(g254_newline).Value,new object[]{});
         })()):(new System.Func<object>(()=>{
-        return false;
+        return new aq() { env = env, ada = this }.adb();
         })());
     }
 }
