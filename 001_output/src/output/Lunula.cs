@@ -1,7 +1,4 @@
 using System;
-using Lunula.System;
-using SymbolTable = Lunula.System.SymbolTable;
-using Stream = Lunula.System.Stream;
 
 namespace Lunula
 {

@@ -16,22 +16,22 @@ namespace Lunula
                 {
                     return g425_anonymous(_penv, _args);
                 }).Call(new object[] { Bounce(((Procedure)env.Parent.Bindings[72].Value).Call(new object[] { env.Bindings[0].Value })) })), false))
-                return true;
+                return Bounce(((Procedure)env.Parent.Bindings[24].Value).Call(new object[] { env.Bindings[0].Value, env.Bindings[1].Value }));
             else if (!Equal(Bounce(new Procedure("anonymous", env, (LexicalEnvironment _penv, object[] _args) =>
                 {
                     return g433_anonymous(_penv, _args);
                 }).Call(new object[] { Bounce(((Procedure)env.Parent.Bindings[135].Value).Call(new object[] { env.Bindings[0].Value })) })), false))
-                return true;
+                return Bounce(((Procedure)env.Parent.Bindings[136].Value).Call(new object[] { env.Bindings[0].Value, env.Bindings[1].Value }));
             else if (!Equal(Bounce(new Procedure("anonymous", env, (LexicalEnvironment _penv, object[] _args) =>
                 {
                     return g441_anonymous(_penv, _args);
                 }).Call(new object[] { Bounce(((Procedure)env.Parent.Bindings[70].Value).Call(new object[] { env.Bindings[0].Value })) })), false))
-                return true;
+                return Bounce(((Procedure)env.Parent.Bindings[138].Value).Call(new object[] { env.Bindings[0].Value, env.Bindings[1].Value }));
             else if (!Equal(Bounce(new Procedure("anonymous", env, (LexicalEnvironment _penv, object[] _args) =>
                 {
                     return g449_anonymous(_penv, _args);
                 }).Call(new object[] { Bounce(((Procedure)env.Parent.Bindings[71].Value).Call(new object[] { env.Bindings[0].Value })) })), false))
-                return true;
+                return Bounce(((Procedure)env.Parent.Bindings[27].Value).Call(new object[] { env.Bindings[0].Value, env.Bindings[1].Value }));
             else if (!Equal(Bounce(new Procedure("anonymous", env, (LexicalEnvironment _penv, object[] _args) =>
                 {
                     return g457_anonymous(_penv, _args);
@@ -41,7 +41,7 @@ namespace Lunula
                 {
                     return g465_anonymous(_penv, _args);
                 }).Call(new object[] { Bounce(((Procedure)env.Parent.Bindings[69].Value).Call(new object[] { env.Bindings[0].Value })) })), false))
-                return true;
+                return Bounce(((Procedure)env.Parent.Bindings[31].Value).Call(new object[] { env.Bindings[0].Value, env.Bindings[1].Value }));
             else 
                 return false;
         }
@@ -190,52 +190,37 @@ namespace Lunula
             env.Bindings[0].Value = ConsFromArray(args, 0);
 
             if (!Equal(env.Parent.Bindings[143].Value, false))
-                return env.Parent.Bindings[142].Value;
+                return ((Procedure)env.Parent.Bindings[142].Value).Call(new object[] { Bounce(((Procedure)env.Parent.Bindings[78].Value).Call(new object[] { env.Bindings[0].Value })) });
             else 
-                return env.Parent.Bindings[123].Value;
-        }
-
-        private object g416_anonymous(LexicalEnvironment penv, object[] args)
-        {
-            var env = new LexicalEnvironment(penv, 1);
-            env.Bindings[0].Value = args[0];
-
-            if (!Equal(Bounce(((Procedure)env.Parent.Parent.Bindings[24].Value).Call(new object[] { 0.0, env.Bindings[0].Value })), false))
-                return env.Parent.Bindings[10].Value;
-            else if (!Equal(Bounce(((Procedure)env.Parent.Parent.Bindings[24].Value).Call(new object[] { 1.0, env.Bindings[0].Value })), false))
-                return env.Parent.Hoist("g415_string_port_q_");
-            else if (!Equal(Bounce(((Procedure)env.Parent.Parent.Bindings[24].Value).Call(new object[] { 2.0, env.Bindings[0].Value })), false))
-                return env.Parent.Bindings[17].Value;
-            else 
-                return false;
+                return ((Procedure)env.Parent.Bindings[142].Value).Call(new object[] { Bounce(((Procedure)env.Parent.Bindings[74].Value).Call(new object[] { "~A: ~A", Bounce(((Procedure)env.Parent.Bindings[26].Value).Call(new object[] { env.Bindings[0].Value })), Bounce(((Procedure)env.Parent.Bindings[134].Value).Call(new object[] { env.Parent.Bindings[74].Value, Bounce(((Procedure)env.Parent.Bindings[63].Value).Call(new object[] { env.Bindings[0].Value })) })) })) });
         }
 
         private object g410_fail(LexicalEnvironment penv, object[] args)
         {
             var env = new LexicalEnvironment(penv, 1);
             env.Bindings[0].Value = args[0];
-            return this.Fail(env.Bindings[0].Value);
+            return Fail(env.Bindings[0].Value);
         }
 
         private object g408_current_input_port(LexicalEnvironment penv, object[] args)
         {
             var env = new LexicalEnvironment(penv, 0);
 
-            return this.GetStdIn();
+            return GetStdIn();
         }
 
         private object g406_current_error_port(LexicalEnvironment penv, object[] args)
         {
             var env = new LexicalEnvironment(penv, 0);
 
-            return this.GetStdError();
+            return GetStdError();
         }
 
         private object g404_current_output_port(LexicalEnvironment penv, object[] args)
         {
             var env = new LexicalEnvironment(penv, 0);
 
-            return this.GetStdOut();
+            return GetStdOut();
         }
 
         private object g402_apply(LexicalEnvironment penv, object[] args)
@@ -260,9 +245,9 @@ namespace Lunula
             if (!Equal(Bounce(((Procedure)env.Parent.Bindings[62].Value).Call(new object[] { env.Bindings[0].Value })), false))
                 return env.Bindings[2].Value;
             else if (!Equal(Bounce(((Procedure)env.Parent.Bindings[24].Value).Call(new object[] { 0.0, env.Bindings[1].Value })), false))
-                return env.Parent.Hoist("g403_open_input_port_q_");
+                return ((Procedure)env.Parent.Bindings[26].Value).Call(new object[] { env.Bindings[0].Value });
             else 
-                return env.Parent.Bindings[8].Value;
+                return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(() => ((Procedure)env.Parent.Bindings[2].Value).Call(new object[] { Bounce(((Procedure)env.Parent.Bindings[63].Value).Call(new object[] { env.Bindings[0].Value })), Bounce(((Procedure)env.Parent.Bindings[124].Value).Call(new object[] { env.Bindings[1].Value, 1.0 })), env.Bindings[2].Value })));
         }
 
         private object g398_procedure_(LexicalEnvironment penv, object[] args)
@@ -342,63 +327,63 @@ namespace Lunula
         {
             var env = new LexicalEnvironment(penv, 1);
             env.Bindings[0].Value = args[0];
-            return this.NumberToString(env.Bindings[0].Value);
+            return NumberToString(env.Bindings[0].Value);
         }
 
         private object g376_symbol__string(LexicalEnvironment penv, object[] args)
         {
             var env = new LexicalEnvironment(penv, 1);
             env.Bindings[0].Value = args[0];
-            return this.SymbolToString(env.Bindings[0].Value);
+            return SymbolToString(env.Bindings[0].Value);
         }
 
         private object g374_get_output_string(LexicalEnvironment penv, object[] args)
         {
             var env = new LexicalEnvironment(penv, 1);
             env.Bindings[0].Value = args[0];
-            return this.GetOutputString(env.Bindings[0].Value);
+            return GetOutputString(env.Bindings[0].Value);
         }
 
         private object g372_open_input_string(LexicalEnvironment penv, object[] args)
         {
             var env = new LexicalEnvironment(penv, 1);
             env.Bindings[0].Value = args[0];
-            return this.OpenInputString(env.Bindings[0].Value);
+            return OpenInputString(env.Bindings[0].Value);
         }
 
         private object g370_open_output_string(LexicalEnvironment penv, object[] args)
         {
             var env = new LexicalEnvironment(penv, 0);
 
-            return this.OpenOutputString();
+            return OpenOutputString();
         }
 
         private object g368_string__symbol(LexicalEnvironment penv, object[] args)
         {
             var env = new LexicalEnvironment(penv, 1);
             env.Bindings[0].Value = args[0];
-            return this.StringToSymbol(env.Bindings[0].Value);
+            return StringToSymbol(env.Bindings[0].Value);
         }
 
         private object g366_string__number(LexicalEnvironment penv, object[] args)
         {
             var env = new LexicalEnvironment(penv, 1);
             env.Bindings[0].Value = args[0];
-            return this.StringToNumber(env.Bindings[0].Value);
+            return StringToNumber(env.Bindings[0].Value);
         }
 
         private object g364_list__string(LexicalEnvironment penv, object[] args)
         {
             var env = new LexicalEnvironment(penv, 1);
             env.Bindings[0].Value = args[0];
-            return this.ListToString(env.Bindings[0].Value);
+            return ListToString(env.Bindings[0].Value);
         }
 
         private object g362_string__list(LexicalEnvironment penv, object[] args)
         {
             var env = new LexicalEnvironment(penv, 1);
             env.Bindings[0].Value = args[0];
-            return this.StringToList(env.Bindings[0].Value);
+            return StringToList(env.Bindings[0].Value);
         }
 
         private object g359_string_append(LexicalEnvironment penv, object[] args)
@@ -409,9 +394,9 @@ namespace Lunula
             if (!Equal(Bounce(((Procedure)env.Parent.Bindings[62].Value).Call(new object[] { env.Bindings[0].Value })), false))
                 return "";
             else if (!Equal(Bounce(((Procedure)env.Parent.Bindings[30].Value).Call(new object[] { Bounce(((Procedure)env.Parent.Bindings[71].Value).Call(new object[] { Bounce(((Procedure)env.Parent.Bindings[26].Value).Call(new object[] { env.Bindings[0].Value })) })) })), false))
-                return env.Bindings[0].Value;
+                return ((Procedure)env.Parent.Bindings[23].Value).Call(new object[] { g360_string_append, "~A is not a string", Bounce(((Procedure)env.Parent.Bindings[26].Value).Call(new object[] { env.Bindings[0].Value })) });
             else 
-                return true;
+                return StringAppend(Bounce(((Procedure)env.Parent.Bindings[26].Value).Call(new object[] { env.Bindings[0].Value })), Bounce(((Procedure)env.Parent.Bindings[134].Value).Call(new object[] { env.Parent.Bindings[76].Value, Bounce(((Procedure)env.Parent.Bindings[63].Value).Call(new object[] { env.Bindings[0].Value })) })));
         }
 
         private object g357_string_length(LexicalEnvironment penv, object[] args)
@@ -442,13 +427,13 @@ namespace Lunula
             env.Bindings[0].Value = args[0];
 
             if (!Equal(Bounce(((Procedure)env.Parent.Bindings[131].Value).Call(new object[] { env.Bindings[0].Value })), false))
-                return env.Parent.Bindings[64].Value;
+                return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(() => ((Procedure)env.Parent.Bindings[132].Value).Call(new object[] { env.Bindings[0].Value })));
             else if (!Equal(Bounce(((Procedure)env.Parent.Bindings[71].Value).Call(new object[] { env.Bindings[0].Value })), false))
-                return env.Parent.Bindings[57].Value;
+                return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(() => ((Procedure)env.Parent.Bindings[133].Value).Call(new object[] { env.Bindings[0].Value })));
             else if (!Equal(Bounce(((Procedure)env.Parent.Bindings[80].Value).Call(new object[] { env.Bindings[0].Value })), false))
-                return env.Parent.Bindings[65].Value;
+                return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(() => ((Procedure)env.Parent.Bindings[118].Value).Call(new object[] { env.Bindings[0].Value })));
             else 
-                return env.Parent.Bindings[66].Value;
+                return ((Procedure)env.Parent.Bindings[23].Value).Call(new object[] { g351_length, "~A is not a list, vector or string", env.Bindings[0].Value });
         }
 
         private object g348_vector_length(LexicalEnvironment penv, object[] args)
