@@ -6,8 +6,8 @@ namespace Lunula
     {
         object g97_anonymous(LexicalEnvironment penv, object[] args)
         {
-            var closure = new fi();
-            closure.abz = this;
+            var closure = new QuotedStringEscapeClosure();
+            closure.owner = this;
             closure.env = new LexicalEnvironment(penv, 1);
 
             closure.env.Bindings[0].Value = args[0];
@@ -16,48 +16,48 @@ namespace Lunula
 
             if (!Equal(Bounce(f0.Call(new object[] { closure.env.Bindings[0].Value, 'n' })), (object)false))
             {
-                return closure.aca();
+                return closure.EscapedNewline();
             }
 
             var f1 = (Procedure)closure.env.Parent.Parent.Parent.Bindings[40].Value;
 
             if (!Equal(Bounce(f1.Call(new object[] { closure.env.Bindings[0].Value, 'r' })), (object)false))
             {
-                return closure.acb();
+                return closure.EscapedCarriageReturn();
             }
 
             var f2 = (Procedure)closure.env.Parent.Parent.Parent.Bindings[40].Value;
 
             if (!Equal(Bounce(f2.Call(new object[] { closure.env.Bindings[0].Value, 't' })), (object)false))
             {
-                return closure.acc();
+                return closure.EscapedTab();
             }
 
             var f3 = (Procedure)closure.env.Parent.Parent.Parent.Bindings[40].Value;
 
             if (!Equal(Bounce(f3.Call(new object[] { closure.env.Bindings[0].Value, '\\' })), (object)false))
             {
-                return closure.acd();
+                return closure.EscapedBackslash();
             }
 
             var f4 = (Procedure)closure.env.Parent.Parent.Parent.Bindings[40].Value;
 
-            return !Equal(Bounce(f4.Call(new object[] { closure.env.Bindings[0].Value, '"' })), (object)false) ? closure.ace() : closure.acf();
+            return !Equal(Bounce(f4.Call(new object[] { closure.env.Bindings[0].Value, '"' })), (object)false) ? closure.EscapedDoubleQuote() : closure.InvalidEscape();
         }
 
         object g92_read_comment(LexicalEnvironment penv, object[] args)
         {
-            var closure = new fj();
+            var closure = new ApplyLoopClosure();
             closure.env = new LexicalEnvironment(penv, 2);
 
             closure.env.Bindings[0].Value = args[0];
             closure.env.Bindings[1].Value = new Procedure("eat-until-newline", closure.env, g93_eat_until_newline);
-            return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(closure.ach));
+            return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(closure.CallLoopWithValue));
         }
 
         object g93_eat_until_newline(LexicalEnvironment penv, object[] args)
         {
-            var closure = new fk();
+            var closure = new TrampolineLoopClosure();
             closure.env = new LexicalEnvironment(penv, 2);
 
             closure.env.Bindings[0].Value = args[0];
@@ -69,7 +69,7 @@ namespace Lunula
             var f4 = (Procedure)closure.env.Parent.Parent.Bindings[30].Value;
             var f5 = Bounce(((Procedure)closure.env.Parent.Parent.Bindings[40].Value).Call(new object[] { '\n', closure.env.Bindings[1].Value }));
 
-            return !Equal(Bounce(f4.Call(new object[] { f5 })), (object)false) ? closure.aci() : (object)false;
+            return !Equal(Bounce(f4.Call(new object[] { f5 })), (object)false) ? closure.BounceLoopWithValue() : (object)false;
         }
 
         object g87_read_comma(LexicalEnvironment penv, object[] args)
@@ -89,8 +89,8 @@ namespace Lunula
 
         object g89_anonymous(LexicalEnvironment penv, object[] args)
         {
-            var closure = new fl();
-            closure.ack = this;
+            var closure = new UnquoteClosure();
+            closure.owner = this;
             closure.env = new LexicalEnvironment(penv, 1);
 
             closure.env.Bindings[0].Value = args[0];
@@ -99,12 +99,12 @@ namespace Lunula
 
             if (!Equal(Bounce(f0.Call(new object[] { closure.env.Bindings[0].Value })), (object)false))
             {
-                return closure.acl();
+                return closure.RaiseEof();
             }
 
             var f1 = (Procedure)closure.env.Parent.Parent.Bindings[39].Value;
 
-            return !Equal(Bounce(f1.Call(new object[] { closure.env.Bindings[0].Value })), (object)false) ? closure.acm() : closure.acn();
+            return !Equal(Bounce(f1.Call(new object[] { closure.env.Bindings[0].Value })), (object)false) ? closure.ReadUnquoteSplicing() : closure.ReadUnquote();
         }
 
         object g83_read_quasiquote(LexicalEnvironment penv, object[] args)
@@ -137,7 +137,7 @@ namespace Lunula
 
         object g65_read_list(LexicalEnvironment penv, object[] args)
         {
-            var closure = new fm();
+            var closure = new LoopClosure();
             closure.env = new LexicalEnvironment(penv, 2);
 
             closure.env.Bindings[0].Value = args[0];
@@ -146,13 +146,13 @@ namespace Lunula
             var f0 = (Procedure)closure.env.Parent.Bindings[22].Value;
 
             Bounce(f0.Call(new object[] { closure.env.Bindings[0].Value, '(' }));
-            return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(closure.acp));
+            return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(closure.CallLoop));
         }
 
         object g66_loop(LexicalEnvironment penv, object[] args)
         {
-            var closure = new fn();
-            closure.acq = this;
+            var closure = new ReadListClosure();
+            closure.owner = this;
             closure.env = new LexicalEnvironment(penv, 1);
 
             var f0 = closure.env.Bindings[0];
@@ -164,46 +164,46 @@ namespace Lunula
 
             if (!Equal(Bounce(f2.Call(new object[] { closure.env.Bindings[0].Value })), (object)false))
             {
-                return closure.acr();
+                return closure.RaiseEof();
             }
 
             var f3 = (Procedure)closure.env.Parent.Parent.Bindings[15].Value;
 
             if (!Equal(Bounce(f3.Call(new object[] { closure.env.Bindings[0].Value })), (object)false))
             {
-                return closure.acs();
+                return closure.ConsumeAndLoop();
             }
 
             var f4 = (Procedure)closure.env.Parent.Parent.Bindings[8].Value;
 
             if (!Equal(Bounce(f4.Call(new object[] { closure.env.Bindings[0].Value })), (object)false))
             {
-                return closure.act();
+                return closure.SkipWhitespaceAndLoop();
             }
 
             var f5 = (Procedure)closure.env.Parent.Parent.Bindings[9].Value;
 
             if (!Equal(Bounce(f5.Call(new object[] { closure.env.Bindings[0].Value })), (object)false))
             {
-                return closure.acu();
+                return closure.ReadCloseParen();
             }
 
             var f6 = (Procedure)closure.env.Parent.Parent.Bindings[34].Value;
 
-            return !Equal(Bounce(f6.Call(new object[] { closure.env.Bindings[0].Value })), (object)false) ? closure.acv() : closure.acw();
+            return !Equal(Bounce(f6.Call(new object[] { closure.env.Bindings[0].Value })), (object)false) ? closure.PeekAndContinue() : closure.ReadFormAndLoop();
         }
 
         object g71_anonymous(LexicalEnvironment penv, object[] args)
         {
-            var closure = new fo();
-            closure.ada = this;
+            var closure = new ReadListPairClosure();
+            closure.owner = this;
             closure.env = new LexicalEnvironment(penv, 1);
 
             closure.env.Bindings[0].Value = args[0];
 
             var f0 = (Procedure)closure.env.Parent.Parent.Parent.Bindings[35].Value;
 
-            return !Equal(Bounce(f0.Call(new object[] { closure.env.Bindings[0].Value })), (object)false) ? closure.adb() : closure.adc();
+            return !Equal(Bounce(f0.Call(new object[] { closure.env.Bindings[0].Value })), (object)false) ? closure.ReadFormAndLoop() : closure.ReadDottedTail();
         }
 
         object g73_anonymous(LexicalEnvironment penv, object[] args)
@@ -222,8 +222,8 @@ namespace Lunula
 
         object g76_anonymous(LexicalEnvironment penv, object[] args)
         {
-            var closure = new fp();
-            closure.ade = this;
+            var closure = new ReadListErrorClosure();
+            closure.owner = this;
             closure.env = new LexicalEnvironment(penv, 1);
 
             closure.env.Bindings[0].Value = args[0];
@@ -231,7 +231,7 @@ namespace Lunula
             var f0 = (Procedure)closure.env.Parent.Parent.Parent.Parent.Parent.Bindings[30].Value;
             var f1 = Bounce(((Procedure)closure.env.Parent.Parent.Parent.Parent.Parent.Bindings[9].Value).Call(new object[] { closure.env.Bindings[0].Value }));
 
-            return !Equal(Bounce(f0.Call(new object[] { f1 })), (object)false) ? closure.adf() : (object)false;
+            return !Equal(Bounce(f0.Call(new object[] { f1 })), (object)false) ? closure.RaiseUnexpected() : (object)false;
         }
 
         object g61_read_char_verify(LexicalEnvironment penv, object[] args)
@@ -249,8 +249,8 @@ namespace Lunula
 
         object g62_anonymous(LexicalEnvironment penv, object[] args)
         {
-            var closure = new fq();
-            closure.adh = this;
+            var closure = new ReadCharVerifyClosure();
+            closure.owner = this;
             closure.env = new LexicalEnvironment(penv, 1);
 
             closure.env.Bindings[0].Value = args[0];
@@ -260,12 +260,12 @@ namespace Lunula
             var f2 = Bounce(f1.Call(new object[] { closure.env.Bindings[0].Value, closure.env.Parent.Bindings[1].Value }));
             var f3 = Bounce(f0.Call(new object[] { f2 }));
 
-            return !Equal(f3, (object)false) ? closure.adi() : (object)false;
+            return !Equal(f3, (object)false) ? closure.RaiseMismatch() : (object)false;
         }
 
         object g58_eat_whitespace(LexicalEnvironment penv, object[] args)
         {
-            var closure = new fr();
+            var closure = new ReadAndLoopClosure();
             closure.env = new LexicalEnvironment(penv, 2);
 
             closure.env.Bindings[0].Value = args[0];
@@ -278,7 +278,7 @@ namespace Lunula
             var f2 = (Procedure)closure.env.Parent.Bindings[15].Value;
             var f3 = Bounce(f2.Call(new object[] { closure.env.Bindings[1].Value }));
 
-            return !Equal(f3, (object)false) ? closure.adk() : (object)false;
+            return !Equal(f3, (object)false) ? closure.ReadAndLoop() : (object)false;
         }
 
         object g50_read_pound(LexicalEnvironment penv, object[] args)
@@ -297,8 +297,8 @@ namespace Lunula
 
         object g52_anonymous(LexicalEnvironment penv, object[] args)
         {
-            var closure = new fs();
-            closure.adm = this;
+            var closure = new ReadPoundDispatchClosure();
+            closure.owner = this;
             closure.env = new LexicalEnvironment(penv, 1);
 
             closure.env.Bindings[0].Value = args[0];
@@ -307,18 +307,18 @@ namespace Lunula
 
             if (!Equal(Bounce(f0.Call(new object[] { closure.env.Bindings[0].Value })), (object)false))
             {
-                return closure.adn();
+                return closure.RaiseEof();
             }
 
             var f1 = (Procedure)closure.env.Parent.Parent.Bindings[16].Value;
 
-            return !Equal(Bounce(f1.Call(new object[] { closure.env.Bindings[0].Value })), (object)false) ? closure.ado() : closure.adp();
+            return !Equal(Bounce(f1.Call(new object[] { closure.env.Bindings[0].Value })), (object)false) ? closure.ReadQuoted() : closure.ReadVector();
         }
 
         object g56_anonymous(LexicalEnvironment penv, object[] args)
         {
-            var closure = new ft();
-            closure.adr = this;
+            var closure = new InvalidLiteralClosure();
+            closure.owner = this;
             closure.env = new LexicalEnvironment(penv, 1);
 
             closure.env.Bindings[0].Value = args[0];
@@ -331,7 +331,7 @@ namespace Lunula
 
                 if (Equal(Bounce(f1.Call(new object[] { "f", closure.env.Bindings[0].Value })), (object)false))
                 {
-                    return closure.ads();
+                    return closure.RaiseInvalidLiteral();
                 }
                 else
                 {
@@ -346,8 +346,8 @@ namespace Lunula
 
         object g54_anonymous(LexicalEnvironment penv, object[] args)
         {
-            var closure = new fu();
-            closure.adu = this;
+            var closure = new CharacterLiteralClosure();
+            closure.owner = this;
             closure.env = new LexicalEnvironment(penv, 1);
 
             closure.env.Bindings[0].Value = args[0];
@@ -357,13 +357,13 @@ namespace Lunula
             var f2 = Bounce(f1.Call(new object[] { closure.env.Bindings[0].Value }));
             var f3 = Bounce(f0.Call(new object[] { 1d, f2 }));
 
-            return !Equal(f3, (object)false) ? closure.adv() : closure.adw();
+            return !Equal(f3, (object)false) ? closure.ReturnValue() : closure.InspectCharacterLiteral();
         }
 
         object g55_anonymous(LexicalEnvironment penv, object[] args)
         {
-            var closure = new fv();
-            closure.ady = this;
+            var closure = new CharacterVerifyClosure();
+            closure.owner = this;
             closure.env = new LexicalEnvironment(penv, 1);
 
             closure.env.Bindings[0].Value = args[0];
@@ -394,11 +394,11 @@ namespace Lunula
 
                                 if (!Equal(f7, (object)false))
                                 {
-                                    return closure.adz();
+                                    return closure.RaiseInvalidCharacter();
                                 }
                                 else
                                 {
-                                    return closure.aea();
+                                    return closure.ReturnChar();
                                 }
                             }
                             else
@@ -444,29 +444,29 @@ namespace Lunula
 
         object g47_anonymous(LexicalEnvironment penv, object[] args)
         {
-            var closure = new fw();
-            closure.aed = this;
+            var closure = new StringResultClosure();
+            closure.owner = this;
             closure.env = new LexicalEnvironment(penv, 1);
 
             closure.env.Bindings[0].Value = args[0];
 
-            return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(closure.aee));
+            return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(closure.ConvertAndContinue));
         }
 
         object g48_anonymous(LexicalEnvironment penv, object[] args)
         {
-            var closure = new fx();
+            var closure = new SymbolClosure();
             closure.env = new LexicalEnvironment(penv, 1);
 
             closure.env.Bindings[0].Value = args[0];
 
-            return !Equal(closure.env.Bindings[0].Value, (object)false) ? closure.env.Bindings[0].Value : Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(closure.aef));
+            return !Equal(closure.env.Bindings[0].Value, (object)false) ? closure.env.Bindings[0].Value : Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(closure.MakeSymbol));
         }
 
         object g14_read_tokens(LexicalEnvironment penv, object[] args)
         {
-            var closure = new fy();
-            closure.aeg = this;
+            var closure = new ConsFormsClosure();
+            closure.owner = this;
             closure.env = new LexicalEnvironment(penv, 2);
 
             closure.env.Bindings[0].Value = args[0];
@@ -486,11 +486,11 @@ namespace Lunula
 
                 if (!Equal(f5, (object)false))
                 {
-                    return closure.aeh();
+                    return closure.SkipAndConsForms();
                 }
                 else
                 {
-                    return closure.aei();
+                    return closure.ConsForms();
                 }
             }
             else
@@ -686,12 +686,12 @@ namespace Lunula
 
         object g10_read_from_string(LexicalEnvironment penv, object[] args)
         {
-            var closure = new fz();
+            var closure = new ComposeClosure();
             closure.env = new LexicalEnvironment(penv, 1);
 
             closure.env.Bindings[0].Value = args[0];
 
-            return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(closure.aej));
+            return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(closure.Apply));
         }
 
         object g7_peek_char(LexicalEnvironment penv, object[] args)
