@@ -1,0 +1,11 @@
+namespace Lunula
+{
+  public partial class Lunula
+  {
+    private sealed partial class ef
+    {
+      public LexicalEnvironment env;
+      public Lunula xc;
+    }
+  }
+}
