@@ -156,7 +156,7 @@ namespace Lunula
 
             var f2 = (Procedure)closure.env.Parent.Parent.Parent.Bindings[31].Value;
 
-            if (!Equal(Bounce(f2.Call(new object[] { closure.env.Bindings[0].Value, '\r' })), (object)false))
+            if (!Equal(Bounce(f2.Call(new object[] { closure.env.Bindings[0].Value, '\n' })), (object)false))
             {
                 return closure.zp();
             }
