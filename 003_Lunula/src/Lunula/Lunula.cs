@@ -7,7 +7,6 @@ using System.Collections.Generic;
 #pragma warning disable 162 //Unrechable code detected.
 namespace Lunula {
     public partial class Lunula {
-        private LexicalEnvironment env;
 public static object MakeCons(object car, object cdr) {
     return Cons.MakeCons(car, cdr);
 }
@@ -209,8 +208,9 @@ public static object GetStdOut() {
     return Console.Out;
 }
 private static System.Func<object> li;
+static PeekableTextReaderAdapter stdIn;
 public static object GetStdIn() {
-            return new PeekableTextReaderAdapter(Console.In);
+            return stdIn ?? (stdIn = new PeekableTextReaderAdapter(Console.In));
 }
 private static System.Func<object> lj;
 public static object GetStdError() {
