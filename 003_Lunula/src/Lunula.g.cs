@@ -38,7 +38,7 @@ namespace Lunula
             System.Func<object> tmp1 = delegate () 
             {
                 Lunula.LexicalEnvironment env1 = env0;
-                return Bounce(((Lunula.Procedure)(env1.Bindings[1].Value)).Call(new object[]{env1.Parent.Bindings[1].Value, Bounce(((Lunula.Procedure)(env1.Parent.Parent.Bindings[89].Value)).Call(new object[]{})), env1.Parent.Parent.Bindings[35].Value, env1.Parent.Parent.Bindings[37].Value, env1.Parent.Bindings[0].Value, env1.Parent.Parent.Bindings[27].Value, env1.Parent.Parent.Bindings[29].Value, env1.Parent.Parent.Bindings[30].Value, env1.Parent.Parent.Bindings[36].Value, env1.Parent.Parent.Bindings[38].Value, env1.Parent.Parent.Bindings[39].Value, env1.Parent.Parent.Bindings[43].Value, env1.Parent.Parent.Bindings[45].Value, env1.Parent.Parent.Bindings[47].Value, env1.Parent.Parent.Bindings[48].Value, env1.Parent.Parent.Bindings[49].Value, env1.Parent.Parent.Bindings[50].Value, env1.Parent.Parent.Bindings[54].Value, env1.Parent.Parent.Bindings[56].Value, env1.Parent.Parent.Bindings[57].Value, env1.Parent.Parent.Bindings[58].Value, env1.Parent.Parent.Bindings[59].Value, env1.Parent.Parent.Bindings[60].Value, env1.Parent.Parent.Bindings[61].Value, env1.Parent.Parent.Bindings[62].Value, env1.Parent.Parent.Bindings[63].Value, env1.Parent.Parent.Bindings[64].Value, env1.Parent.Parent.Bindings[22].Value}));
+                return (new Lunula.Procedure("anonymous", env1, g133_anonymous)).Call(new object[]{Bounce(((Lunula.Procedure)(env1.Parent.Bindings[2].Value)).Call(new object[]{env1.Bindings[0].Value, 0d, Bounce(((Lunula.Procedure)(env1.Parent.Bindings[45].Value)).Call(new object[]{}))}))});
             };
             return Lunula.Cons.MakeCons(tmp0, tmp1);
         }
@@ -68,46 +68,46 @@ namespace Lunula
                                         {
                                             if (!Equal(Bounce(((Lunula.Procedure)(env0.Parent.Parent.Bindings[42].Value)).Call(new object[]{env0.Bindings[1].Value})), false))
                                             {
-                                                tmp2 = env0.Bindings[1].Value;
+                                                tmp2 = Lunula.Cons.MakeCons(Lunula.Symbol.TRAMPOLINE, new System.Func<object>(() => ((Lunula.Procedure)(env0.Parent.Parent.Bindings[21].Value)).Call(new object[]{env0.Bindings[0].Value})));
                                             }
                                             else
                                             {
-                                                tmp2 = false;
+                                                tmp2 = Lunula.Cons.MakeCons(Lunula.Symbol.TRAMPOLINE, new System.Func<object>(() => ((Lunula.Procedure)(env0.Parent.Parent.Bindings[17].Value)).Call(new object[]{env0.Bindings[0].Value})));
                                             }
                                         }
                                         else
                                         {
-                                            tmp2 = env0.Bindings[1].Value;
+                                            tmp2 = Lunula.Cons.MakeCons(Lunula.Symbol.TRAMPOLINE, new System.Func<object>(() => ((Lunula.Procedure)(env0.Parent.Parent.Bindings[41].Value)).Call(new object[]{env0.Bindings[0].Value})));
                                         }
                                     }
                                     else
                                     {
-                                        tmp2 = env0.Bindings[1].Value;
+                                        tmp2 = Lunula.Cons.MakeCons(Lunula.Symbol.TRAMPOLINE, new System.Func<object>(() => ((Lunula.Procedure)(env0.Parent.Parent.Bindings[38].Value)).Call(new object[]{env0.Bindings[0].Value})));
                                     }
                                 }
                                 else
                                 {
-                                    tmp2 = env0.Bindings[1].Value;
+                                    tmp2 = Lunula.Cons.MakeCons(Lunula.Symbol.TRAMPOLINE, new System.Func<object>(() => ((Lunula.Procedure)(env0.Parent.Parent.Bindings[37].Value)).Call(new object[]{env0.Bindings[0].Value})));
                                 }
                             }
                             else
                             {
-                                tmp2 = env0.Bindings[1].Value;
+                                tmp2 = Lunula.Cons.MakeCons(Lunula.Symbol.TRAMPOLINE, new System.Func<object>(() => ((Lunula.Procedure)(env0.Parent.Parent.Bindings[36].Value)).Call(new object[]{env0.Bindings[0].Value})));
                             }
                         }
                         else
                         {
-                            tmp2 = env0.Bindings[1].Value;
+                            Bounce(((Lunula.Procedure)(env0.Parent.Parent.Bindings[33].Value)).Call(new object[]{env0.Bindings[0].Value})); tmp2 = Lunula.Cons.MakeCons(Lunula.Symbol.TRAMPOLINE, new System.Func<object>(() => ((Lunula.Procedure)(env0.Parent.Parent.Bindings[4].Value)).Call(new object[]{env0.Bindings[0].Value})));
                         }
                     }
                     else
                     {
-                        tmp2 = env0.Bindings[1].Value;
+                        Bounce(((Lunula.Procedure)(env0.Parent.Parent.Bindings[0].Value)).Call(new object[]{env0.Bindings[0].Value})); tmp2 = Lunula.Cons.MakeCons(Lunula.Symbol.TRAMPOLINE, new System.Func<object>(() => ((Lunula.Procedure)(env0.Parent.Parent.Bindings[4].Value)).Call(new object[]{env0.Bindings[0].Value})));
                     }
                 }
                 else
                 {
-                    tmp2 = env0.Bindings[1].Value;
+                    tmp2 = Lunula.Cons.MakeCons(Lunula.Symbol.TRAMPOLINE, new System.Func<object>(() => ((Lunula.Procedure)(env0.Parent.Parent.Bindings[32].Value)).Call(new object[]{env0.Bindings[0].Value})));
                 }
             }
             else
@@ -296,7 +296,7 @@ namespace Lunula
             System.Func<object> tmp29 = delegate () 
             {
                 Lunula.LexicalEnvironment env1 = env0;
-                return Bounce(((Lunula.Procedure)(env1.Bindings[1].Value)).Call(new object[]{}));
+                return ((Lunula.Procedure)(env1.Parent.Bindings[20].Value)).Call(new object[]{Bounce(((Lunula.Procedure)(env1.Bindings[1].Value)).Call(new object[]{}))});
             };
             return Lunula.Cons.MakeCons(tmp28, tmp29);
         }
@@ -313,7 +313,7 @@ namespace Lunula
                 {
                     if (Equal(Bounce(((Lunula.Procedure)(env0.Parent.Parent.Bindings[11].Value)).Call(new object[]{env0.Bindings[0].Value})), false))
                     {
-                        tmp30 = Lunula.Cons.MakeCons(Bounce(((Lunula.Procedure)(env0.Parent.Parent.Parent.Bindings[114].Value)).Call(new object[]{Bounce(((Lunula.Procedure)(env0.Parent.Parent.Parent.Bindings[113].Value)).Call(new object[]{Bounce(((Lunula.Procedure)(env0.Parent.Parent.Parent.Bindings[110].Value)).Call(new object[]{Bounce(((Lunula.Procedure)(env0.Parent.Parent.Parent.Bindings[111].Value)).Call(new object[]{})), env0.Parent.Parent.Parent.Bindings[112].Value, Bounce(((Lunula.Procedure)(env0.Parent.Parent.Parent.Bindings[109].Value)).Call(new object[]{}))}))}))})), env0.Bindings[0].Value);
+                        tmp30 = Lunula.Cons.MakeCons(env0.Bindings[0].Value, Bounce(((Lunula.Procedure)(env0.Parent.Bindings[1].Value)).Call(new object[]{})));
                     }
                     else
                     {
@@ -322,12 +322,12 @@ namespace Lunula
                 }
                 else
                 {
-                    tmp30 = env0.Parent.Parent.Bindings[1].Value;
+                    tmp30 = (new Lunula.Procedure("anonymous", env0, g104_anonymous)).Call(new object[]{Bounce(((Lunula.Procedure)(env0.Parent.Parent.Bindings[0].Value)).Call(new object[]{env0.Parent.Bindings[0].Value}))});
                 }
             }
             else
             {
-                tmp30 = Bounce(((Lunula.Procedure)(env0.Parent.Parent.Bindings[1].Value)).Call(new object[]{env0.Bindings[0].Value}));
+                tmp30 = Lunula.Cons.MakeCons(Lunula.Symbol.TRAMPOLINE, new System.Func<object>(() => ((Lunula.Procedure)(env0.Parent.Parent.Bindings[23].Value)).Call(new object[]{g105_read_quoted_string, "unexpected eof while reading"})));
             }
             return tmp30;
         }
@@ -374,7 +374,7 @@ namespace Lunula
             {
                 tmp31 = '\n';
             }
-            return tmp31;
+            return Lunula.Cons.MakeCons(tmp31, Bounce(((Lunula.Procedure)(env0.Parent.Parent.Bindings[1].Value)).Call(new object[]{})));
         }
         private object g91_read_comment(Lunula.LexicalEnvironment penv, object[] args)
         {
@@ -401,7 +401,7 @@ namespace Lunula
             object tmp36;
             if (!Equal(Bounce(((Lunula.Procedure)(env0.Parent.Parent.Bindings[30].Value)).Call(new object[]{Bounce((new Lunula.Procedure("anonymous", env0, g99_anonymous)).Call(new object[]{Bounce(((Lunula.Procedure)(env0.Parent.Parent.Bindings[6].Value)).Call(new object[]{env0.Bindings[1].Value}))}))})), false))
             {
-                tmp36 = env0.Bindings[1].Value;
+                tmp36 = Lunula.Cons.MakeCons(Lunula.Symbol.TRAMPOLINE, new System.Func<object>(() => ((Lunula.Procedure)(env0.Parent.Bindings[1].Value)).Call(new object[]{env0.Bindings[0].Value})));
             }
             else
             {
@@ -426,7 +426,7 @@ namespace Lunula
                 System.Func<object> tmp40 = delegate () 
                 {
                     Lunula.LexicalEnvironment env1 = env0;
-                    return env1.Bindings[0].Value;
+                    return (new Lunula.Procedure("anonymous", env1, g100_anonymous)).Call(new object[]{Bounce(((Lunula.Procedure)(env1.Parent.Parent.Parent.Bindings[40].Value)).Call(new object[]{env1.Parent.Bindings[1].Value, '\n'}))});
                 };
                 tmp38 = Lunula.Cons.MakeCons(tmp39, tmp40);
             }
@@ -461,14 +461,7 @@ namespace Lunula
             {
                 Lunula.LexicalEnvironment env1 = env0;
                 object tmp44;
-                if (Equal(((Lunula.Procedure)(env1.Parent.Parent.Bindings[6].Value)).Call(new object[]{Bounce(((Lunula.Procedure)(env1.Parent.Parent.Bindings[0].Value)).Call(new object[]{env1.Parent.Bindings[0].Value}))}), false))
-                {
-                    tmp44 = Bounce(((Lunula.Procedure)(env1.Parent.Parent.Parent.Bindings[114].Value)).Call(new object[]{Bounce(((Lunula.Procedure)(env1.Parent.Parent.Parent.Bindings[113].Value)).Call(new object[]{Bounce(((Lunula.Procedure)(env1.Parent.Parent.Parent.Bindings[110].Value)).Call(new object[]{Bounce(((Lunula.Procedure)(env1.Parent.Parent.Parent.Bindings[111].Value)).Call(new object[]{})), env1.Parent.Parent.Parent.Bindings[112].Value, Bounce(((Lunula.Procedure)(env1.Parent.Parent.Parent.Bindings[109].Value)).Call(new object[]{}))}))}))}));
-                }
-                else
-                {
-                    tmp44 = env1.Parent.Parent.Bindings[1].Value;
-                }
+                tmp44 = (new Lunula.Procedure("anonymous", env1, g88_anonymous)).Call(new object[]{Bounce(((Lunula.Procedure)(env1.Parent.Bindings[1].Value)).Call(new object[]{env1.Bindings[0].Value}))});
                 return tmp44;
             };
             return Lunula.Cons.MakeCons(tmp42, tmp43);
@@ -488,18 +481,18 @@ namespace Lunula
                     System.Func<object> tmp47 = delegate () 
                     {
                         Lunula.LexicalEnvironment env1 = env0;
-                        return env1.Bindings[0].Value;
+                        Bounce(((Lunula.Procedure)(env1.Parent.Parent.Bindings[0].Value)).Call(new object[]{env1.Parent.Bindings[0].Value})); return Lunula.Cons.MakeCons(Bounce(((Lunula.Procedure)(env1.Parent.Parent.Bindings[18].Value)).Call(new object[]{"unquote-splicing"})), Lunula.Cons.MakeCons(Bounce(((Lunula.Procedure)(env1.Parent.Parent.Bindings[4].Value)).Call(new object[]{env1.Parent.Bindings[0].Value})), null));
                     };
                     tmp45 = Lunula.Cons.MakeCons(tmp46, tmp47);
                 }
                 else
                 {
-                    tmp45 = Lunula.Utilities.EofObject;
+                    tmp45 = Lunula.Cons.MakeCons(Bounce(((Lunula.Procedure)(env0.Parent.Parent.Bindings[18].Value)).Call(new object[]{"unquote"})), Lunula.Cons.MakeCons(Bounce(((Lunula.Procedure)(env0.Parent.Parent.Bindings[4].Value)).Call(new object[]{env0.Parent.Bindings[0].Value})), null));
                 }
             }
             else
             {
-                tmp45 = Lunula.Utilities.EofObject;
+                tmp45 = Lunula.Cons.MakeCons(Lunula.Symbol.TRAMPOLINE, new System.Func<object>(() => ((Lunula.Procedure)(env0.Parent.Parent.Bindings[23].Value)).Call(new object[]{g52_read_pound, "unexpected eof while reading"})));
             }
             return tmp45;
         }
@@ -556,31 +549,31 @@ namespace Lunula
                         {
                             if (!Equal(Bounce(((Lunula.Procedure)(env0.Parent.Parent.Bindings[34].Value)).Call(new object[]{env0.Bindings[0].Value})), false))
                             {
-                                tmp57 = Lunula.Cons.MakeCons(Bounce(((Lunula.Procedure)(env0.Parent.Parent.Parent.Bindings[114].Value)).Call(new object[]{Bounce(((Lunula.Procedure)(env0.Parent.Parent.Parent.Bindings[113].Value)).Call(new object[]{Bounce(((Lunula.Procedure)(env0.Parent.Parent.Parent.Bindings[110].Value)).Call(new object[]{Bounce(((Lunula.Procedure)(env0.Parent.Parent.Parent.Bindings[111].Value)).Call(new object[]{})), env0.Parent.Parent.Parent.Bindings[112].Value, Bounce(((Lunula.Procedure)(env0.Parent.Parent.Parent.Bindings[109].Value)).Call(new object[]{}))}))}))})), Bounce(((Lunula.Procedure)(env0.Parent.Parent.Bindings[1].Value)).Call(new object[]{env0.Bindings[0].Value})));
+                                tmp57 = (new Lunula.Procedure("anonymous", env0, g70_anonymous)).Call(new object[]{Bounce(((Lunula.Procedure)(env0.Parent.Parent.Bindings[1].Value)).Call(new object[]{env0.Parent.Bindings[0].Value, 1d}))});
                             }
                             else
                             {
-                                tmp57 = Utilities.EofObject;
+                                tmp57 = Lunula.Cons.MakeCons(Bounce(((Lunula.Procedure)(env0.Parent.Parent.Bindings[4].Value)).Call(new object[]{env0.Parent.Bindings[0].Value})), Bounce(((Lunula.Procedure)(env0.Parent.Bindings[1].Value)).Call(new object[]{})));
                             }
                         }
                         else
                         {
-                            tmp57 = Utilities.EofObject;
+                            Bounce(((Lunula.Procedure)(env0.Parent.Parent.Bindings[22].Value)).Call(new object[]{env0.Parent.Bindings[0].Value, ')'})); tmp57 = null;
                         }
                     }
                     else
                     {
-                        tmp57 = Utilities.EofObject;
+                        Bounce(((Lunula.Procedure)(env0.Parent.Parent.Bindings[33].Value)).Call(new object[]{env0.Parent.Bindings[0].Value})); tmp57 = Lunula.Cons.MakeCons(Lunula.Symbol.TRAMPOLINE, new System.Func<object>(() => ((Lunula.Procedure)(env0.Parent.Bindings[1].Value)).Call(new object[]{})));
                     }
                 }
                 else
                 {
-                    tmp57 = Utilities.EofObject;
+                    Bounce(((Lunula.Procedure)(env0.Parent.Parent.Bindings[29].Value)).Call(new object[]{env0.Parent.Bindings[0].Value})); tmp57 = Lunula.Cons.MakeCons(Lunula.Symbol.TRAMPOLINE, new System.Func<object>(() => ((Lunula.Procedure)(env0.Parent.Bindings[1].Value)).Call(new object[]{})));
                 }
             }
             else
             {
-                tmp57 = Bounce(((Lunula.Procedure)(env0.Parent.Parent.Bindings[1].Value)).Call(new object[]{env0.Bindings[0].Value}));
+                tmp57 = Lunula.Cons.MakeCons(Lunula.Symbol.TRAMPOLINE, new System.Func<object>(() => ((Lunula.Procedure)(env0.Parent.Parent.Bindings[23].Value)).Call(new object[]{g66_read_list, "unexpected eof while reading"})));
             }
             return tmp57;
         }
