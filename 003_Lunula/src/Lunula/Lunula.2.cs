@@ -12,7 +12,7 @@ public partial class Lunula {
         var v236_args = Cons.Car(ConsFromArray(parms.Skip(1).ToArray(), 0));
 
         return Cons.MakeCons(Symbol.TRAMPOLINE,
-                      (Func<object>)(() => Bounce(((Procedure)env2.Parent.Bindings[35].Value)
+                      (Func<object>)(() => Bounce(((Procedure)env2.Bindings[138].Value)
                                       .Call(v235_fun, v236_args))));
       })//end lambda
     );//end define
@@ -308,7 +308,7 @@ return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(()=>{ return (((Procedu
 
 object g1012_loop(LexicalEnvironment penv, object[] args) { var env0 = new LexicalEnvironment(penv, 0);
 //(define (loop)
-if(args.Length>0) throw new LunulaException("Too many arguments given to function 'loop'.  Expected 0 but got " + args.Length.ToString());if(args.Length<0) throw new LunulaException("Too few arguments given to function 'loop'.  Expected 0 but got " + args.Length.ToString());return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(()=>{ return (((Procedure)env0.Parent.Bindings[68].Value).Call(new object[]{"> ", Bounce(((Procedure)env0.Parent.Bindings[161].Value).Call())})); }));
+if(args.Length>0) throw new LunulaException("Too many arguments given to function 'loop'.  Expected 0 but got " + args.Length.ToString());if(args.Length<0) throw new LunulaException("Too few arguments given to function 'loop'.  Expected 0 but got " + args.Length.ToString());return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(()=>{ return (((Procedure)env0.Parent.Parent.Bindings[164].Value).Call(new object[]{new Procedure("anonymous", env0, g1013_anonymous), new Procedure("anonymous", env0, g1018_anonymous)})); }));
 }
 }
 }

@@ -34,19 +34,7 @@ namespace Lunula{
 									}
 									
 									env.Bindings[0].Value = args[0];env.Bindings[1].Value = args[1];
-									return (Equal(Bounce(new Procedure("anonymous", env, g566_anonymous).Call(new object[]{Bounce(((Procedure)env.Parent.Bindings[77].Value).Call(new object[]{env.Bindings[0].Value}))})), ((object)(false))))
-									? ((Equal(Bounce(new Procedure("anonymous", env, g574_anonymous).Call(new object[]{Bounce(((Procedure)env.Parent.Bindings[155].Value).Call(new object[]{env.Bindings[0].Value}))})), ((object)(false))))
-									? ((Equal(Bounce(new Procedure("anonymous", env, g582_anonymous).Call(new object[]{Bounce(((Procedure)env.Parent.Bindings[75].Value).Call(new object[]{env.Bindings[0].Value}))})), ((object)(false))))
-									? ((Equal(Bounce(new Procedure("anonymous", env, g590_anonymous).Call(new object[]{Bounce(((Procedure)env.Parent.Bindings[76].Value).Call(new object[]{env.Bindings[0].Value}))})), ((object)(false))))
-									? ((Equal(Bounce(new Procedure("anonymous", env, g598_anonymous).Call(new object[]{Bounce(((Procedure)env.Parent.Bindings[66].Value).Call(new object[]{env.Bindings[0].Value}))})), ((object)(false))))
-									? ((Equal(Bounce(new Procedure("anonymous", env, g606_anonymous).Call(new object[]{Bounce(((Procedure)env.Parent.Bindings[74].Value).Call(new object[]{env.Bindings[0].Value}))})), ((object)(false))))
-									? (new Procedure("anonymous", env, g607_anonymous).Call(new object[]{Bounce(((Procedure)env.Parent.Bindings[75].Value).Call(new object[]{env.Bindings[0].Value}))}))
-									: ((object)(true)))
-									: ((object)(true)))
-									: ((object)(true)))
-									: ((object)(true)))
-									: ((object)(true)))
-									: ((object)(true));
+									return Equal(env.Bindings[0].Value, env.Bindings[1].Value);
 											}
 											private object g606_anonymous(LexicalEnvironment penv, object[] args){
 										LexicalEnvironment env = new LexicalEnvironment(penv, 1);
@@ -342,7 +330,7 @@ namespace Lunula{
 									
 									env.Bindings[0].Value = ConsFromArray(args, 0);
 									return Cons.MakeCons(Symbol.TRAMPOLINE, () => {
-									return ((Procedure)env.Parent.Bindings[543].Value).Call(new object[]{env.Bindings[0].Value});
+									return (new Procedure("anonymous", env, g544_anonymous)).Call(new object[]{Bounce(((Procedure)env.Parent.Bindings[2].Value).Call(new object[]{env.Bindings[0].Value, 0d, g545_unspecified})), Bounce(((Procedure)env.Parent.Bindings[2].Value).Call(new object[]{env.Bindings[0].Value, 1d, "An error has occured"})), Bounce(((Procedure)env.Parent.Bindings[160].Value).Call(new object[]{env.Bindings[0].Value, 2d}))});
 										});
 										}
 										private object g544_anonymous(LexicalEnvironment penv, object[] args){
@@ -360,7 +348,7 @@ namespace Lunula{
 									
 									env.Bindings[0].Value = args[0];env.Bindings[1].Value = args[1];env.Bindings[2].Value = args[2];
 									return Cons.MakeCons(Symbol.TRAMPOLINE, () => {
-									return (((Procedure)env.Parent.Bindings[540].Value).Call(new object[]{(new Procedure("anonymous", env, g545_anonymous)), env.Bindings[0].Value, env.Bindings[1].Value, env.Bindings[2].Value}));
+									return (((Procedure)env.Parent.Parent.Bindings[163].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Parent.Bindings[79].Value).Call(new object[]{"~A: ~A", env.Bindings[0].Value, Bounce(((Procedure)env.Parent.Parent.Bindings[138].Value).Call(new object[]{env.Parent.Parent.Bindings[79].Value, env.Bindings[1].Value, env.Bindings[2].Value}))}))}));
 										});
 										}
 										private object g540_fail(LexicalEnvironment penv, object[] args){
@@ -437,7 +425,7 @@ namespace Lunula{
 									
 									env.Bindings[0].Value = args[0];env.Bindings[1].Value = ConsFromArray(args, 1);
 									return Cons.MakeCons(Symbol.TRAMPOLINE, () => {
-									return (new Procedure("anonymous", env, g532_anonymous)).Call(new object[]{Apply(env.Bindings[0].Value, env.Bindings[1].Value)});
+									return (new Procedure("anonymous", env, g532_anonymous)).Call(new object[]{Bounce(((Procedure)env.Parent.Bindings[122].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Bindings[121].Value).Call(new object[]{env.Bindings[1].Value})), Bounce(((Procedure)env.Parent.Bindings[26].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Bindings[120].Value).Call(new object[]{env.Bindings[1].Value}))}))}))});
 										});
 										}
 										private object g532_anonymous(LexicalEnvironment penv, object[] args){
@@ -473,10 +461,10 @@ namespace Lunula{
 									return ((Equal(Bounce(((Procedure)env.Parent.Bindings[66].Value).Call(new object[]{env.Bindings[0].Value})), ((object)(false))))
 									? ((!Equal(Bounce(((Procedure)env.Parent.Bindings[24].Value).Call(new object[]{0d, env.Bindings[1].Value})), ((object)(false))))
 									? new Func<object>(() => {
-									return null;
+									return env.Bindings[0].Value;
 																}).Invoke()
 									: new Func<object>(() => {
-									return ((Procedure)env.Parent.Bindings[55].Value).Call(new object[]{(((Procedure)env.Parent.Bindings[56].Value).Call(new object[]{env.Bindings[1].Value})), (((Procedure)env.Parent.Bindings[57].Value).Call(new object[]{env.Bindings[0].Value}))});
+									return ((Procedure)env.Parent.Bindings[160].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Bindings[67].Value).Call(new object[]{env.Bindings[0].Value})), Bounce(((Procedure)env.Parent.Bindings[133].Value).Call(new object[]{env.Bindings[1].Value, 1d}))});
 																}).Invoke())
 									: new Func<object>(() => {
 									return null;
@@ -501,13 +489,13 @@ namespace Lunula{
 									return ((Equal(Bounce(((Procedure)env.Parent.Bindings[66].Value).Call(new object[]{env.Bindings[0].Value})), ((object)(false))))
 									? ((!Equal(Bounce(((Procedure)env.Parent.Bindings[24].Value).Call(new object[]{0d, env.Bindings[1].Value})), ((object)(false))))
 									? new Func<object>(() => {
-									return env.Bindings[2].Value;
+									return Bounce(((Procedure)env.Parent.Bindings[26].Value).Call(new object[]{env.Bindings[0].Value}));
 																}).Invoke()
 									: new Func<object>(() => {
-									return Bounce(((Procedure)env.Parent.Bindings[529].Value).Call(new object[]{(((Procedure)env.Parent.Bindings[56].Value).Call(new object[]{env.Bindings[1].Value})), (((Procedure)env.Parent.Bindings[57].Value).Call(new object[]{env.Bindings[0].Value}))}));
+									return Bounce(((Procedure)env.Parent.Bindings[2].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Bindings[67].Value).Call(new object[]{env.Bindings[0].Value})), Bounce(((Procedure)env.Parent.Bindings[133].Value).Call(new object[]{env.Bindings[1].Value, 1d})), env.Bindings[2].Value}));
 																}).Invoke())
 									: new Func<object>(() => {
-									return ((Procedure)env.Parent.Bindings[57].Value).Call(new object[]{env.Bindings[0].Value});
+									return env.Bindings[2].Value;
 															}).Invoke());
 										}
 										private object g525_procedure_name(LexicalEnvironment penv, object[] args){
