@@ -267,7 +267,7 @@ namespace Lunula{
 									
 									
 									return Cons.MakeCons(Symbol.TRAMPOLINE, () => {
-									return Exit(0);
+									return Exit(0d);
 										});
 										}
 										private object g552_exit(LexicalEnvironment penv, object[] args){
@@ -425,7 +425,7 @@ namespace Lunula{
 									
 									env.Bindings[0].Value = args[0];env.Bindings[1].Value = ConsFromArray(args, 1);
 									return Cons.MakeCons(Symbol.TRAMPOLINE, () => {
-									return (new Procedure("anonymous", env, g532_anonymous)).Call(new object[]{Bounce(((Procedure)env.Parent.Bindings[122].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Bindings[121].Value).Call(new object[]{env.Bindings[1].Value})), Bounce(((Procedure)env.Parent.Bindings[26].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Bindings[120].Value).Call(new object[]{env.Bindings[1].Value}))}))}))});
+									return (new Procedure("anonymous", env, g532_anonymous)).Call(new object[]{Bounce(((Procedure)env.Parent.Bindings[122].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Bindings[121].Value).Call(new object[]{env.Bindings[1].Value})), Bounce(((Procedure)env.Parent.Bindings[120].Value).Call(new object[]{env.Bindings[1].Value}))}))});
 										});
 										}
 										private object g532_anonymous(LexicalEnvironment penv, object[] args){
