@@ -87,7 +87,7 @@ public object qf() {
 return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(() => ((Procedure)env.Parent.Parent.Parent.Bindings[225].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Parent.Parent.Bindings[206].Value).Call(new object[]{env.Parent.Bindings[0].Value})), env.Parent.Bindings[1].Value})));
 }
 public object qg() {
-return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(() => ((Procedure)env.Parent.Parent.Parent.Bindings[225].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Parent.Parent.Bindings[174].Value).Call(new object[]{env.Parent.Bindings[0].Value})), env.Parent.Bindings[1].Value})));
+return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(() => ((Procedure)env.Parent.Parent.Parent.Bindings[225].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Parent.Parent.Bindings[174].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Parent.Parent.Bindings[67].Value).Call(new object[]{env.Parent.Bindings[0].Value}))})), env.Parent.Bindings[1].Value})));
 }
 public object qh() {
 return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(() => ((Procedure)env.Parent.Parent.Parent.Bindings[225].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Parent.Parent.Bindings[209].Value).Call(new object[]{env.Parent.Bindings[0].Value})), env.Parent.Bindings[1].Value})));
