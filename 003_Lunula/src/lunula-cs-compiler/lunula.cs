@@ -17,7 +17,7 @@ env.Bindings[1].Value = args[1];
 env.Bindings[2].Value = args[2];
 return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(delegate() {
 return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(delegate() {
-return Bounce(((Procedure)env.Parent.Parent.Bindings[24].Value).Call(new object[]{env.Bindings[2].Value}));
+return Bounce(((Procedure)env.Parent.Bindings[79].Value).Call(new object[]{"(new Func<object>(() => { ~A }))()",Bounce(((Procedure)env.Parent.Bindings[181].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Bindings[67].Value).Call(new object[]{env.Bindings[0].Value})),env.Bindings[1].Value,env.Bindings[2].Value}))}));
 }));
 }));
 }
@@ -44,7 +44,7 @@ env.Bindings[2].Value = args[2];
 return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(delegate() {
 return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(delegate() {
 return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(delegate() {
-return Bounce(((Procedure)env.Parent.Parent.Parent.Parent.Bindings[26].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Parent.Parent.Bindings[24].Value).Call(new object[]{env.Bindings[1].Value,env.Bindings[2].Value})),"("}));
+return new Procedure("anonymous", env, g818_anonymous).Call(new object[]{Bounce(((Procedure)env.Parent.Bindings[67].Value).Call(new object[]{env.Bindings[0].Value}))});
 }));
 }));
 }));
@@ -56,7 +56,7 @@ if (args.Length < 1) throw new LunulaException("Too few arguments given to funct
 env.Bindings[0].Value = args[0];
 return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(delegate() {
 return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(delegate() {
-return Bounce(((Procedure)env.Parent.Parent.Bindings[24].Value).Call(new object[]{env.Bindings[0].Value}));
+return Bounce(((Procedure)env.Parent.Parent.Bindings[79].Value).Call(new object[]{!Equal(env.Parent.Bindings[2].Value,false) ? "Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(() => ((Procedure) ~A).Call(new object[]{~A})))" : "Bounce(((Procedure) ~A).Call(new object[]{~A}))",Bounce(((Procedure)env.Parent.Parent.Bindings[182].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Parent.Bindings[26].Value).Call(new object[]{env.Parent.Bindings[0].Value})),env.Parent.Bindings[1].Value,false})),Bounce(((Procedure)env.Parent.Parent.Bindings[200].Value).Call(new object[]{env.Bindings[0].Value,env.Parent.Bindings[1].Value}))}));
 }));
 }));
 }
@@ -67,9 +67,9 @@ if (args.Length < 2) throw new LunulaException("Too few arguments given to funct
 env.Bindings[0].Value = args[0];
 env.Bindings[1].Value = args[1];
 return Equal(Bounce(((Procedure)env.Parent.Bindings[66].Value).Call(new object[]{env.Bindings[0].Value})),false) ? !Equal(Bounce(((Procedure)env.Parent.Bindings[66].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Bindings[67].Value).Call(new object[]{env.Bindings[0].Value}))})),false) ? new Func<object>(delegate() {
-return Bounce(((Procedure)env.Parent.Bindings[26].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Bindings[70].Value).Call(new object[]{env.Bindings[1].Value,env.Bindings[0].Value})),", "}));
+return Bounce(((Procedure)env.Parent.Bindings[182].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Bindings[26].Value).Call(new object[]{env.Bindings[0].Value})),env.Bindings[1].Value,false}));
 }).Invoke() : new Func<object>(delegate() {
-return "";
+return Bounce(((Procedure)env.Parent.Bindings[79].Value).Call(new object[]{"~A, ~A",Bounce(((Procedure)env.Parent.Bindings[182].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Bindings[26].Value).Call(new object[]{env.Bindings[0].Value})),env.Bindings[1].Value,false})),Bounce(((Procedure)env.Parent.Bindings[200].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Bindings[67].Value).Call(new object[]{env.Bindings[0].Value})),env.Bindings[1].Value}))}));
 }).Invoke() : new Func<object>(delegate() {
 return "\n";
 }).Invoke();
@@ -93,7 +93,7 @@ return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(delegate() {
 return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(delegate() {
 return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(delegate() {
 return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(delegate() {
-return Bounce(((Procedure)env.Parent.Parent.Bindings[24].Value).Call(new object[]{env.Bindings[1].Value}));
+return new Procedure("anonymous", env, g813_anonymous).Call(new object[]{Bounce(((Procedure)env.Parent.Bindings[88].Value).Call(new object[]{env.Bindings[0].Value})),Bounce(((Procedure)env.Parent.Bindings[99].Value).Call(new object[]{env.Bindings[0].Value}))});
 }));
 }));
 }));
@@ -115,7 +115,7 @@ if (args.Length < 2) throw new LunulaException("Too few arguments given to funct
 env.Bindings[0].Value = args[0];
 env.Bindings[1].Value = args[1];
 return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(delegate() {
-return Bounce(((Procedure)env.Parent.Bindings[60].Value).Call(new object[]{env.Bindings[0].Value,env.Bindings[1].Value}));
+return Bounce(((Procedure)env.Parent.Parent.Bindings[79].Value).Call(new object[]{"(~A = ~A)",Bounce(((Procedure)env.Parent.Parent.Bindings[193].Value).Call(new object[]{env.Bindings[0].Value,env.Parent.Bindings[1].Value})),Bounce(((Procedure)env.Parent.Parent.Bindings[182].Value).Call(new object[]{env.Bindings[1].Value,env.Parent.Bindings[1].Value,false}))}));
 }));
 }
 object g798_compile_define(LexicalEnvironment penv, object[] args) {
@@ -126,7 +126,7 @@ env.Bindings[0].Value = args[0];
 env.Bindings[1].Value = args[1];
 env.Bindings[2].Value = new Procedure("make-define", env, g799_make_define);
 return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(delegate() {
-return Bounce(((Procedure)env.Parent.Bindings[173].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Bindings[20].Value).Call(new object[]{env.Bindings[0].Value})),Bounce(((Procedure)env.Parent.Bindings[194].Value).Call(new object[]{env.Bindings[0].Value,env.Bindings[2].Value}))}));
+return new Procedure("anonymous", env, g810_anonymous).Call(new object[]{Bounce(((Procedure)env.Parent.Bindings[88].Value).Call(new object[]{env.Bindings[0].Value}))});
 }));
 }
 object g810_anonymous(LexicalEnvironment penv, object[] args) {
@@ -135,9 +135,9 @@ if (args.Length > 1) throw new LunulaException("Too many arguments given to func
 if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
 env.Bindings[0].Value = args[0];
 return !Equal(Bounce(((Procedure)env.Parent.Parent.Bindings[75].Value).Call(new object[]{env.Bindings[0].Value})),false) ? Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(delegate() {
-return Bounce(((Procedure)env.Parent.Parent.Parent.Parent.Bindings[82].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Parent.Bindings[20].Value).Call(new object[]{env.Bindings[0].Value}))}));
+return Bounce(((Procedure)env.Parent.Bindings[2].Value).Call(new object[]{env.Bindings[0].Value,Bounce(((Procedure)env.Parent.Parent.Bindings[99].Value).Call(new object[]{env.Parent.Bindings[0].Value}))}));
 })) : Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(delegate() {
-return env.Bindings[0].Value;
+return Bounce(((Procedure)env.Parent.Bindings[2].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Parent.Bindings[26].Value).Call(new object[]{env.Bindings[0].Value})),Cons.MakeCons(g809_lambda,Cons.MakeCons(Bounce(((Procedure)env.Parent.Parent.Bindings[67].Value).Call(new object[]{env.Bindings[0].Value})),Bounce(((Procedure)env.Parent.Parent.Bindings[87].Value).Call(new object[]{env.Parent.Bindings[0].Value}))))}));
 }));
 }
 object g799_make_define(LexicalEnvironment penv, object[] args) {
@@ -148,7 +148,7 @@ env.Bindings[0].Value = args[0];
 env.Bindings[1].Value = args[1];
 object vals = Bounce(((Procedure)env.Parent.Parent.Bindings[173].Value).Call(new object[]{env.Parent.Bindings[1].Value,env.Bindings[0].Value}));
 return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(delegate() {
-return Bounce(((Procedure)env.Parent.Parent.Bindings[24].Value).Call(new object[]{env.Bindings[1].Value}));
+return Bounce(((Procedure)env.Parent.Parent.Bindings[79].Value).Call(new object[]{"~A = ~A",Bounce(((Procedure)env.Parent.Parent.Bindings[193].Value).Call(new object[]{env.Bindings[0].Value,env.Parent.Bindings[1].Value})),!Equal(Bounce(new Procedure("anonymous", env, g807_anonymous).Call(new object[]{Bounce(((Procedure)env.Parent.Parent.Bindings[65].Value).Call(new object[]{env.Bindings[1].Value}))})),false) ? Bounce(((Procedure)env.Parent.Parent.Bindings[192].Value).Call(new object[]{env.Bindings[0].Value,env.Bindings[1].Value,env.Parent.Bindings[1].Value})) : Bounce(((Procedure)env.Parent.Parent.Bindings[182].Value).Call(new object[]{env.Bindings[1].Value,env.Parent.Bindings[1].Value,false}))}));
 }));
 }
 object g807_anonymous(LexicalEnvironment penv, object[] args) {
@@ -177,7 +177,7 @@ return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(delegate() {
 return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(delegate() {
 return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(delegate() {
 return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(delegate() {
-return Bounce(((Procedure)env.Parent.Parent.Bindings[24].Value).Call(new object[]{"throw \"An error occurred inside an assertion\";"}));
+return new Procedure("anonymous", env, g808_anonymous).Call(new object[]{Bounce(((Procedure)env.Parent.Parent.Parent.Bindings[40].Value).Call(new object[]{g809_lambda,Bounce(((Procedure)env.Parent.Parent.Parent.Bindings[26].Value).Call(new object[]{env.Parent.Bindings[1].Value}))}))});
 }));
 }));
 }));
@@ -235,7 +235,7 @@ env.Bindings[0].Value = args[0];
 env.Bindings[1].Value = args[1];
 env.Bindings[2].Value = new Procedure("compile-parent", env, g789_compile_parent);
 return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(delegate() {
-return Bounce(((Procedure)env.Parent.Bindings[24].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Bindings[794].Value).Call(new object[]{env.Bindings[0].Value,new Procedure("anonymous", env, g790_anonymous)}))}));
+return new Procedure("anonymous", env, g790_anonymous).Call(new object[]{Bounce(((Procedure)env.Parent.Bindings[172].Value).Call(new object[]{env.Bindings[1].Value,env.Bindings[0].Value}))});
 }));
 }
 object g790_anonymous(LexicalEnvironment penv, object[] args) {
@@ -243,8 +243,9 @@ LexicalEnvironment env = new LexicalEnvironment(penv, 1);
 if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
 if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
 env.Bindings[0].Value = args[0];
+object vals = Equal(env.Bindings[0].Value,false) ? Bounce(((Procedure)env.Parent.Parent.Bindings[173].Value).Call(new object[]{env.Parent.Parent.Bindings[170].Value,env.Parent.Bindings[0].Value})) : false;
 return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(delegate() {
-return Bounce(((Procedure)env.Parent.Parent.Bindings[795].Value).Call(new object[]{env.Bindings[0].Value,env.Parent.Parent.Parent.Bindings[2].Value}));
+return !Equal(env.Bindings[0].Value,false) ? Bounce(((Procedure)env.Parent.Parent.Bindings[79].Value).Call(new object[]{"env~A.Bindings[~A]",Bounce(((Procedure)env.Parent.Bindings[2].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Parent.Bindings[26].Value).Call(new object[]{env.Bindings[0].Value}))})),Bounce(((Procedure)env.Parent.Parent.Bindings[67].Value).Call(new object[]{env.Bindings[0].Value}))})) : Bounce(((Procedure)env.Parent.Parent.Bindings[197].Value).Call(new object[]{env.Parent.Bindings[0].Value,env.Parent.Bindings[1].Value}));
 }));
 }
 object g789_compile_parent(LexicalEnvironment penv, object[] args) {
@@ -255,7 +256,7 @@ env.Bindings[0].Value = args[0];
 return !Equal(Bounce(((Procedure)env.Parent.Parent.Bindings[24].Value).Call(new object[]{0d,env.Bindings[0].Value})),false) ? new Func<object>(delegate() {
 return "";
 }).Invoke() : new Func<object>(delegate() {
-return "parent.";
+return Bounce(((Procedure)env.Parent.Parent.Bindings[79].Value).Call(new object[]{".Parent~A",Bounce(((Procedure)env.Parent.Bindings[2].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Parent.Bindings[133].Value).Call(new object[]{env.Bindings[0].Value,1d}))}))}));
 }).Invoke();
 }
 object g786_compile_lookup(LexicalEnvironment penv, object[] args) {
@@ -266,7 +267,7 @@ env.Bindings[0].Value = args[0];
 env.Bindings[1].Value = args[1];
 return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(delegate() {
 return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(delegate() {
-return Bounce(((Procedure)env.Parent.Parent.Parent.Parent.Bindings[24].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Parent.Parent.Bindings[24].Value).Call(new object[]{env.Bindings[0].Value,env.Bindings[1].Value})),".Bindings[",Bounce(((Procedure)env.Parent.Parent.Parent.Bindings[24].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Parent.Bindings[787].Value).Call(new object[]{env.Bindings[0].Value,env.Bindings[1].Value})),"].Value"}))}));
+return Bounce(((Procedure)env.Parent.Bindings[79].Value).Call(new object[]{"~A.Value",Bounce(((Procedure)env.Parent.Bindings[197].Value).Call(new object[]{env.Bindings[0].Value,env.Bindings[1].Value}))}));
 }));
 }));
 }
@@ -277,7 +278,7 @@ if (args.Length < 1) throw new LunulaException("Too few arguments given to funct
 env.Bindings[0].Value = args[0];
 env.Bindings[1].Value = new Procedure("convert", env, g776_convert);
 return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(delegate() {
-return Bounce(((Procedure)env.Parent.Bindings[780].Value).Call(new object[]{env.Bindings[0].Value,env.Bindings[1].Value}));
+return Bounce(((Procedure)env.Parent.Bindings[18].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Bindings[20].Value).Call(new object[]{Bounce(((Procedure)env.Bindings[1].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Bindings[58].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Bindings[79].Value).Call(new object[]{"~A_~A",Bounce(((Procedure)env.Parent.Bindings[144].Value).Call(new object[]{})),env.Bindings[0].Value}))}))}))}))}));
 }));
 }
 object g776_convert(LexicalEnvironment penv, object[] args) {
@@ -286,9 +287,9 @@ if (args.Length > 1) throw new LunulaException("Too many arguments given to func
 if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'convert'.  Expected 1 but got " + args.Length);
 env.Bindings[0].Value = args[0];
 return Equal(Bounce(((Procedure)env.Parent.Parent.Bindings[66].Value).Call(new object[]{env.Bindings[0].Value})),false) ? !Equal(Bounce(new Procedure("anonymous", env, g783_anonymous).Call(new object[]{Bounce(((Procedure)env.Parent.Parent.Bindings[157].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Parent.Bindings[26].Value).Call(new object[]{env.Bindings[0].Value}))}))})),false) ? new Func<object>(delegate() {
-return env.Bindings[0].Value;
+return Cons.MakeCons(Bounce(((Procedure)env.Parent.Parent.Bindings[26].Value).Call(new object[]{env.Bindings[0].Value})),Bounce(((Procedure)env.Parent.Bindings[1].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Parent.Bindings[67].Value).Call(new object[]{env.Bindings[0].Value}))})));
 }).Invoke() : new Func<object>(delegate() {
-return true;
+return Cons.MakeCons('_',Bounce(((Procedure)env.Parent.Bindings[1].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Parent.Bindings[67].Value).Call(new object[]{env.Bindings[0].Value}))})));
 }).Invoke() : new Func<object>(delegate() {
 return null;
 }).Invoke();
@@ -299,7 +300,7 @@ if (args.Length > 1) throw new LunulaException("Too many arguments given to func
 if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
 env.Bindings[0].Value = args[0];
 return !Equal(env.Bindings[0].Value,false) ? env.Bindings[0].Value : Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(delegate() {
-return new Procedure("anonymous", env, g784_anonymous);
+return new Procedure("anonymous", env, g784_anonymous).Call(new object[]{Bounce(((Procedure)env.Parent.Parent.Parent.Bindings[35].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Parent.Parent.Bindings[26].Value).Call(new object[]{env.Parent.Bindings[0].Value}))}))});
 }));
 }
 object g784_anonymous(LexicalEnvironment penv, object[] args) {
@@ -315,7 +316,7 @@ if (args.Length > 1) throw new LunulaException("Too many arguments given to func
 if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'compile-symbol'.  Expected 1 but got " + args.Length);
 env.Bindings[0].Value = args[0];
 return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(delegate() {
-return Bounce(((Procedure)env.Parent.Bindings[24].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Bindings[771].Value).Call(new object[]{env.Bindings[0].Value}))}));
+return new Procedure("anonymous", env, g771_anonymous).Call(new object[]{Bounce(((Procedure)env.Parent.Bindings[125].Value).Call(new object[]{env.Bindings[0].Value,env.Parent.Bindings[184].Value}))});
 }));
 }
 object g771_anonymous(LexicalEnvironment penv, object[] args) {
@@ -323,7 +324,7 @@ LexicalEnvironment env = new LexicalEnvironment(penv, 1);
 if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
 if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
 env.Bindings[0].Value = args[0];
-object strings = !Equal(Bounce(((Procedure)env.Parent.Parent.Bindings[30].Value).Call(new object[]{env.Bindings[0].Value})),false) ? Bounce(((Procedure)env.Parent.Parent.Parent.Bindings[31].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Parent.Bindings[27].Value).Call(new object[]{env.Bindings[0].Value}))})) : false;
+object strings = Equal(env.Bindings[0].Value,false) ? (env.Parent.Parent.Bindings[184].Value = Cons.MakeCons(env.Bindings[0].Value = Cons.MakeCons(env.Parent.Bindings[0].Value,Bounce(((Procedure)env.Parent.Parent.Bindings[195].Value).Call(new object[]{env.Parent.Bindings[0].Value}))),env.Parent.Parent.Bindings[184].Value)) : false;
 return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(delegate() {
 return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(delegate() {
 return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(delegate() {
@@ -331,7 +332,7 @@ return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(delegate() {
 return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(delegate() {
 return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(delegate() {
 return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(delegate() {
-return Bounce(((Procedure)env.Parent.Parent.Parent.Parent.Bindings[26].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Parent.Bindings[26].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Parent.Parent.Bindings[785].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Parent.Parent.Bindings[22].Value).Call(new object[]{strings})),Bounce(((Procedure)env.Parent.Parent.Parent.Bindings[786].Value).Call(new object[]{strings})),Bounce(((Procedure)env.Parent.Parent.Parent.Bindings[785].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Parent.Parent.Bindings[27].Value).Call(new object[]{strings})),Bounce(((Procedure)env.Parent.Parent.Parent.Bindings[22].Value).Call(new object[]{strings}))}))})),"["})),Bounce(((Procedure)env.Parent.Parent.Parent.Parent.Parent.Bindings[788].Value).Call(new object[]{env.Bindings[0].Value}))}));
+return Bounce(((Procedure)env.Parent.Parent.Bindings[67].Value).Call(new object[]{env.Bindings[0].Value}));
 }));
 }));
 }));
@@ -356,7 +357,7 @@ return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(delegate() {
 return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(delegate() {
 return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(delegate() {
 return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(delegate() {
-return Bounce(((Procedure)env.Parent.Parent.Bindings[26].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Parent.Parent.Bindings[23].Value).Call(new object[]{env.Bindings[1].Value,"(",")",";\n"})),";\nif("}));
+return Bounce(((Procedure)env.Parent.Bindings[79].Value).Call(new object[]{"(!Equal(~A, false) ? ((object)~A) : ((object)~A))",Bounce(((Procedure)env.Parent.Bindings[182].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Bindings[88].Value).Call(new object[]{env.Bindings[0].Value})),env.Bindings[1].Value,false})),Bounce(((Procedure)env.Parent.Bindings[182].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Bindings[99].Value).Call(new object[]{env.Bindings[0].Value})),env.Bindings[1].Value,env.Bindings[2].Value})),!Equal(Bounce(((Procedure)env.Parent.Bindings[66].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Bindings[103].Value).Call(new object[]{env.Bindings[0].Value}))})),false) ? "null" : Bounce(((Procedure)env.Parent.Bindings[182].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Bindings[111].Value).Call(new object[]{env.Bindings[0].Value})),env.Bindings[1].Value,env.Bindings[2].Value}))}));
 }));
 }));
 }));
@@ -377,7 +378,7 @@ env.Bindings[2].Value = args[2];
 env.Bindings[3].Value = new Procedure("compile-lambda-bindings", env, g754_compile_lambda_bindings);
 env.Bindings[4].Value = new Procedure("compile-lambda-defines", env, g759_compile_lambda_defines);
 return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(delegate() {
-return Bounce(((Procedure)env.Parent.Parent.Bindings[754].Value).Call(new object[]{env.Bindings[1].Value,new Procedure("anonymous", env, g760_anonymous),new Procedure("anonymous", env, g761_anonymous),new Procedure("anonymous", env, g762_anonymous),new Procedure("anonymous", env, g763_anonymous),new Procedure("anonymous", env, g764_anonymous)}));
+return new Procedure("anonymous", env, g760_anonymous).Call(new object[]{Bounce(((Procedure)env.Parent.Bindings[88].Value).Call(new object[]{env.Bindings[1].Value}))});
 }));
 }
 object g760_anonymous(LexicalEnvironment penv, object[] args) {
@@ -387,7 +388,7 @@ if (args.Length < 1) throw new LunulaException("Too few arguments given to funct
 env.Bindings[0].Value = args[0];
 return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(delegate() {
 return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(delegate() {
-return Bounce(((Procedure)env.Parent.Parent.Parent.Bindings[708].Value).Call(new object[]{env.Bindings[0].Value}));
+return new Procedure("anonymous", env, g761_anonymous).Call(new object[]{Bounce(((Procedure)env.Parent.Parent.Bindings[87].Value).Call(new object[]{env.Parent.Bindings[1].Value}))});
 }));
 }));
 }
@@ -398,7 +399,7 @@ if (args.Length < 1) throw new LunulaException("Too few arguments given to funct
 env.Bindings[0].Value = args[0];
 return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(delegate() {
 return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(delegate() {
-return Bounce(((Procedure)env.Parent.Parent.Parent.Bindings[549].Value).Call(new object[]{env.Bindings[0].Value,""}));
+return new Procedure("anonymous", env, g762_anonymous).Call(new object[]{Bounce(((Procedure)env.Parent.Parent.Parent.Bindings[187].Value).Call(new object[]{env.Bindings[0].Value}))});
 }));
 }));
 }
@@ -410,7 +411,7 @@ env.Bindings[0].Value = args[0];
 return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(delegate() {
 return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(delegate() {
 return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(delegate() {
-return Bounce(((Procedure)env.Parent.Parent.Parent.Parent.Bindings[26].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Parent.Parent.Bindings[755].Value).Call(new object[]{env.Bindings[0].Value})),")\n{\nreturn "}));
+return new Procedure("anonymous", env, g763_anonymous).Call(new object[]{Bounce(((Procedure)env.Parent.Parent.Parent.Parent.Bindings[188].Value).Call(new object[]{env.Parent.Bindings[0].Value}))});
 }));
 }));
 }));
@@ -422,7 +423,7 @@ if (args.Length < 1) throw new LunulaException("Too few arguments given to funct
 env.Bindings[0].Value = args[0];
 return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(delegate() {
 return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(delegate() {
-return Bounce(((Procedure)env.Parent.Parent.Parent.Bindings[801].Value).Call(new object[]{env.Bindings[0].Value}));
+return new Procedure("anonymous", env, g764_anonymous).Call(new object[]{Bounce(((Procedure)env.Parent.Parent.Parent.Parent.Parent.Bindings[171].Value).Call(new object[]{env.Parent.Parent.Parent.Parent.Bindings[2].Value}))});
 }));
 }));
 }
@@ -433,7 +434,7 @@ if (args.Length < 1) throw new LunulaException("Too few arguments given to funct
 env.Bindings[0].Value = args[0];
 return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(delegate() {
 return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(delegate() {
-return Bounce(((Procedure)env.Parent.Parent.Parent.Bindings[24].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Parent.Bindings[756].Value).Call(new object[]{env.Bindings[0].Value}))}));
+return new Procedure("anonymous", env, g765_anonymous).Call(new object[]{Bounce(((Procedure)env.Parent.Parent.Parent.Parent.Parent.Parent.Bindings[195].Value).Call(new object[]{env.Parent.Parent.Parent.Parent.Parent.Bindings[0].Value}))});
 }));
 }));
 }
