@@ -20,22 +20,6 @@ return !Equal(Bounce(((Procedure)env.Parent.Parent.Bindings[66].Value).Call(new 
 return Bounce(((Procedure)env.Parent.Parent.Bindings[79].Value).Call(new object[]{"~A~A",Bounce(new Procedure("anonymous", env, g879_anonymous).Call(new object[]{Bounce(((Procedure)env.Parent.Parent.Bindings[26].Value).Call(new object[]{env.Bindings[0].Value})),env.Bindings[1].Value})),Bounce(((Procedure)env.Parent.Bindings[0].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Parent.Bindings[67].Value).Call(new object[]{env.Bindings[0].Value})),Bounce(((Procedure)env.Parent.Parent.Bindings[128].Value).Call(new object[]{env.Bindings[1].Value,1d}))}))}));
 }));
 }
-object g881_read_until_eof(LexicalEnvironment penv, object[] args) {
-LexicalEnvironment env = new LexicalEnvironment(penv, 1);
-if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'read-until-eof'.  Expected 1 but got " + args.Length);
-if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'read-until-eof'.  Expected 1 but got " + args.Length);
-env.Bindings[0].Value = args[0];
-return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(delegate() {
-return new Procedure("anonymous", env, g882_anonymous).Call(new object[]{Bounce(((Procedure)env.Parent.Bindings[4].Value).Call(new object[]{env.Bindings[0].Value}))});
-}));
-}
-object g882_anonymous(LexicalEnvironment penv, object[] args) {
-LexicalEnvironment env = new LexicalEnvironment(penv, 1);
-if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
-if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
-env.Bindings[0].Value = args[0];
-return !Equal(Bounce(((Procedure)env.Parent.Parent.Bindings[6].Value).Call(new object[]{env.Bindings[0].Value})),false) ? null : Cons.MakeCons(env.Bindings[0].Value,Bounce(((Procedure)env.Parent.Parent.Bindings[51].Value).Call(new object[]{env.Parent.Bindings[0].Value})));
-}
 object g893_compile(LexicalEnvironment penv, object[] args) {
 LexicalEnvironment env = new LexicalEnvironment(penv, 3);
 if (args.Length > 1) throw new LunulaException("Too many arguments given to function 'compile'.  Expected 1 but got " + args.Length);
@@ -83,7 +67,7 @@ if (args.Length > 1) throw new LunulaException("Too many arguments given to func
 if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'anonymous'.  Expected 1 but got " + args.Length);
 env.Bindings[0].Value = args[0];
 return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(delegate() {
-return Bounce(((Procedure)env.Parent.Parent.Parent.Bindings[79].Value).Call(new object[]{"using System;\nusing System.Linq;\nnamespace Lunula {\npublic partial class Lunula {\n  public Lunula() { Run(); }\n\n  public void LoadIntrinsics() {\n    var v238_apply = Symbol.Intern(\"@apply\");\n    ToplevelDefine(v238_apply,\n      new Procedure(\"@apply\", env, (env2, parms) => {\n        var v235_fun = parms.First();\n        var v236_args = Cons.Car(ConsFromArray(parms.Skip(1).ToArray(), 0));\n\n        return Cons.MakeCons(Symbol.TRAMPOLINE,\n                      (Func<object>)(() => Bounce(((Procedure)env2.Parent.Bindings[35].Value)\n                                      .Call(v235_fun, v236_args))));\n      })//end lambda\n    );//end define\n  }\n\npublic static void Main (string[] args) {\ntry {\n  new Lunula ();\n} catch (LunulaException e) {\n  Console.Error.WriteLine(\"ERROR: \" + (e.InnerException == null ? e.Message : e.InnerException.Message));\n  Environment.ExitCode = 1;\n  throw e;\n} /* end of catch LunulaException */\n} /* end of main */\n\n~A~A public void Run() {\n~A\n LoadIntrinsics();\n\n~A }\n}\n}\n",Bounce(((Procedure)env.Parent.Parent.Parent.Bindings[213].Value).Call(new object[]{})),Bounce(((Procedure)env.Parent.Parent.Bindings[2].Value).Call(new object[]{env.Parent.Parent.Parent.Bindings[186].Value})),env.Bindings[0].Value,env.Parent.Bindings[0].Value}));
+return Bounce(((Procedure)env.Parent.Parent.Parent.Bindings[79].Value).Call(new object[]{"using System;\nusing System.Linq;\nnamespace Lunula {\npublic partial class Lunula {\n  public Lunula() { Run(); }\n\n  public void LoadIntrinsics() {\n    var v238_apply = Symbol.Intern(\"@apply\");\n    ToplevelDefine(v238_apply,\n      new Procedure(\"@apply\", env, (env2, parms) => {\n        var v235_fun = parms.First();\n        var v236_args = Cons.Car(ConsFromArray(parms.Skip(1).ToArray(), 0));\n\n        return Cons.MakeCons(Symbol.TRAMPOLINE,\n                      (Func<object>)(() => Bounce(((Procedure)env2.Parent.Bindings[35].Value)\n                                      .Call(v235_fun, v236_args))));\n      })//end lambda\n    );//end define\n  }\n\npublic static void Main (string[] args) {\ntry {\n  new Lunula ();\n} catch (LunulaException e) {\n  Console.Error.WriteLine(\"ERROR: \" + (e.InnerException == null ? e.Message : e.InnerException.Message));\n  Environment.ExitCode = 1;\n  throw e;\n} /* end of catch LunulaException */\n} /* end of main */\n\nprivate LexicalEnvironment env;\n\n~A~A public void Run() {\n~A\n LoadIntrinsics();\n\n~A }\n}\n}\n",Bounce(((Procedure)env.Parent.Parent.Parent.Bindings[213].Value).Call(new object[]{})),Bounce(((Procedure)env.Parent.Parent.Bindings[2].Value).Call(new object[]{env.Parent.Parent.Parent.Bindings[186].Value})),env.Bindings[0].Value,env.Parent.Bindings[0].Value}));
 }));
 }
 object g949_compile_file(LexicalEnvironment penv, object[] args) {
