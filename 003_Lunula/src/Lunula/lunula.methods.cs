@@ -407,24 +407,6 @@ if(args.Length>2) throw new LunulaException("Too many arguments given to functio
 return ToplevelDefine(env0.Bindings[0].Value, env0.Bindings[1].Value);
 }
 
-object g877_compile_toplevel_environment(LexicalEnvironment penv, object[] args) { var env0 = new LexicalEnvironment(penv, 0);
-//(define (compile-toplevel-environment)
-if(args.Length>0) throw new LunulaException("Too many arguments given to function 'compile-toplevel-environment'.  Expected 0 but got " + args.Length.ToString());if(args.Length<0) throw new LunulaException("Too few arguments given to function 'compile-toplevel-environment'.  Expected 0 but got " + args.Length.ToString());
-throw new LunulaException("compile-toplevel-environment is not available in this build");
-}
-
-object g893_compile(LexicalEnvironment penv, object[] args) { var env0 = new LexicalEnvironment(penv, 1);
-//(define (compile form)
-if(args.Length>1) throw new LunulaException("Too many arguments given to function 'compile'.  Expected 1 but got " + args.Length.ToString());if(args.Length<1) throw new LunulaException("Too few arguments given to function 'compile'.  Expected 1 but got " + args.Length.ToString());env0.Bindings[0].Value = args[0];
-throw new LunulaException("compile is not available in this build");
-}
-
-object g949_compile_file(LexicalEnvironment penv, object[] args) { var env0 = new LexicalEnvironment(penv, 2);
-//(define (compile-file in-file out-file)
-if(args.Length>2) throw new LunulaException("Too many arguments given to function 'compile-file'.  Expected 2 but got " + args.Length.ToString());if(args.Length<2) throw new LunulaException("Too few arguments given to function 'compile-file'.  Expected 2 but got " + args.Length.ToString());env0.Bindings[0].Value = args[0];env0.Bindings[1].Value = args[1];
-throw new LunulaException("compile-file is not available in this build");
-}
-
 object g952_make_env(LexicalEnvironment penv, object[] args) { var env0 = new LexicalEnvironment(penv, 0);
 //(define (make-env)
 if(args.Length>0) throw new LunulaException("Too many arguments given to function 'make-env'.  Expected 0 but got " + args.Length.ToString());if(args.Length<0) throw new LunulaException("Too few arguments given to function 'make-env'.  Expected 0 but got " + args.Length.ToString());
