@@ -7,17 +7,18 @@ if (args.Length > 0) throw new LunulaException("Too many arguments given to func
 if (args.Length < 0) throw new LunulaException("Too few arguments given to function 'compile-toplevel-environment'.  Expected 0 but got " + args.Length);
 env.Bindings[0].Value = new Procedure("loop", env, g878_loop);
 return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(delegate() {
-return Bounce(((Procedure)env.Parent.Bindings[79].Value).Call(new object[]{" env = new LexicalEnvironment(null,~A);\n ~A",Bounce(((Procedure)env.Parent.Bindings[25].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Bindings[26].Value).Call(new object[]{env.Parent.Bindings[170].Value}))})),Bounce(((Procedure)env.Bindings[0].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Bindings[26].Value).Call(new object[]{env.Parent.Bindings[170].Value})),0d}))}));
+return Bounce(((Procedure)env.Parent.Bindings[79].Value).Call(new object[]{" env = new LexicalEnvironment(null,~A);\n ~A",Bounce(((Procedure)env.Parent.Bindings[25].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Bindings[26].Value).Call(new object[]{env.Parent.Bindings[170].Value}))})),Bounce(((Procedure)env.Bindings[0].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Bindings[26].Value).Call(new object[]{env.Parent.Bindings[170].Value})),0d,new Procedure("anonymous", env, g879_anonymous)}))}));
 }));
 }
 object g878_loop(LexicalEnvironment penv, object[] args) {
-LexicalEnvironment env = new LexicalEnvironment(penv, 2);
-if (args.Length > 2) throw new LunulaException("Too many arguments given to function 'loop'.  Expected 2 but got " + args.Length);
-if (args.Length < 2) throw new LunulaException("Too few arguments given to function 'loop'.  Expected 2 but got " + args.Length);
+LexicalEnvironment env = new LexicalEnvironment(penv, 3);
+if (args.Length > 3) throw new LunulaException("Too many arguments given to function 'loop'.  Expected 3 but got " + args.Length);
+if (args.Length < 3) throw new LunulaException("Too few arguments given to function 'loop'.  Expected 3 but got " + args.Length);
 env.Bindings[0].Value = args[0];
 env.Bindings[1].Value = args[1];
+env.Bindings[2].Value = args[2];
 return !Equal(Bounce(((Procedure)env.Parent.Parent.Bindings[66].Value).Call(new object[]{env.Bindings[0].Value})),false) ? "" : Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(delegate() {
-return Bounce(((Procedure)env.Parent.Parent.Bindings[79].Value).Call(new object[]{"~A~A",Bounce(new Procedure("anonymous", env, g879_anonymous).Call(new object[]{Bounce(((Procedure)env.Parent.Parent.Bindings[26].Value).Call(new object[]{env.Bindings[0].Value})),env.Bindings[1].Value})),Bounce(((Procedure)env.Parent.Bindings[0].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Parent.Bindings[67].Value).Call(new object[]{env.Bindings[0].Value})),Bounce(((Procedure)env.Parent.Parent.Bindings[128].Value).Call(new object[]{env.Bindings[1].Value,1d}))}))}));
+return Bounce(((Procedure)env.Parent.Parent.Bindings[79].Value).Call(new object[]{"~A~A",Bounce(((Procedure)env.Bindings[2].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Parent.Bindings[26].Value).Call(new object[]{env.Bindings[0].Value})),env.Bindings[1].Value})),Bounce(((Procedure)env.Parent.Bindings[0].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Parent.Bindings[67].Value).Call(new object[]{env.Bindings[0].Value})),Bounce(((Procedure)env.Parent.Parent.Bindings[128].Value).Call(new object[]{env.Bindings[1].Value,1d})),env.Bindings[2].Value}))}));
 }));
 }
 object g893_compile(LexicalEnvironment penv, object[] args) {
