@@ -18,7 +18,7 @@ env.Bindings[0].Value = args[0];
 env.Bindings[1].Value = args[1];
 env.Bindings[2].Value = args[2];
 return !Equal(Bounce(((Procedure)env.Parent.Parent.Bindings[66].Value).Call(new object[]{env.Bindings[0].Value})),false) ? "" : Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(delegate() {
-return Bounce(((Procedure)env.Parent.Parent.Bindings[79].Value).Call(new object[]{"~A~A",Bounce(((Procedure)env.Bindings[2].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Parent.Bindings[26].Value).Call(new object[]{env.Bindings[0].Value})),env.Bindings[1].Value})),Bounce(((Procedure)env.Parent.Bindings[0].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Parent.Bindings[67].Value).Call(new object[]{env.Bindings[0].Value})),Bounce(((Procedure)env.Parent.Parent.Bindings[128].Value).Call(new object[]{env.Bindings[1].Value,1d})),env.Bindings[2].Value}))}));
+return Bounce(((Procedure)env.Parent.Parent.Bindings[79].Value).Call(new object[]{"~A~A",Bounce(((Procedure)env.Bindings[2].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Parent.Bindings[94].Value).Call(new object[]{env.Bindings[0].Value})),env.Bindings[1].Value})),Bounce(((Procedure)env.Parent.Bindings[0].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Parent.Bindings[67].Value).Call(new object[]{env.Bindings[0].Value})),Bounce(((Procedure)env.Parent.Parent.Bindings[128].Value).Call(new object[]{env.Bindings[1].Value,1d})),env.Bindings[2].Value}))}));
 }));
 }
 object g893_compile(LexicalEnvironment penv, object[] args) {
@@ -41,7 +41,7 @@ if (args.Length > 1) throw new LunulaException("Too many arguments given to func
 if (args.Length < 1) throw new LunulaException("Too few arguments given to function 'compile-toplevel'.  Expected 1 but got " + args.Length);
 env.Bindings[0].Value = args[0];
 return !Equal(Bounce(((Procedure)env.Parent.Parent.Bindings[66].Value).Call(new object[]{env.Bindings[0].Value})),false) ? "" : Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(delegate() {
-return Bounce(((Procedure)env.Parent.Parent.Bindings[79].Value).Call(new object[]{"~A;\n~A",Bounce(((Procedure)env.Parent.Parent.Bindings[182].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Parent.Bindings[26].Value).Call(new object[]{env.Bindings[0].Value})),env.Parent.Parent.Bindings[170].Value,false})),Bounce(((Procedure)env.Parent.Bindings[1].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Parent.Bindings[67].Value).Call(new object[]{env.Bindings[0].Value}))}))}));
+return Bounce(((Procedure)env.Parent.Parent.Bindings[79].Value).Call(new object[]{!Equal(!Equal(Bounce(((Procedure)env.Parent.Parent.Bindings[65].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Parent.Bindings[26].Value).Call(new object[]{env.Bindings[0].Value}))})),false) ? Bounce(((Procedure)env.Parent.Parent.Bindings[40].Value).Call(new object[]{g711_define,Bounce(((Procedure)env.Parent.Parent.Bindings[94].Value).Call(new object[]{env.Bindings[0].Value}))})) : false,false) ? "~A;\n~A" : "Bounce(~A);\n~A",Bounce(((Procedure)env.Parent.Parent.Bindings[182].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Parent.Bindings[26].Value).Call(new object[]{env.Bindings[0].Value})),env.Parent.Parent.Bindings[170].Value,false})),Bounce(((Procedure)env.Parent.Bindings[1].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Parent.Bindings[67].Value).Call(new object[]{env.Bindings[0].Value}))}))}));
 }));
 }
 object g895_compile_procs(LexicalEnvironment penv, object[] args) {
