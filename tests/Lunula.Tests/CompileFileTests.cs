@@ -73,7 +73,7 @@ public class CompileFileTests
                 <Nullable>disable</Nullable>
                 <ImplicitUsings>disable</ImplicitUsings>
                 <EnableDefaultCompileItems>false</EnableDefaultCompileItems>
-                <NoWarn>$(NoWarn);CS0162;CS0168;CS0169;CS0219;CS0414;CS0649;CS0108;CS0114;CS8981;CS0105;CS1717;CS0659;CS0661;CS0660;CS0693</NoWarn>
+                <NoWarn>$(NoWarn);CS0162;CS0168;CS0169;CS0219;CS0414;CS0649;CS0108;CS0114;CS8981;CS0105;CS1717;CS0659;CS0661;CS0660;CS0693;CA2200</NoWarn>
               </PropertyGroup>
               <ItemGroup>
                 <Compile Include="hello.cs" />
