@@ -212,7 +212,7 @@ LexicalEnvironment env = new LexicalEnvironment(penv, 1);
 if (args.Length < 0) throw new LunulaException("Too few arguments given to function 'trace'.  Expected at least 0 but got " + args.Length);
 env.Bindings[0].Value = ConsFromArray(args,0);
 return Cons.MakeCons(Symbol.TRAMPOLINE, new Func<object>(delegate() {
-return Bounce(((Procedure)env.Parent.Bindings[797].Value).Call(new object[]{env.Bindings[0].Value,null}));
+return new Procedure("anonymous", env, g793_anonymous).Call(new object[]{Bounce(((Procedure)env.Parent.Bindings[161].Value).Call(new object[]{}))});
 }));
 }
 object g793_anonymous(LexicalEnvironment penv, object[] args) {
