@@ -19,17 +19,16 @@ namespace Lunula
     }
     object FormatDirectiveA (Lunula.LexicalEnvironment env)
     {
-      return FormatDirectiveArg (env, g242_display);
+      if (!Equal(Bounce(((Procedure)ToplevelLookupBinding(g240_null_).Value).Call (new object[] {env.Parent.Bindings[1].Value})), false))
+        return new Trampoline ((Procedure)ToplevelLookupBinding(g74_error).Value, new object[] {g267_format, Bounce(((Procedure)ToplevelLookupBinding(g269_string_append).Value).Call (new object[] {"No value for escape sequence ", Bounce(((Procedure)ToplevelLookupBinding(g67_list__string).Value).Call (new object[] {Bounce(((Procedure)ToplevelLookupBinding(g168_list).Value).Call (new object[] {env.Bindings[0].Value}))}))}))});
+      Bounce(((Procedure)ToplevelLookupBinding(g242_display).Value).Call (new object[] {Bounce(((Procedure)ToplevelLookupBinding(g78_car).Value).Call (new object[] {env.Parent.Bindings[1].Value})), env.Parent.Parent.Bindings[0].Value}));
+      return new Trampoline ((Procedure)env.Parent.Parent.Bindings[1].Value, new object[] {Bounce(((Procedure)ToplevelLookupBinding(g299_cddr).Value).Call (new object[] {env.Parent.Bindings[0].Value})), Bounce(((Procedure)ToplevelLookupBinding(g241_cdr).Value).Call (new object[] {env.Parent.Bindings[1].Value}))});
     }
     object FormatDirectiveS (Lunula.LexicalEnvironment env)
     {
-      return FormatDirectiveArg (env, g249_write);
-    }
-    object FormatDirectiveArg (Lunula.LexicalEnvironment env, Symbol printer)
-    {
       if (!Equal(Bounce(((Procedure)ToplevelLookupBinding(g240_null_).Value).Call (new object[] {env.Parent.Bindings[1].Value})), false))
-        return FormatDirectiveError (env, "No value for escape sequence ");
-      Bounce(((Procedure)ToplevelLookupBinding(printer).Value).Call (new object[] {Bounce(((Procedure)ToplevelLookupBinding(g78_car).Value).Call (new object[] {env.Parent.Bindings[1].Value})), env.Parent.Parent.Bindings[0].Value}));
+        return new Trampoline ((Procedure)ToplevelLookupBinding(g74_error).Value, new object[] {g267_format, Bounce(((Procedure)ToplevelLookupBinding(g269_string_append).Value).Call (new object[] {"No value for escape sequence ", Bounce(((Procedure)ToplevelLookupBinding(g67_list__string).Value).Call (new object[] {Bounce(((Procedure)ToplevelLookupBinding(g168_list).Value).Call (new object[] {env.Bindings[0].Value}))}))}))});
+      Bounce(((Procedure)ToplevelLookupBinding(g249_write).Value).Call (new object[] {Bounce(((Procedure)ToplevelLookupBinding(g78_car).Value).Call (new object[] {env.Parent.Bindings[1].Value})), env.Parent.Parent.Bindings[0].Value}));
       return new Trampoline ((Procedure)env.Parent.Parent.Bindings[1].Value, new object[] {Bounce(((Procedure)ToplevelLookupBinding(g299_cddr).Value).Call (new object[] {env.Parent.Bindings[0].Value})), Bounce(((Procedure)ToplevelLookupBinding(g241_cdr).Value).Call (new object[] {env.Parent.Bindings[1].Value}))});
     }
     object FormatDirectivePercent (Lunula.LexicalEnvironment env)
@@ -44,11 +43,7 @@ namespace Lunula
     }
     object FormatDirectiveOther (Lunula.LexicalEnvironment env)
     {
-      return FormatDirectiveError (env, "Unrecognized escape sequence ");
-    }
-    object FormatDirectiveError (Lunula.LexicalEnvironment env, string message)
-    {
-      return new Trampoline ((Procedure)ToplevelLookupBinding(g74_error).Value, new object[] {g267_format, Bounce(((Procedure)ToplevelLookupBinding(g269_string_append).Value).Call (new object[] {message, Bounce(((Procedure)ToplevelLookupBinding(g67_list__string).Value).Call (new object[] {Bounce(((Procedure)ToplevelLookupBinding(g168_list).Value).Call (new object[] {env.Bindings[0].Value}))}))}))});
+      return new Trampoline ((Procedure)ToplevelLookupBinding(g74_error).Value, new object[] {g267_format, Bounce(((Procedure)ToplevelLookupBinding(g269_string_append).Value).Call (new object[] {"Unrecognized escape sequence ", Bounce(((Procedure)ToplevelLookupBinding(g67_list__string).Value).Call (new object[] {Bounce(((Procedure)ToplevelLookupBinding(g168_list).Value).Call (new object[] {env.Bindings[0].Value}))}))}))});
     }
   }
 }
