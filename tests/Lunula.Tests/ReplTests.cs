@@ -36,7 +36,8 @@ public class ReplTests
     }
 
     // Rules of the interpreter the job test does not reach: set!, begin, closures over their defining frame,
-    // internal defines, and a wrong argument count reported as an error with the loop going on.
+    // internal defines, a wrong argument count reported as an error with the loop going on, and eqv? / equal?
+    // on numbers, chars and lists.
     [Fact]
     public void InterpreterSetBeginClosuresDefinesAndArgumentCounts()
     {
@@ -51,6 +52,11 @@ public class ReplTests
             "(f 3)",
             "(car '(1 2) '(3))",
             "x",
+            "(eqv? 2 2)",
+            "(eqv? #\\a #\\a)",
+            "(eqv? 2 3)",
+            "(equal? '(1 (2 #\\c)) '(1 (2 #\\c)))",
+            "(equal? '(1 2) '(1 3))",
             "(quit)");
 
         Assert.Equal("2", results[2]);
@@ -59,6 +65,7 @@ public class ReplTests
         Assert.Equal("9", results[7]);
         Assert.StartsWith("ERROR: Too many arguments given to function 'car'", results[8]);
         Assert.Equal("2", results[9]);
+        Assert.Equal(new[] { "#t", "#t", "#f", "#t", "#f" }, results.GetRange(10, 5));
     }
 
     // Rules of the reader the job test does not reach: strings with escapes, chars, booleans, numbers,

@@ -17,7 +17,7 @@ namespace Lunula{
 									
 									env.Bindings[0].Value = args[0];env.Bindings[1].Value = args[1];
 									return Cons.MakeCons(Symbol.TRAMPOLINE, () => {
-									return ((((env.Bindings[0].Value)  is  string) || ((env.Bindings[1].Value)  is  string)) ? ((object)((object)(((env.Bindings[0].Value))).  Equals  (((env.Bindings[1].Value))))) : (env.Bindings[0].Value  ==  env.Bindings[1].Value));
+									return ((((env.Bindings[0].Value)  is  string) || ((env.Bindings[1].Value)  is  string)) ? ((object)((object)(((env.Bindings[0].Value))).  Equals  (((env.Bindings[1].Value))))) : Equal(env.Bindings[0].Value, env.Bindings[1].Value));
 										});
 										}
 										private object g559_eq_(LexicalEnvironment penv, object[] args){
