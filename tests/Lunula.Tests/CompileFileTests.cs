@@ -1,4 +1,3 @@
-using System.Diagnostics;
 using Xunit;
 
 namespace Lunula.Tests;
@@ -64,7 +63,6 @@ public class CompileFileTests
         Assert.Contains(" public void Run() {", code);
         Assert.Contains("LoadIntrinsics();", code);
 
-        var root = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(Programs.Dll("003_Lunula", "lunula")), "../../../.."));
         File.WriteAllText(Path.Combine(dir, "hello.csproj"), $"""
             <Project Sdk="Microsoft.NET.Sdk">
               <PropertyGroup>
@@ -77,25 +75,15 @@ public class CompileFileTests
               </PropertyGroup>
               <ItemGroup>
                 <Compile Include="hello.cs" />
-                <Compile Include="{root}/001_output/src/Lunula.3.cs" />
-                <Compile Include="{root}/003_Lunula/src/Lunula/Lunula.cs" />
+                <Compile Include="{Programs.Root}/001_output/src/Lunula.3.cs" />
+                <Compile Include="{Programs.Root}/003_Lunula/src/Lunula/Lunula.cs" />
               </ItemGroup>
             </Project>
             """);
-        var build = Dotnet(dir, "build -nologo");
+        var build = Programs.Dotnet("build -nologo", workingDirectory: dir);
         Assert.Contains("Build succeeded", build);
 
-        var output = Dotnet(dir, Path.Combine("bin", "Debug", "net10.0", "hello.dll"));
+        var output = Programs.Dotnet(Path.Combine("bin", "Debug", "net10.0", "hello.dll"), workingDirectory: dir);
         Assert.Equal("hello world!\nThe factorial of 10 is 3628800\n(sum 7 and product 12)\n81\n", output.Replace("\r\n", "\n"));
-    }
-
-    static string Dotnet(string dir, string arguments)
-    {
-        var info = new ProcessStartInfo("dotnet", arguments) { RedirectStandardOutput = true, RedirectStandardError = true, WorkingDirectory = dir };
-        using var process = Process.Start(info);
-        var stderr = process.StandardError.ReadToEndAsync();
-        var stdout = process.StandardOutput.ReadToEnd();
-        process.WaitForExit();
-        return stdout + stderr.Result;
     }
 }

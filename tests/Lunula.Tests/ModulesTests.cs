@@ -8,7 +8,7 @@ public class ModulesTests
 {
     // run-tests compiles and loads ../test/hello-world.lun, so it runs from a directory beside 004_Lunula/test
     static readonly Lazy<string> Output = new(() => Programs.Run("004_Lunula", "lunula-modules",
-        workingDirectory: Path.GetFullPath(Path.Combine(Path.GetDirectoryName(Programs.Dll("004_Lunula", "lunula-modules")), "../../../src"))));
+        workingDirectory: Path.Combine(Programs.Root, "004_Lunula", "src")));
 
     [Fact]
     public void RunTestsPassesEveryTest()

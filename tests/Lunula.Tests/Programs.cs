@@ -5,7 +5,7 @@ namespace Lunula.Tests;
 // Starts a built program of this repository as a user would: a process, input in, output read.
 public static class Programs
 {
-    static readonly string Root = FindRoot();
+    public static readonly string Root = FindRoot();
     static readonly string Configuration = new DirectoryInfo(AppContext.BaseDirectory).Parent.Name;
 
     static string FindRoot()
@@ -19,9 +19,13 @@ public static class Programs
     public static string Dll(string project, string name) =>
         Path.Combine(Root, project, "bin", Configuration, "net10.0", name + ".dll");
 
-    public static string Run(string project, string name, string arguments = "", string input = "", string workingDirectory = null)
+    public static string Run(string project, string name, string arguments = "", string input = "", string workingDirectory = null) =>
+        Dotnet($"\"{Dll(project, name)}\" {arguments}", input, workingDirectory);
+
+    // Runs `dotnet <arguments>` (a built program, or a command such as build) and returns what it printed.
+    public static string Dotnet(string arguments, string input = "", string workingDirectory = null)
     {
-        var info = new ProcessStartInfo("dotnet", $"\"{Dll(project, name)}\" {arguments}")
+        var info = new ProcessStartInfo("dotnet", arguments)
         {
             RedirectStandardInput = true,
             RedirectStandardOutput = true,
@@ -36,7 +40,7 @@ public static class Programs
         if (!process.WaitForExit(120_000))
         {
             process.Kill(true);
-            throw new TimeoutException($"{name} did not end; it printed:\n{stdout}");
+            throw new TimeoutException($"dotnet {arguments} did not end; it printed:\n{stdout}");
         }
         return stdout + stderr.Result;
     }
