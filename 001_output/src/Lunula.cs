@@ -505,22 +505,21 @@ public partial class Lunula
       {
       return Bounce(((Procedure) __env.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Bindings[74].Value).Call(new Object[]{ "private object ~A(LexicalEnvironment penv, object[] args)\n{\n~A~A~A~A}\n",
         __env.Bindings[0].Value,
-        new object[]{ Bounce(((Procedure) __env.Parent.Parent.Parent.Parent.Parent.Parent.Bindings[7].Value).Call(new Object[]{ __env.Parent.Parent.Parent.Parent.Parent.Bindings[0].Value
-            })),
-          Bounce(((Procedure) __env.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Bindings[25].Value).Call(new Object[]{ __env.Parent.Parent.Parent.Bindings[0].Value
-            })),
-          Bounce(((Procedure) __env.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Bindings[119].Value).Call(new Object[]{ Bounce(((Procedure) __env.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Bindings[74].Value).Call(new Object[]{ "LexicalEnvironment env = new LexicalEnvironment(penv, ~A);\n",
-                1d })) })),
-          Bounce(((Procedure) __env.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Bindings[3].Value).Call(new Object[]{ __env.Parent.Parent.Parent.Parent.Parent.Parent.Bindings[0].Value,
+        Bounce(((Procedure) __env.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Bindings[74].Value).Call(new Object[]{ "LexicalEnvironment env = new LexicalEnvironment(penv, ~A);\n",
+          Bounce(((Procedure) __env.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Bindings[119].Value).Call(new Object[]{ Bounce(((Procedure) __env.Parent.Parent.Parent.Parent.Parent.Parent.Bindings[7].Value).Call(new Object[]{ __env.Parent.Parent.Parent.Parent.Parent.Bindings[0].Value
+              })),
+            Bounce(((Procedure) __env.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Bindings[25].Value).Call(new Object[]{ __env.Parent.Parent.Parent.Bindings[0].Value
+              })) })) })),
+          Bounce(((Procedure) __env.Parent.Parent.Parent.Parent.Parent.Parent.Bindings[3].Value).Call(new Object[]{ __env.Parent.Parent.Parent.Parent.Parent.Bindings[0].Value,
             __env.Parent.Bindings[0].Value
             })),
-          Bounce(((Procedure) __env.Parent.Parent.Parent.Parent.Parent.Parent.Bindings[6].Value).Call(new Object[]{ __env.Parent.Parent.Parent.Parent.Parent.Bindings[0].Value,
+          Bounce(((Procedure) __env.Parent.Parent.Parent.Parent.Parent.Parent.Bindings[6].Value).Call(new Object[]{ __env.Parent.Parent.Parent.Bindings[0].Value,
             __env.Parent.Bindings[0].Value
             })),
-          Bounce(((Procedure) __env.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Bindings[162].Value).Call(new Object[]{ __env.Parent.Parent.Parent.Bindings[0].Value,
+          Bounce(((Procedure) __env.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Bindings[162].Value).Call(new Object[]{ __env.Parent.Parent.Bindings[0].Value,
             __env.Parent.Bindings[0].Value,
             true
-            })) }
+            }))
         }));
       }));
   }
