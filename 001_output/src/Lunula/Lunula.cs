@@ -83,7 +83,7 @@ namespace Lunula {
       return ((Symbol)symbol).Name;
     }
     static object NumberToString(object number) {
-      return ((double)number).ToString();
+      return ((double)number).ToString(System.Globalization.CultureInfo.InvariantCulture);
     }
     static object WriteChar(object c, object port) {
       (((TextWriter)port)).Write(((char)c));
@@ -129,7 +129,7 @@ namespace Lunula {
     }
     static object StringToNumber(object objstr) {
       try {
-        return double.Parse((string)objstr);
+        return double.Parse((string)objstr, System.Globalization.CultureInfo.InvariantCulture);
       } catch (FormatException) {
         return false;
       }

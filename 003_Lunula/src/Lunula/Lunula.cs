@@ -226,7 +226,7 @@ public static object SymbolToString(object symbol) {
 }
 private static System.Func<object> ll;
 public static object NumberToString(object number) {
-    return ((double)number).ToString();
+    return ((double)number).ToString(System.Globalization.CultureInfo.InvariantCulture);
 }
 private static System.Func<object> lm;
 public static object WriteChar(object c, object port) {
@@ -308,7 +308,7 @@ public static object StringToSymbol(object objstr) {
 private static System.Func<object> ly;
 public static object StringToNumber(object objstr) {
             try {
-                return Double.Parse((string)objstr);
+                return Double.Parse((string)objstr, System.Globalization.CultureInfo.InvariantCulture);
             }
             catch(FormatException) {
                 return false;
