@@ -69,7 +69,7 @@ namespace Lunula
             var f4 = (Procedure)closure.env.Parent.Parent.Bindings[30].Value;
             var f5 = Bounce(((Procedure)closure.env.Parent.Parent.Bindings[40].Value).Call(new object[] { '\n', closure.env.Bindings[1].Value }));
 
-            return !Equal(Bounce(f4.Call(new object[] { f5 })), (object)false) ? closure.BounceLoopWithValue() : (object)false;
+            return !Equal(Bounce(f4.Call(new object[] { f5 })), (object)false) && Equal(Bounce(((Procedure)closure.env.Parent.Parent.Bindings[6].Value).Call(new object[] { closure.env.Bindings[1].Value })), (object)false) ? closure.BounceLoopWithValue() : (object)false;
         }
 
         object g87_read_comma(LexicalEnvironment penv, object[] args)
