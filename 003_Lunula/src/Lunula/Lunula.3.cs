@@ -247,7 +247,7 @@ c.env = new LexicalEnvironment(penv, 1);
   object a;
 if(Equal((Bounce(((Procedure)c.env.Parent.Bindings[66].Value).Call(new object[]{c.env.Bindings[0].Value}))),(bool)(false))) {
 if(Equal((Bounce(((Procedure)c.env.Parent.Bindings[75].Value).Call(new object[]{c.env.Bindings[0].Value}))),(bool)(false))) {
-if(!Equal(Bounce(((Procedure)c.env.Parent.Bindings[66].Value).Call(new object[]{Bounce(((Procedure)c.env.Parent.Bindings[67].Value).Call(new object[]{c.env.Bindings[0].Value}))})),(bool)(false))) {
+if(Equal(Bounce(((Procedure)c.env.Parent.Bindings[66].Value).Call(new object[]{Bounce(((Procedure)c.env.Parent.Bindings[67].Value).Call(new object[]{c.env.Bindings[0].Value}))})),(bool)(false))) {
 if(Equal((Bounce(((Procedure)c.env.Parent.Bindings[65].Value).Call(new object[]{Bounce(((Procedure)c.env.Parent.Bindings[67].Value).Call(new object[]{c.env.Bindings[0].Value}))}))),(bool)(false))) {a =  new Func<object>(() => {return true;
 }).Invoke();
 } else {a =  new Func<object>(c.abr).Invoke();
