@@ -286,8 +286,8 @@ namespace Lunula{
 									env.Bindings[0].Value = args[0];
 									object printed = ((!Equal(Bounce(((Procedure)env.Parent.Bindings[30].Value).Call(new object[]{Bounce(((Procedure)env.Parent.Bindings[77].Value).Call(new object[]{env.Bindings[0].Value}))})), ((object)(false))))
 									? new Func<object>(() => {
-									((Procedure)env.Parent.Bindings[133].Value).Call(new object[]{"\n"});
-									return ((Procedure)env.Parent.Bindings[134].Value).Call(new object[]{env.Bindings[0].Value});
+									Bounce(((Procedure)env.Parent.Bindings[68].Value).Call(new object[]{"\n"}));
+									return Bounce(((Procedure)env.Parent.Bindings[68].Value).Call(new object[]{env.Bindings[0].Value}));
 																}).Invoke()
 									: ((object)(false)));
 									return Exit(env.Bindings[0].Value);
