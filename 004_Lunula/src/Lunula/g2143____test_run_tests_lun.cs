@@ -25,8 +25,8 @@ namespace Lunula {
           object[] init3 = new object[1];
           init3[0] =
             env.Bindings[0].Value;
-          if (Lunula.Equal(Lunula.Bounce(f4.Call(init3)), false)) f2 = ((System.Func<object>) (() => new Lunula.Trampoline((Lunula.Procedure) Lunula.ToplevelLookupBinding(g74_error).Value, new object[] {g925_min_num_of_params, "parameter must be a symbol"}))).Invoke(); else f2 = ((System.Func<object>) (() => 1.0)).Invoke();
-        } else f2 = new gn() { env = env, aqf = this }.aqg();
+          if (Lunula.Equal(Lunula.Bounce(f4.Call(init3)), false)) f2 = ((System.Func<object>) (() => new Lunula.Trampoline((Lunula.Procedure) Lunula.ToplevelLookupBinding(g74_error).Value, new object[] {g925_min_num_of_params, "parameter must be a symbol"}))).Invoke(); else f2 = new gn() { env = env, aqf = this }.aqg();
+        } else f2 = ((System.Func<object>) (() => 1.0)).Invoke();
       } else f2 = ((System.Func<object>) (() => 0.0)).Invoke();
       return f2;
     }
