@@ -19,11 +19,12 @@ public static class Programs
     public static string Dll(string project, string name) =>
         Path.Combine(Root, project, "bin", Configuration, "net10.0", name + ".dll");
 
-    public static string Run(string project, string name, string arguments = "", string input = "", string workingDirectory = null) =>
-        Dotnet($"\"{Dll(project, name)}\" {arguments}", input, workingDirectory);
+    public static string Run(string project, string name, string arguments = "", string input = "", string workingDirectory = null, string locale = null) =>
+        Dotnet($"\"{Dll(project, name)}\" {arguments}", input, workingDirectory, locale);
 
-    // Runs `dotnet <arguments>` (a built program, or a command such as build) and returns what it printed.
-    public static string Dotnet(string arguments, string input = "", string workingDirectory = null)
+    // Runs `dotnet <arguments>` (a built program, or a command such as build) and returns what it printed;
+    // a locale (LC_ALL) sets the culture the program runs under.
+    public static string Dotnet(string arguments, string input = "", string workingDirectory = null, string locale = null)
     {
         var info = new ProcessStartInfo("dotnet", arguments)
         {
@@ -32,6 +33,8 @@ public static class Programs
             RedirectStandardError = true,
             WorkingDirectory = workingDirectory ?? Root,
         };
+        if (locale != null)
+            info.Environment["LC_ALL"] = locale;
         using var process = Process.Start(info);
         var stderr = process.StandardError.ReadToEndAsync();
         process.StandardInput.Write(input);

@@ -5,10 +5,13 @@ namespace Lunula.Tests;
 // Job 2: the lunula REPL reads each form, evaluates it with the interpreter in toplevel-env and prints the result.
 public class ReplTests
 {
-    // Runs lunula with the forms piped in; returns the banner lines and what follows each "> " prompt.
-    static (List<string> Banner, List<string> Results) Repl(params string[] forms)
+    // Runs lunula with the forms piped in (under a locale, if one is given); returns the banner lines and what
+    // follows each "> " prompt.
+    static (List<string> Banner, List<string> Results) Repl(params string[] forms) => ReplUnder(null, forms);
+
+    static (List<string> Banner, List<string> Results) ReplUnder(string locale, params string[] forms)
     {
-        var output = Programs.Run("003_Lunula", "lunula", input: string.Join("\n", forms) + "\n");
+        var output = Programs.Run("003_Lunula", "lunula", input: string.Join("\n", forms) + "\n", locale: locale);
         var lines = output.Split('\n').Select(l => l.TrimEnd('\r')).ToList();
         var banner = lines.TakeWhile(l => !l.StartsWith("> ")).Where(l => l != "").ToList();
         var results = lines.Where(l => l.StartsWith("> ")).Select(l => l.Substring(2)).Where(l => l != "").ToList();
@@ -81,5 +84,14 @@ public class ReplTests
             "(quit)");
 
         Assert.Equal(new[] { "(a \"s\\nt\" #\\c #t #f 1.5 -2)", "(1 (2 3) . 4)", "(1 2 3 4)" }, results);
+    }
+
+    // Numerals are read and printed with a dot whatever the culture: under de-DE, "1.5" is one and a half, not 15.
+    [Fact]
+    public void DecimalsReadAndPrintTheSameUnderACommaCulture()
+    {
+        var (_, results) = ReplUnder("de_DE.UTF-8", "(+ 1.5 1)", "(string->number \"2.25\")", "(quit)");
+
+        Assert.Equal(new[] { "2.5", "2.25" }, results);
     }
 }
