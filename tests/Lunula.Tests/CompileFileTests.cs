@@ -2,7 +2,7 @@ using Xunit;
 
 namespace Lunula.Tests;
 
-// Job 3: (compile-file "in.lun" "out.cs") at the lunula REPL writes C# that, built with the runtime files, runs the program.
+// (compile-file "in.lun" "out.cs") at the lunula REPL writes C# that, built with the runtime files, runs the program.
 public class CompileFileTests
 {
     // The compiled program has only what its source defines, so the source brings its own small prelude (native calls into the runtime).

@@ -2,7 +2,7 @@ using Xunit;
 
 namespace Lunula.Tests;
 
-// Job 2: the lunula REPL reads each form, evaluates it with the interpreter in toplevel-env and prints the result.
+// The lunula REPL reads each form, evaluates it with the interpreter in toplevel-env and prints the result.
 public class ReplTests
 {
     // Runs lunula with the forms piped in (under a locale, if one is given); returns the banner lines and what
