@@ -75,7 +75,7 @@ public class CompileFileTests
               </PropertyGroup>
               <ItemGroup>
                 <Compile Include="hello.cs" />
-                <Compile Include="{Programs.Root}/001_output/src/Lunula.3.cs" />
+                <Compile Include="{Programs.Root}/001_output/src/Lunula/Lunula.RuntimeTypes.cs" />
                 <Compile Include="{Programs.Root}/003_Lunula/src/Lunula/Lunula.cs" />
               </ItemGroup>
             </Project>
