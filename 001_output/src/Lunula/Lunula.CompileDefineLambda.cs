@@ -354,9 +354,10 @@ public partial class Lunula
       new Func<object>(
       () =>
       {
-      return Bounce(((Procedure) __env.Parent.Parent.Bindings[37].Value).Call(new Object[]{ Bounce(((Procedure) __env.Parent.Parent.Bindings[116].Value).Call(new Object[]{ __env.Bindings[0].Value,
-            __env.Parent.Bindings[165].Value
-          }))
+      return Bounce(((Procedure) __env.Parent.Bindings[74].Value).Call(new Object[]{ "(!Equal(~A, false) ? ((object)~A) : ((object)~A))",
+          Bounce(((Procedure) __env.Parent.Bindings[163].Value).Call(new Object[]{ Bounce(((Procedure) __env.Parent.Bindings[78].Value).Call(new Object[]{ __env.Bindings[0].Value })), __env.Bindings[1].Value, false })),
+          Bounce(((Procedure) __env.Parent.Bindings[163].Value).Call(new Object[]{ Bounce(((Procedure) __env.Parent.Bindings[90].Value).Call(new Object[]{ __env.Bindings[0].Value })), __env.Bindings[1].Value, __env.Bindings[2].Value })),
+          !Equal(Bounce(((Procedure) __env.Parent.Bindings[62].Value).Call(new Object[]{ Bounce(((Procedure) __env.Parent.Bindings[94].Value).Call(new Object[]{ __env.Bindings[0].Value })) })), false) ? "false" : Bounce(((Procedure) __env.Parent.Bindings[163].Value).Call(new Object[]{ Bounce(((Procedure) __env.Parent.Bindings[102].Value).Call(new Object[]{ __env.Bindings[0].Value })), __env.Bindings[1].Value, __env.Bindings[2].Value }))
         }));
       }));
   }
